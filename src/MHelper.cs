@@ -1,0 +1,52 @@
+namespace Welvira {
+
+internal static class MHelper {
+    private static readonly IMHelper _self;
+    static MHelper() {
+        var cPtr = coptcswrapPINVOKE.CreateMHelper();
+        // A zero handle leaves _self null, so every later call throws NullReferenceException.
+        _self = cPtr == System.IntPtr.Zero ? null : new IMHelper(cPtr, true);
+    }
+
+    internal static void Cleanup() {
+        _self.Dispose();
+    }
+
+    /* Matrix interface definition */
+    internal static MLinExpr MatMultiply<T>(NdArray<T> A, VarArray vars) {
+        // Casting A.Get() to dynamic defers overload choice to runtime, so the native MatMultiply
+        // matching the element type T is picked; a type with no matching overload fails at
+        // runtime, not compile time.
+        dynamic m = _self.MatMultiply((dynamic)A.Get(), vars.Get());
+        // Native errors are recorded on the result rather than thrown, so each call must check
+        // them before returning.
+        WelviraException.CheckError(m.GetLastError(), m.GetErrorMessage());
+        return m;
+    }
+
+    internal static MLinExpr MatMultiply<T>(NdArray<T> left, MVar vars) {
+        dynamic m = _self.MatMultiply((dynamic)left.Get(), (dynamic)vars.Get());
+        WelviraException.CheckError(m.GetLastError(), m.GetErrorMessage());
+        return m;
+    }
+
+    internal static MLinExpr MatMultiply<T>(NdArray<T> left, MLinExpr exprs) {
+        dynamic m = _self.MatMultiply((dynamic)left.Get(), (dynamic)exprs.Get());
+        WelviraException.CheckError(m.GetLastError(), m.GetErrorMessage());
+        return m;
+    }
+
+    internal static MQuadExpr MatMultiply<T>(NdArray<T> left, MQuadExpr qexprs) {
+        dynamic m = _self.MatMultiply((dynamic)left.Get(), (dynamic)qexprs.Get());
+        WelviraException.CheckError(m.GetLastError(), m.GetErrorMessage());
+        return m;
+    }
+
+    internal static MPsdExpr MatMultiply<T>(NdArray<T> left, MPsdExpr pexprs) {
+        dynamic m = _self.MatMultiply((dynamic)left.Get(), (dynamic)pexprs.Get());
+        WelviraException.CheckError(m.GetLastError(), m.GetErrorMessage());
+        return m;
+    }
+}
+
+}
