@@ -2,7 +2,6 @@ namespace Welvira
 {
     internal static partial class BroadCastHelper
     {
-        static readonly IBroadCastHelper _self;
         /// <summary>
         /// Both operands are unwrapped with Get() so the native layer works on its own handles.
         /// </summary>
@@ -15,31 +14,31 @@ namespace Welvira
             // Check errors before returning: the native layer reports failure through the result
             // object, not by throwing, so skipping this would pass a failed expression on to
             // callers.
-            WelviraException.CheckError(result, _self.GetLastError(result), _self.GetErrorMessage(result));
+            WelviraException.CheckError(WelviraException.GetLastError(result), WelviraException.GetErrorMessage(result));
             return result;
         }
         internal static MQuadExpr SubCast<T>(MQuadExpr left, NdArray<T> right)
         {
             dynamic result = _self.SubCast(left.Get(), right.Get());
-            WelviraException.CheckError(result, _self.GetLastError(result), _self.GetErrorMessage(result));
+            WelviraException.CheckError(WelviraException.GetLastError(result), WelviraException.GetErrorMessage(result));
             return result;
         }
         internal static MLinExpr DotCast<T>(MVar left, NdArray<T> right)
         {
             dynamic result = _self.DotCast(left.Get(), right.Get());
-            WelviraException.CheckError(result, _self.GetLastError(result), _self.GetErrorMessage(result));
+            WelviraException.CheckError(WelviraException.GetLastError(result), WelviraException.GetErrorMessage(result));
             return result;
         }
         internal static MLinExpr DotCast<T>(MLinExpr left, NdArray<T> right)
         {
             dynamic result = _self.DotCast(left.Get(), right.Get());
-            WelviraException.CheckError(result, _self.GetLastError(result), _self.GetErrorMessage(result));
+            WelviraException.CheckError(WelviraException.GetLastError(result), WelviraException.GetErrorMessage(result));
             return result;
         }
         internal static MPsdExpr DotCast<T>(MPsdExpr left, NdArray<T> right)
         {
             dynamic result = _self.DotCast(left.Get(), right.Get());
-            WelviraException.CheckError(result, _self.GetLastError(result), _self.GetErrorMessage(result));
+            WelviraException.CheckError(WelviraException.GetLastError(result), WelviraException.GetErrorMessage(result));
             return result;
         }
     }

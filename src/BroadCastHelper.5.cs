@@ -16,7 +16,7 @@ namespace Welvira
             dynamic result = _self.PlusCast(left.Get(), right.Get());
             // The error must be checked before returning, otherwise a failed native call would
             // surface later as an unrelated conversion or null failure.
-            WelviraException.CheckError(result, WelviraException.GetLastError(result), WelviraException.GetErrorMessage(result));
+            WelviraException.CheckError(WelviraException.GetLastError(result), WelviraException.GetErrorMessage(result));
             return result;
         }
         #endregion
@@ -25,7 +25,7 @@ namespace Welvira
         internal static MQuadExpr PlusCast(MQuadExpr left, MLinExpr right)
         {
             dynamic result = _self.PlusCast(left.Get(), right.Get());
-            WelviraException.CheckError(result, WelviraException.GetLastError(result), WelviraException.GetErrorMessage(result));
+            WelviraException.CheckError(WelviraException.GetLastError(result), WelviraException.GetErrorMessage(result));
             return result;         
         }
         #endregion
@@ -38,7 +38,7 @@ namespace Welvira
         internal static MLinExpr PlusCast<T>(NdArray<T> left, MLinExpr right)
         {
             dynamic result = _self.PlusCast(left.Get(), right.Get());
-            WelviraException.CheckError(result, WelviraException.GetLastError(result), WelviraException.GetErrorMessage(result));
+            WelviraException.CheckError(WelviraException.GetLastError(result), WelviraException.GetErrorMessage(result));
             return result;
         }
      
@@ -48,14 +48,14 @@ namespace Welvira
         internal static MLinExpr SubCast(MVar left, MLinExpr right)
         {
             dynamic result = _self.SubCast(left.Get(), right.Get());
-            WelviraException.CheckError(result, WelviraException.GetLastError(result), WelviraException.GetErrorMessage(result));
+            WelviraException.CheckError(WelviraException.GetLastError(result), WelviraException.GetErrorMessage(result));
             return result;
         }
 
         internal static MLinExpr SubCast(MLinExpr left, MLinExpr right)
         {
             dynamic result = _self.SubCast(left.Get(), right.Get());
-            WelviraException.CheckError(result, WelviraException.GetLastError(result), WelviraException.GetErrorMessage(result));
+            WelviraException.CheckError(WelviraException.GetLastError(result), WelviraException.GetErrorMessage(result));
             return result;
         }
         #endregion

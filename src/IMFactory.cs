@@ -846,6 +846,14 @@ namespace Welvira
             return (cPtr == IntPtr.Zero) ? null : new IView(cPtr, false);
         }
 
+        /// <summary>
+        /// Creates the factory itself. The wrapper owns it, so disposing it releases the factory.
+        /// </summary>
+        public static IMFactory CreateMFactory() {
+            IntPtr cPtr = coptcswrapPINVOKE.CreateMFactory();
+            return (cPtr == IntPtr.Zero) ? null : new IMFactory(cPtr, true);
+        }
+
     }
     
 }

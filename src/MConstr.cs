@@ -187,7 +187,7 @@ namespace Welvira
             return sb.ToString();
         }
 
-        public object Get() { return _self; }
+        public dynamic Get() { return _self; }
 
         public static implicit operator MConstr(IMConstr0 cons)
         {

@@ -23,7 +23,7 @@ public class MConstrBuilder : IDisposable {
       // sets no object at all.
       SwigManager.SetOwnership (_self, true);
     }
-    else WelviraException.CheckError(ErrorType.NOT_PYTHON_OBJECT, "Argument 'builder' must be instance of IMConstrBuilder");
+    else WelviraException.CheckError(3, "Argument 'builder' must be instance of IMConstrBuilder");
   }
   public void Dispose() {
     _self.Dispose();
@@ -54,7 +54,7 @@ public class MConstrBuilder : IDisposable {
         WelviraException.CheckError(_self.GetLastError(), _self.GetErrorMessage());
 }
   public void SetRange(MLinExpr expr, double range) { _self.SetRange(expr.Get(), range); }
-  public object Get() { return _self; }
+  public dynamic Get() { return _self; }
   public static implicit operator MConstrBuilder(IMConstrBuilder0 builder) { return new MConstrBuilder((object)builder); }
   public static implicit operator MConstrBuilder(IMConstrBuilder1 builder) { return new MConstrBuilder((object)builder); }
   public static implicit operator MConstrBuilder(IMConstrBuilder2 builder) { return new MConstrBuilder((object)builder); }

@@ -11,13 +11,13 @@ namespace Welvira
 			dynamic e   = _self.MatMultiply(vars.Get(), A.Get());
 			// The error state is read from the returned native object before the cast, so a failed
 			// multiply raises WelviraException instead of returning a bad expression.
-			CheckError(typeof(WelviraException), e.GetLastError(), e.GetErrorMessage());
+			WelviraException.CheckError(e.GetLastError(), e.GetErrorMessage());
 			return (MLinExpr)e;
 		}
 		internal static MLinExpr MatMultiply<T>(MVar      vars, NdArray<T> A)
 		{
 			dynamic e   = _self.MatMultiply(vars.Get(), A.Get());
-			CheckError(typeof(WelviraException), e.GetLastError(), e.GetErrorMessage());
+			WelviraException.CheckError(e.GetLastError(), e.GetErrorMessage());
 			return (MLinExpr)e;
 		}
 
@@ -27,20 +27,20 @@ namespace Welvira
 		internal static MQuadExpr MatMultiply(MVar left,  MVar right)
 		{
 			dynamic e   = _self.MatMultiply(left.Get(), right.Get());
-			CheckError(typeof(WelviraException), e.GetLastError(), e.GetErrorMessage());
+			WelviraException.CheckError(e.GetLastError(), e.GetErrorMessage());
 			return (MQuadExpr)e;
 		}
 		internal static MQuadExpr MatMultiply(MVar left,  MLinExpr right)
 		{
 			dynamic e   = _self.MatMultiply(left.Get(), right.Get());
-			CheckError(typeof(WelviraException), e.GetLastError(), e.GetErrorMessage());
+			WelviraException.CheckError(e.GetLastError(), e.GetErrorMessage());
 			return (MQuadExpr)e;
 		}
 
 		internal static MLinExpr MatMultiply<T>(MLinExpr exprs,  NdArray<T> A)
 		{
 			dynamic e   = _self.MatMultiply(exprs.Get(), A.Get());
-			CheckError(typeof(WelviraException), e.GetLastError(), e.GetErrorMessage());
+			WelviraException.CheckError(e.GetLastError(), e.GetErrorMessage());
 			return (MLinExpr)e;
 		}
 	}

@@ -2,7 +2,6 @@ using System.Runtime.CompilerServices;
 
 namespace Welvira {
 internal static partial class MHelper {
-  private static readonly IMHelper _self = null;
 
   internal static MQuadExpr MatMultiply(MLinExpr left, MVar right)
   {
@@ -11,7 +10,7 @@ internal static partial class MHelper {
     dynamic result = _self.MatMultiply(left.Get(), right.Get());
 
     // check for error
-    MHelper.CheckError(typeof(WelviraException), result.GetLastError(), result.GetErrorMessage());
+    WelviraException.CheckError(result.GetLastError(), result.GetErrorMessage());
 
     // The error check has to come before this cast, so a backend failure is raised as
     // WelviraException rather than as a failed conversion.
@@ -23,7 +22,7 @@ internal static partial class MHelper {
     dynamic result = _self.MatMultiply(left.Get(), right.Get());
 
     // check for error
-    MHelper.CheckError(typeof(WelviraException), result.GetLastError(), result.GetErrorMessage());
+    WelviraException.CheckError(result.GetLastError(), result.GetErrorMessage());
 
     return (MQuadExpr) result;
   }
@@ -33,7 +32,7 @@ internal static partial class MHelper {
     dynamic result = _self.MatMultiply(qexprs.Get(), A.Get());
 
     // check for error
-    MHelper.CheckError(typeof(WelviraException), result.GetLastError(), result.GetErrorMessage());
+    WelviraException.CheckError(result.GetLastError(), result.GetErrorMessage());
 
     return (MQuadExpr) result;
   }
@@ -46,7 +45,7 @@ internal static partial class MHelper {
     dynamic result = _self.MatMultiply(pexprs.Get(), A.Get());
 
     // check for error
-    MHelper.CheckError(typeof(WelviraException), result.GetLastError(), result.GetErrorMessage());
+    WelviraException.CheckError(result.GetLastError(), result.GetErrorMessage());
 
     return (MPsdExpr) result;
   }
@@ -56,7 +55,7 @@ internal static partial class MHelper {
   {
     dynamic result = _self.MatMultiply(left.Get(), right.Get());
     // check for error
-    MHelper.CheckError(typeof(WelviraException), result.GetLastError(), result.GetErrorMessage());
+    WelviraException.CheckError(result.GetLastError(), result.GetErrorMessage());
 
     // The double result is wrapped in a new NdArray instead of cast, whatever the element type of
     // the left array.

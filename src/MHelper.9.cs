@@ -1,7 +1,5 @@
 using System.Numerics;
 using System.Collections.Generic;
-using Disposition = Welvira.MDefaultValues.Disposition;
-using Ecos;
 
 namespace Welvira {
     static partial class MHelper {

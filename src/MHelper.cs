@@ -1,6 +1,6 @@
 namespace Welvira {
 
-internal static class MHelper {
+internal static partial class MHelper {
     private static readonly IMHelper _self;
     static MHelper() {
         var cPtr = coptcswrapPINVOKE.CreateMHelper();

@@ -198,7 +198,7 @@ namespace Welvira
             return builder.ToString();
         }
 
-        public object Get()
+        public dynamic Get()
         {
             return _self;
         }

@@ -88,7 +88,7 @@ public class MQConstrBuilder : IDisposable {
   /// <summary>
   /// Returns the wrapped builder itself, which other wrappers pass to the solver.
   /// </summary>
-  public object Get() {
+  public dynamic Get() {
     return _self;
   }
 

@@ -354,7 +354,7 @@ public class MQuadExpr : IDisposable {
   /// Exposes the native handle so other wrappers can pass it to native calls. The caller does not
   /// take ownership.
   /// </summary>
-  public object Get() { return _self; }
+  public dynamic Get() { return _self; }
 
   /// <summary>
   /// Each implicit conversion goes through the dynamic constructor, so the wrapper takes ownership

@@ -77,10 +77,10 @@ public class Shape : IDisposable {
 		return (long)_self.GetSize();
 	}
 	public int GetStart(int i) {
-		return _self.GetStart(i);
+		return (int)_self.GetStart(i);
 	}
 	public int GetStride(int i) {
-		return _self.GetStride(i);
+		return (int)_self.GetStride(i);
 	}
 
 	public Shape Expand(int axis = 0) {
@@ -104,7 +104,7 @@ public class Shape : IDisposable {
 	public string Represent(int type = 0) {
 		return _self.Represent(type);
 	}
-	public object Get() {
+	public dynamic Get() {
 		return _self;
 	}
 	public bool Equals(Shape other) {

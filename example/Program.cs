@@ -1,0 +1,14 @@
+using System;
+using Welvira;
+
+// Starts an environment and a model, the way every program using the library begins.
+IEnvrConfig config = coptcswrap.CreateEnvrConfig();
+config.Set("Threads", "1");
+IEnvr env = coptcswrap.CreateEnvr(config);
+IModel model = env.CreateModel("example");
+Console.WriteLine("model error: " + model.GetLastError());
+
+var shape = new Shape(2, 3);
+Console.WriteLine("shape " + shape + " holds " + shape.GetSize() + " items; expanded: " + shape.Expand(1));
+
+env.Close();

@@ -1,0 +1,25 @@
+namespace Welvira {
+
+using System;
+using System.Runtime.InteropServices;
+
+/// <summary>
+/// Opaque pointer to a native buffer of 64-bit integers. It owns nothing; whoever made the buffer frees it.
+/// </summary>
+public class SWIGTYPE_p_long_long {
+  private HandleRef swigCPtr;
+
+  internal SWIGTYPE_p_long_long(IntPtr cPtr, bool futureUse) {
+    swigCPtr = new HandleRef(this, cPtr);
+  }
+
+  protected SWIGTYPE_p_long_long() {
+    swigCPtr = new HandleRef(null, IntPtr.Zero);
+  }
+
+  internal static HandleRef getCPtr(SWIGTYPE_p_long_long obj) {
+    return (obj == null) ? new HandleRef(null, IntPtr.Zero) : obj.swigCPtr;
+  }
+}
+
+}

@@ -1,0 +1,25 @@
+namespace Welvira {
+
+using System;
+using System.Runtime.InteropServices;
+
+/// <summary>
+/// Opaque pointer to a native vector of general constraint handles. It owns nothing; whoever made the buffer frees it.
+/// </summary>
+public class SWIGTYPE_p_std__vectorT_Welvira__IGenConstr_p_t {
+  private HandleRef swigCPtr;
+
+  internal SWIGTYPE_p_std__vectorT_Welvira__IGenConstr_p_t(IntPtr cPtr, bool futureUse) {
+    swigCPtr = new HandleRef(this, cPtr);
+  }
+
+  protected SWIGTYPE_p_std__vectorT_Welvira__IGenConstr_p_t() {
+    swigCPtr = new HandleRef(null, IntPtr.Zero);
+  }
+
+  internal static HandleRef getCPtr(SWIGTYPE_p_std__vectorT_Welvira__IGenConstr_p_t obj) {
+    return (obj == null) ? new HandleRef(null, IntPtr.Zero) : obj.swigCPtr;
+  }
+}
+
+}
