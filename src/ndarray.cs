@@ -375,8 +375,9 @@ namespace Welvira {
         /// </summary>
         /// <param name="idx">Linear index</param>
         public T GetItem(Int64 idx = 0) {
-            // The linear index is narrowed to uint for the native Item call.
-            return _self.Item((uint)idx);
+            // The linear index is narrowed to uint for the native Item call. The cast lets a float
+            // array read the double that it stores.
+            return (T)_self.Item((uint)idx);
         }
 
         /// <summary>
