@@ -15,4 +15,9 @@ var prices = new NdArray<double>(new[,] { { 1.0, 2.0, 3.0 }, { 4.0, 5.0, 6.0 } }
 var discount = new NdArray<double>(new[] { 1.0, 0.5, 0.25 });
 Console.WriteLine("discounted prices: " + prices * discount + "; row totals: " + (prices * discount).Sum(1));
 
+// Two rows of three variables, each row limited to a total of 8.
+MVar x = model.AddMVar(shape.Get(), 0.0, 10.0, 1.0, 'C', "x");
+MConstr rows = model.AddMConstr((x.Sum(1) <= 8.0).Get(), "row");
+Console.WriteLine("constraints " + rows.Represent() + " on " + x.Represent() + ", upper bounds " + rows.Get("UB"));
+
 env.Close();

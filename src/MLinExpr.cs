@@ -75,32 +75,32 @@ namespace Welvira {
 
   public void AddConstant(double constant) {
    // Adds the same constant to every element.
-   _self.AddConstrant(constant);
+   _self.AddConstant(constant);
   }
 
   public void AddConstant(NdArray<double> constants) {
    // The constants array must broadcast to this shape.
-   _self.AddConstrant(constants.Get());
+   _self.AddConstant(constants.Get());
   }
 
   public void AddConstant(NdArray<long> constants) {
-   _self.AddConstrant(constants.Get());
+   _self.AddConstant(constants.Get());
   }
 
   public void AddConstant(NdArray<int> constants) {
-   _self.AddConstrant(constants.Get());
+   _self.AddConstant(constants.Get());
   }
 
   public void SubConstant(NdArray<double> constants) {
-   _self.SubConstrant(constants.Get());
+   _self.SubConstant(constants.Get());
   }
 
   public void SubConstant(NdArray<long> constants) {
-   _self.SubConstrant(constants.Get());
+   _self.SubConstant(constants.Get());
   }
 
   public void SubConstant(NdArray<int> constants) {
-   _self.SubConstrant(constants.Get());
+   _self.SubConstant(constants.Get());
   }
 
   public void AddTerm(Var var, double coeff) {
@@ -278,12 +278,12 @@ namespace Welvira {
    return _self.Clone();
   }
 
-  public double Evaluate() {
-   double res_16 = _self.Evaluate();
-   // Evaluate returns a plain double, which cannot carry an error, so the error state is read from
-   // _self after the call.
+  public NdArray<double> Evaluate() {
+   dynamic res_16 = _self.Evaluate();
+   // Evaluate returns one value for each expression, and the error state is read from _self after
+   // the call.
    WelviraException.CheckError(WelviraException.GetLastError(_self), WelviraException.GetErrorMessage(_self));
-   return res_16;
+   return new NdArray<double>(res_16);
   }
 
   public string Represent(int maxlen = 512) {

@@ -106,7 +106,7 @@ public class MQuadExpr : IDisposable {
   }
 
   public void AddConstant(double constant) {
-    _self.AddConstrant(constant);
+    _self.AddConstant(constant);
   }
 
   /// <summary>
@@ -114,30 +114,30 @@ public class MQuadExpr : IDisposable {
   /// shapes must match.
   /// </summary>
   public void AddConstant(NdArray<double> constants) {
-    _self.AddConstrant(constants.Get());
+    _self.AddConstant(constants.Get());
   }
 
   public void AddConstant(NdArray<long> constants) {
-    _self.AddConstrant(constants.Get());
+    _self.AddConstant(constants.Get());
   }
 
   public void AddConstant(NdArray<int> constants) {
-    _self.AddConstrant(constants.Get());
+    _self.AddConstant(constants.Get());
   }
 
   /// <summary>
   /// Subtracts the constants element-wise in place, mirroring AddConstant.
   /// </summary>
   public void SubConstant(NdArray<double> constants) {
-    _self.SubConstrant(constants.Get());
+    _self.SubConstant(constants.Get());
   }
 
   public void SubConstant(NdArray<long> constants) {
-    _self.SubConstrant(constants.Get());
+    _self.SubConstant(constants.Get());
   }
 
   public void SubConstant(NdArray<int> constants) {
-    _self.SubConstrant(constants.Get());
+    _self.SubConstant(constants.Get());
   }
 
   public void AddTerm(Var var, double coeff) {
@@ -329,10 +329,10 @@ public class MQuadExpr : IDisposable {
   /// The native Evaluate records failure on _self rather than on a return object, so the error
   /// state of _self is checked after the call.
   /// </summary>
-  public double Evaluate() {
-      double ret = (double)_self.Evaluate();
+  public NdArray<double> Evaluate() {
+      dynamic ret = _self.Evaluate();
       WelviraException.CheckError(_self.GetLastError(),_self.GetErrorMessage());
-      return ret;
+      return new NdArray<double>(ret);
   }
 
   /// <summary>

@@ -207,17 +207,6 @@ namespace Welvira
         public static MConstrBuilder operator >=(MVar left, MVar right) { var alpha = new MConstrBuilder(left.GetShape()); alpha.Set(left - right, 'G', 0d); return alpha; }
         public static MConstrBuilder operator ==(MVar left, MVar right) { var alpha = new MConstrBuilder(left.GetShape()); alpha.Set(left - right, 'E', 0d); return alpha; }
         public static MConstrBuilder operator !=(MVar left, MVar right) => new MConstrBuilder(new Shape());
-        /// <summary>
-        /// Here the MVar goes in as the right-hand side, so the sense is flipped. x &lt;= e is
-        /// stored as e G x, which means e &gt;= x.
-        /// </summary>
-        public static MConstrBuilder operator <=(MVar left, MLinExpr right) { var alpha = new MConstrBuilder(left.GetShape()); alpha.Set(right, 'G', left); return alpha; }
-        /// <summary>
-        /// x &gt;= e is stored as e L x, which means e &lt;= x.
-        /// </summary>
-        public static MConstrBuilder operator >=(MVar left, MLinExpr right) { var alpha = new MConstrBuilder(left.GetShape()); alpha.Set(right, 'L', left); return alpha; }
-        public static MConstrBuilder operator ==(MVar left, MLinExpr right) { var alpha = new MConstrBuilder(left.GetShape()); alpha.Set(right, 'E', left); return alpha; }
-        public static MConstrBuilder operator !=(MVar left, MLinExpr right) => new MConstrBuilder(new Shape());
         public static MConstrBuilder operator <=(MVar left, NdArray<double> right) { var alpha = new MConstrBuilder(left.GetShape()); alpha.Set(left - right, 'L', 0d); return alpha; }
         public static MConstrBuilder operator >=(MVar left, NdArray<double> right) { var alpha = new MConstrBuilder(left.GetShape()); alpha.Set(left - right, 'G', 0d); return alpha; }
         public static MConstrBuilder operator ==(MVar left, NdArray<double> right) { var alpha = new MConstrBuilder(left.GetShape()); alpha.Set(left - right, 'E', 0d); return alpha; }

@@ -20,6 +20,20 @@ internal class Factory : Obj {
   public Tensor CreateNdArray(NDim shape, CArray<long> data, uint size) => FromData(shape, data.Items, size);
   public Tensor CreateNdArray(NDim shape, CArray<double> data, uint size) => FromData(shape, data.Items, size);
 
+  public Tensor CreateMVar(NDim shape, Var v) => Tensor.Filled(shape.Dims, v, typeof(Var));
+  public Tensor CreateMConstr(NDim shape, Constr c) => Tensor.Filled(shape.Dims, c, typeof(Constr));
+  public Tensor CreateMQConstr(NDim shape, QConstr c) => Tensor.Filled(shape.Dims, c, typeof(QConstr));
+  public Builder CreateMConstrBuilder(NDim shape) => new Builder(shape.Dims, typeof(LinExpr));
+  public Builder CreateMQConstrBuilder(NDim shape) => new Builder(shape.Dims, typeof(QuadExpr));
+  public Tensor CreateMLinExpr(NDim shape, LinExpr e) => Tensor.Filled(shape.Dims, e, typeof(LinExpr));
+  public Tensor CreateMLinExpr(NDim shape, double constant) => Tensor.Filled(shape.Dims, new LinExpr(constant), typeof(LinExpr));
+  public Tensor CreateMQuadExpr(NDim shape, QuadExpr e) => Tensor.Filled(shape.Dims, e, typeof(QuadExpr));
+  public Tensor CreateMQuadExpr(NDim shape, double constant) => Tensor.Filled(shape.Dims, new QuadExpr(constant), typeof(QuadExpr));
+  public LinExpr CreateMExpression(double constant) => new LinExpr(constant);
+  public LinExpr CreateMExpression(LinExpr e) => e.Clone();
+  public QuadExpr CreateMQExpression(double constant) => new QuadExpr(constant);
+  public QuadExpr CreateMQExpression(QuadExpr e) => e.Clone();
+
   private static Tensor FromData<T>(NDim shape, T[] data, uint size) {
     if (size != shape.Size || size > data.Length)
       throw new StandInError("Data of size " + size + " does not fill shape " + shape.Represent(0));

@@ -58,9 +58,16 @@ internal class Helper : Obj {
 
   public Tensor Repeat(object value, uint repeats) => Tensor.Filled(new[] { (int)repeats }, value, value.GetType());
 
-  public Tensor PlusCasting(Tensor a, Tensor b) => Alg.Broadcast(a, b, Alg.Add, Alg.Promote(a.Kind, b.Kind));
-  public Tensor SubCasting(Tensor a, Tensor b) => Alg.Broadcast(a, b, Alg.Sub, Alg.Promote(a.Kind, b.Kind));
-  public Tensor DotCasting(Tensor a, Tensor b) => Alg.Broadcast(a, b, Alg.Mul, Alg.Promote(a.Kind, b.Kind));
+  /// <summary>
+  /// Item by item after broadcasting: the Casting forms for numeric arrays, the Cast forms for
+  /// the modeling objects, where a product of two variables is quadratic.
+  /// </summary>
+  public Tensor PlusCasting(Tensor a, Tensor b) => PlusCast(a, b);
+  public Tensor SubCasting(Tensor a, Tensor b) => SubCast(a, b);
+  public Tensor DotCasting(Tensor a, Tensor b) => DotCast(a, b);
+  public Tensor PlusCast(Tensor a, Tensor b) => Alg.Broadcast(a, b, Alg.Add, Alg.AddKind(a.Kind, b.Kind));
+  public Tensor SubCast(Tensor a, Tensor b) => Alg.Broadcast(a, b, Alg.Sub, Alg.AddKind(a.Kind, b.Kind));
+  public Tensor DotCast(Tensor a, Tensor b) => Alg.Broadcast(a, b, Alg.Mul, Alg.MulKind(a.Kind, b.Kind));
 }
 
 }

@@ -12,6 +12,7 @@ internal static class Module {
   public static Factory CreateMFactory() => new Factory();
   public static Helper CreateMHelper() => new Helper();
   public static Helper CreateBroadCastHelper() => new Helper();
+  public static LinExpr CreateExpr(Var v, double coeff) => LinExpr.Term(v, coeff);
 
   public static CArray<int> new_intArray(int n) => new CArray<int>(n);
   public static CArray<long> new_longArray(int n) => new CArray<long>(n);

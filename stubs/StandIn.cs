@@ -62,6 +62,8 @@ internal static class StandIn {
     }
     Type type = self == null ? typeof(Engine.Module) : self.GetType();
     Obj state = self as Obj;
+    if (self is Failed && member != "GetLastError" && member != "GetErrorMessage")
+      throw new InvalidOperationException("stand-in: " + entry + " called on the result of a failed call: " + state.GetErrorMessage());
     if (state != null && member != "GetLastError" && member != "GetErrorMessage")
       state.SetError(0, "");
     MethodInfo method = Resolve(type, member, plain, out object[] callArgs);
@@ -89,7 +91,7 @@ internal static class StandIn {
     callArgs = null;
     MethodInfo[] candidates = members.GetOrAdd((type, member, args.Length), key =>
         key.Item1.GetMethods(BindingFlags.Public | BindingFlags.Instance | BindingFlags.Static)
-            .Where(m => m.Name == key.Item2 && (m.GetParameters().Length == key.Item3 || IsParams(m))).ToArray());
+            .Where(m => m.Name == key.Item2 && m.DeclaringType != typeof(object) && (m.GetParameters().Length == key.Item3 || IsParams(m))).ToArray());
     MethodInfo best = null;
     int bestScore = -1;
     foreach (MethodInfo m in candidates) {

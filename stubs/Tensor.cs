@@ -179,6 +179,77 @@ internal class Tensor : Obj {
   }
 
   /// <summary>
+  /// Changes every item in place, item by item with other after broadcasting; other must not widen
+  /// this array.
+  /// </summary>
+  private void Update(Tensor other, Func<object, object, object> op) {
+    Tensor result = Alg.Broadcast(this, other, op, Kind);
+    if (!result.Dims.SequenceEqual(Dims))
+      throw new StandInError("Shape " + new NDim(other.Dims).Represent(0) + " does not fit shape " + new NDim(Dims).Represent(0));
+    for (int i = 0; i < Items.Length; i++)
+      Items[i] = Alg.To(Kind, result.Items[i]);
+  }
+
+  private void Update(object value, Func<object, object, object> op) => Update(Tensor.Filled(new int[0], value, value.GetType()), op);
+
+  public void iMultiply(double c) => Update(c, Alg.Mul);
+  public void AddConstant(double c) => Update(c, Alg.Add);
+  public void AddConstant(Tensor constants) => Update(constants, Alg.Add);
+  public void SubConstant(Tensor constants) => Update(constants, Alg.Sub);
+  public void AddTerm(Var v, double coeff) => Update(LinExpr.Term(v, coeff), Alg.Add);
+  public void AddTerm(Var v1, Var v2, double coeff) => Update(QuadExpr.Product(LinExpr.Term(v1, coeff), LinExpr.Term(v2, 1)), Alg.Add);
+  public void AddTerms(Tensor vars, double mult) => Update(vars, (x, v) => Alg.Add(x, Alg.Mul(v, mult)));
+  public void AddTerms(Tensor vars, Tensor coeffs) => Update(Alg.Broadcast(vars, coeffs, Alg.Mul, typeof(LinExpr)), Alg.Add);
+  public void AddExpr(LinExpr expr, double mult) => Update(Alg.Mul(expr, mult), Alg.Add);
+  public void AddMExpr(LinExpr expr, double mult) => AddExpr(expr, mult);
+  public void AddQuadExpr(QuadExpr expr, double mult) => Update(Alg.Mul(expr, mult), Alg.Add);
+  public void AddMQExpr(QuadExpr expr, double mult) => AddQuadExpr(expr, mult);
+  public void AddMLinExpr(Tensor exprs, double mult) => Update(exprs, (x, e) => Alg.Add(x, Alg.Mul(e, mult)));
+  public void AddMQuadExpr(Tensor exprs, double mult) => AddMLinExpr(exprs, mult);
+
+  public void Clear() {
+    for (int i = 0; i < Items.Length; i++)
+      Items[i] = Alg.Zero(Kind);
+  }
+
+  /// <summary>
+  /// The value of every item at the last solution that the model holds.
+  /// </summary>
+  public Tensor Evaluate() => new Tensor(Dims, Items.Select(x => (object)(x switch {
+    Var v => LinExpr.Term(v, 1).Evaluate(),
+    LinExpr e => e.Evaluate(),
+    QuadExpr q => q.Evaluate(),
+    _ => throw new StandInError("Cannot evaluate items of kind " + Kind.Name),
+  })).ToArray(), typeof(double));
+
+  private Element ElementAt(int i) => Items[i] as Element ?? throw new StandInError("Items of kind " + Kind.Name + " have no information");
+
+  /// <summary>
+  /// The information of every variable or constraint, by the names that README.md lists.
+  /// </summary>
+  public Tensor Get(string info) => new Tensor(Dims, Items.Select((x, i) => (object)ElementAt(i).Attr(info)).ToArray(), typeof(double));
+
+  public void Set(string info, double value) {
+    for (int i = 0; i < Items.Length; i++)
+      ElementAt(i).SetAttr(info, value);
+  }
+
+  public void Set(string info, Tensor values) {
+    if (!values.Dims.SequenceEqual(Dims))
+      throw new StandInError("Values of shape " + new NDim(values.Dims).Represent(0) + " do not fit shape " + new NDim(Dims).Represent(0));
+    for (int i = 0; i < Items.Length; i++)
+      ElementAt(i).SetAttr(info, Convert.ToDouble(values.Items[i]));
+  }
+
+  public Tensor GetIdx() => new Tensor(Dims, Items.Select((x, i) => (object)ElementAt(i).Index).ToArray(), typeof(int));
+  public new Tensor GetType() => new Tensor(Dims, Items.Select(x => (object)((Var)x).Type).ToArray(), typeof(char));
+  public Tensor GetRhs() => new Tensor(Dims, Items.Select(x => (object)((QConstr)x).Rhs).ToArray(), typeof(double));
+  public Tensor GetSense() => new Tensor(Dims, Items.Select(x => (object)((QConstr)x).Sense).ToArray(), typeof(char));
+  public Tensor GetBasis() => throw new StandInError(5, "The model holds no basis");
+  public Tensor GetLowerIIS() => throw new StandInError(5, "The model holds no IIS");
+  public Tensor GetUpperIIS() => throw new StandInError(5, "The model holds no IIS");
+
+  /// <summary>
   /// Scilab's matrix notation: [1,2,3;4,5,6]. A rank-3 array lists its leading slices. A numeric
   /// array starts with its shape, which the wrappers of the modeling objects print themselves.
   /// Text past maxlen characters is cut and ends in "...".
@@ -213,9 +284,13 @@ internal class Tensor : Obj {
 internal static partial class Alg {
   internal static bool IsNumber(Type kind) => kind == typeof(int) || kind == typeof(long) || kind == typeof(double) || kind == typeof(char);
 
-  internal static object Copy(object x) => x;
+  internal static object Copy(object x) => x switch {
+    LinExpr e => e.Clone(),
+    QuadExpr q => q.Clone(),
+    _ => x,
+  };
 
-  internal static Type SumKind(Type kind) => kind == typeof(char) ? typeof(int) : kind;
+  internal static Type SumKind(Type kind) => kind == typeof(char) ? typeof(int) : kind == typeof(Var) ? typeof(LinExpr) : kind;
 
   internal static object Zero(Type kind) => To(kind, 0);
 
@@ -224,23 +299,39 @@ internal static partial class Alg {
       return x;
     if (IsNumber(kind) && x != null && IsNumber(x.GetType()))
       return kind == typeof(char) || x is char ? Convert.ChangeType(Convert.ToInt64(x), kind) : Convert.ChangeType(x, kind);
+    if (kind == typeof(LinExpr) && !(x is QuadExpr))
+      return LinExpr.Of(x).Clone();
+    if (kind == typeof(QuadExpr))
+      return QuadExpr.Of(x).Clone();
     throw new StandInError("Cannot convert " + Text(x) + " to " + kind.Name);
   }
 
+  /// <summary>
+  /// The kind that holds items of both kinds: the wider number, or the wider modeling object
+  /// (variable, linear, quadratic), where a variable and a number make a linear expression.
+  /// </summary>
   internal static Type Promote(Type a, Type b) {
-    if (a == typeof(double) || b == typeof(double))
-      return typeof(double);
-    if (a == typeof(long) || b == typeof(long))
-      return typeof(long);
-    return typeof(int);
+    if (a == b)
+      return a;
+    if (IsNumber(a) && IsNumber(b)) {
+      if (a == typeof(double) || b == typeof(double))
+        return typeof(double);
+      if (a == typeof(long) || b == typeof(long))
+        return typeof(long);
+      return typeof(int);
+    }
+    Type kind = Widest(a, b);
+    return kind == typeof(Var) ? typeof(LinExpr) : kind;
   }
 
-  internal static object Add(object a, object b) => Arith(a, b, (x, y) => x + y, (x, y) => x + y);
-  internal static object Sub(object a, object b) => Arith(a, b, (x, y) => x - y, (x, y) => x - y);
-  internal static object Mul(object a, object b) => Arith(a, b, (x, y) => x * y, (x, y) => x * y);
+  internal static object Add(object a, object b) => Numbers(a, b) ? Arith(a, b, (x, y) => x + y, (x, y) => x + y) : Model(a, b, 1);
+  internal static object Sub(object a, object b) => Numbers(a, b) ? Arith(a, b, (x, y) => x - y, (x, y) => x - y) : Model(a, b, -1);
+  internal static object Mul(object a, object b) => Numbers(a, b) ? Arith(a, b, (x, y) => x * y, (x, y) => x * y) : Product(a, b);
+
+  private static bool Numbers(object a, object b) => IsNumber(a.GetType()) && IsNumber(b.GetType());
 
   private static object Arith(object a, object b, Func<long, long, long> whole, Func<double, double, double> real) {
-    Type kind = Promote(a.GetType(), b.GetType());
+    Type kind = Promote(a.GetType() == typeof(char) ? typeof(int) : a.GetType(), b.GetType() == typeof(char) ? typeof(int) : b.GetType());
     if (kind == typeof(double))
       return real(Convert.ToDouble(a), Convert.ToDouble(b));
     long r = whole(Convert.ToInt64(a), Convert.ToInt64(b));

@@ -1,0 +1,380 @@
+// Stand-in for the native solver library: the scalar modeling objects (variables, linear and
+// quadratic expressions, linear and quadratic constraints) and the constraint builders, with the
+// arithmetic that combines them as array items.
+namespace Welvira.Engine {
+
+using System;
+using System.Collections.Generic;
+using System.Globalization;
+using System.Linq;
+using System.Text;
+
+/// <summary>
+/// A variable or constraint of a model. Index is its place among its kind, -1 once removed.
+/// </summary>
+internal abstract class Element : Obj {
+  internal string Name;
+  internal int Index = -1;
+
+  internal abstract double Attr(string info);
+  internal abstract void SetAttr(string info, double value);
+
+  protected static double Solved(double? value, string info) {
+    if (value == null)
+      throw new StandInError(5, "No solution value for '" + info + "'");
+    return value.Value;
+  }
+
+  protected static StandInError Unknown(string info) => new StandInError("Unknown information '" + info + "'");
+
+  public override string ToString() => Name;
+}
+
+internal class Var : Element {
+  private static long lastId;
+  internal readonly long Id = System.Threading.Interlocked.Increment(ref lastId);
+  internal double LB, UB, Obj;
+  internal char Type;
+  internal double? Value, RedCost;
+
+  internal override double Attr(string info) => info switch {
+    "LB" => LB,
+    "UB" => UB,
+    "Obj" => Obj,
+    "Value" => Solved(Value, info),
+    "RedCost" => Solved(RedCost, info),
+    _ => throw Unknown(info),
+  };
+
+  internal override void SetAttr(string info, double value) {
+    switch (info) {
+      case "LB": LB = value; break;
+      case "UB": UB = value; break;
+      case "Obj": Obj = value; break;
+      default: throw Unknown(info);
+    }
+  }
+}
+
+/// <summary>
+/// A linear constraint LB &lt;= Expr &lt;= UB; the expression holds no constant.
+/// </summary>
+internal class Constr : Element {
+  internal LinExpr Expr;
+  internal double LB, UB;
+  internal double? Slack, Dual;
+
+  internal override double Attr(string info) => info switch {
+    "LB" => LB,
+    "UB" => UB,
+    "Slack" => Solved(Slack, info),
+    "Dual" => Solved(Dual, info),
+    _ => throw Unknown(info),
+  };
+
+  internal override void SetAttr(string info, double value) {
+    switch (info) {
+      case "LB": LB = value; break;
+      case "UB": UB = value; break;
+      default: throw Unknown(info);
+    }
+  }
+}
+
+/// <summary>
+/// A quadratic constraint Expr Sense Rhs; the expression holds no constant.
+/// </summary>
+internal class QConstr : Element {
+  internal QuadExpr Expr;
+  internal char Sense;
+  internal double Rhs;
+
+  internal override double Attr(string info) => info == "Rhs" ? Rhs : throw Unknown(info);
+
+  internal override void SetAttr(string info, double value) {
+    if (info != "Rhs")
+      throw Unknown(info);
+    Rhs = value;
+  }
+}
+
+/// <summary>
+/// Terms over variables plus a constant; serves IExpr and IMExpression.
+/// </summary>
+internal class LinExpr : Obj {
+  internal readonly OrderedDictionary<Var, double> Terms = new OrderedDictionary<Var, double>();
+  internal double Constant;
+
+  internal LinExpr(double constant = 0) => Constant = constant;
+
+  internal static LinExpr Of(object x) => x switch {
+    LinExpr e => e,
+    Var v => Term(v, 1),
+    _ when x != null && Alg.IsNumber(x.GetType()) => new LinExpr(Convert.ToDouble(x)),
+    _ => throw new StandInError("Cannot make a linear expression of " + Alg.Text(x)),
+  };
+
+  internal static LinExpr Term(Var v, double coeff) {
+    LinExpr e = new LinExpr();
+    e.AddTerm(v, coeff);
+    return e;
+  }
+
+  internal LinExpr Plus(LinExpr other, double mult) {
+    LinExpr e = Clone();
+    e.AddExpr(other, mult);
+    return e;
+  }
+
+  public double GetConstant() => Constant;
+  public void AddConstant(double constant) => Constant += constant;
+  public void SetConstant(double constant) => Constant = constant;
+
+  public void AddTerm(Var v, double coeff) {
+    double c = Terms.TryGetValue(v, out double old) ? old + coeff : coeff;
+    if (c == 0)
+      Terms.Remove(v);
+    else
+      Terms[v] = c;
+  }
+
+  public void AddExpr(LinExpr expr, double mult) {
+    foreach (var (v, c) in expr.Terms.ToList())
+      AddTerm(v, c * mult);
+    Constant += expr.Constant * mult;
+  }
+
+  public void AddMExpr(LinExpr expr, double mult) => AddExpr(expr, mult);
+
+  public void iMultiply(double c) {
+    foreach (Var v in Terms.Keys.ToList())
+      Terms[v] *= c;
+    Constant *= c;
+    if (c == 0)
+      Terms.Clear();
+  }
+
+  public LinExpr Clone() {
+    LinExpr e = new LinExpr(Constant);
+    foreach (var (v, c) in Terms)
+      e.Terms[v] = c;
+    return e;
+  }
+
+  /// <summary>
+  /// The value at the last solution that the model holds.
+  /// </summary>
+  public double Evaluate() => Terms.Sum(t => t.Value * (t.Key.Value ?? throw new StandInError(5, "No solution value for " + t.Key.Name))) + Constant;
+
+  public string Represent(uint maxlen) => Alg.Cut(ToString(), maxlen);
+
+  public override string ToString() => Alg.Terms(Terms.Select(t => (t.Value, t.Key.Name)), Constant);
+}
+
+/// <summary>
+/// Quadratic terms plus a linear part; serves IQuadExpr and IMQExpression.
+/// </summary>
+internal class QuadExpr : Obj {
+  internal readonly OrderedDictionary<(Var, Var), double> Quad = new OrderedDictionary<(Var, Var), double>();
+  internal LinExpr Linear = new LinExpr();
+
+  internal QuadExpr(double constant = 0) => Linear.Constant = constant;
+
+  internal static QuadExpr Of(object x) {
+    if (x is QuadExpr q)
+      return q;
+    QuadExpr e = new QuadExpr();
+    e.Linear = LinExpr.Of(x).Clone();
+    return e;
+  }
+
+  internal static QuadExpr Product(LinExpr a, LinExpr b) {
+    QuadExpr e = new QuadExpr();
+    foreach (var (va, ca) in a.Terms)
+      foreach (var (vb, cb) in b.Terms)
+        e.AddTerm(va, vb, ca * cb);
+    e.Linear.AddExpr(a, b.Constant);
+    foreach (var (vb, cb) in b.Terms)
+      e.Linear.AddTerm(vb, cb * a.Constant);
+    e.Linear.Constant = a.Constant * b.Constant;
+    return e;
+  }
+
+  internal QuadExpr Plus(QuadExpr other, double mult) {
+    QuadExpr e = Clone();
+    e.AddQuadExpr(other, mult);
+    return e;
+  }
+
+  public double GetConstant() => Linear.Constant;
+  public void AddConstant(double constant) => Linear.Constant += constant;
+  public void AddTerm(Var v, double coeff) => Linear.AddTerm(v, coeff);
+
+  public void AddTerm(Var v1, Var v2, double coeff) {
+    var key = v1.Id <= v2.Id ? (v1, v2) : (v2, v1);
+    double c = Quad.TryGetValue(key, out double old) ? old + coeff : coeff;
+    if (c == 0)
+      Quad.Remove(key);
+    else
+      Quad[key] = c;
+  }
+
+  public void AddExpr(LinExpr expr, double mult) => Linear.AddExpr(expr, mult);
+  public void AddMExpr(LinExpr expr, double mult) => Linear.AddExpr(expr, mult);
+
+  public void AddQuadExpr(QuadExpr expr, double mult) {
+    foreach (var ((v1, v2), c) in expr.Quad.ToList())
+      AddTerm(v1, v2, c * mult);
+    Linear.AddExpr(expr.Linear, mult);
+  }
+
+  public void AddQuadExpr(LinExpr left, Var right) => AddQuadExpr(Product(left, LinExpr.Term(right, 1)), 1);
+  public void AddQuadExpr(LinExpr left, LinExpr right) => AddQuadExpr(Product(left, right), 1);
+  public void AddMQExpr(QuadExpr expr, double mult) => AddQuadExpr(expr, mult);
+
+  public void iMultiply(double c) {
+    foreach (var key in Quad.Keys.ToList())
+      Quad[key] *= c;
+    if (c == 0)
+      Quad.Clear();
+    Linear.iMultiply(c);
+  }
+
+  public QuadExpr Clone() {
+    QuadExpr e = new QuadExpr();
+    foreach (var (k, c) in Quad)
+      e.Quad[k] = c;
+    e.Linear = Linear.Clone();
+    return e;
+  }
+
+  public double Evaluate() => Quad.Sum(t => t.Value * LinExpr.Term(t.Key.Item1, 1).Evaluate() * LinExpr.Term(t.Key.Item2, 1).Evaluate()) + Linear.Evaluate();
+
+  public string Represent(uint maxlen) => Alg.Cut(ToString(), maxlen);
+
+  public override string ToString() {
+    var quad = Quad.Select(t => (t.Value, t.Key.Item1 == t.Key.Item2 ? t.Key.Item1.Name + "^2" : t.Key.Item1.Name + "*" + t.Key.Item2.Name));
+    return Alg.Terms(quad.Concat(Linear.Terms.Select(t => (t.Value, t.Key.Name))), Linear.Constant);
+  }
+}
+
+/// <summary>
+/// The builder of an array of constraints: the expressions, each meant as expr Sense 0, or as
+/// 0 &lt;= expr &lt;= Range for sense R. Kind is LinExpr or QuadExpr.
+/// </summary>
+internal class Builder : Obj {
+  internal Tensor Expr;
+  internal char Sense;
+  internal double Range;
+
+  internal Builder(int[] dims, Type kind) => Expr = Tensor.Filled(dims, Alg.Zero(kind), kind);
+
+  public int GetND() => Expr.Dims.Length;
+  public char GetSense() => Sense;
+  public double GetRange() => Range;
+  public Tensor GetExpr() => Expr;
+  public Tensor GetQuadExpr() => Expr;
+
+  public Builder Flatten() {
+    Builder b = new Builder(new[] { Expr.Size }, Expr.Kind);
+    b.Expr = Expr.Flatten();
+    b.Sense = Sense;
+    b.Range = Range;
+    return b;
+  }
+
+  public void Set(Tensor expr, char sense, double rhs) => Set(expr, sense, Tensor.Filled(new int[0], rhs, typeof(double)));
+
+  public void Set(Tensor expr, char sense, Tensor rhs) {
+    if (sense != 'L' && sense != 'G' && sense != 'E')
+      throw new StandInError("Unknown sense '" + sense + "'");
+    Expr = Fit(Alg.Broadcast(expr, rhs, Alg.Sub, Alg.AddKind(expr.Kind, rhs.Kind)));
+    Sense = sense;
+    Range = 0;
+  }
+
+  public void SetRange(Tensor expr, double range) {
+    Expr = Fit(expr);
+    Sense = 'R';
+    Range = range;
+  }
+
+  private Tensor Fit(Tensor expr) {
+    if (!expr.Dims.SequenceEqual(Expr.Dims))
+      throw new StandInError("Expressions of shape " + new NDim(expr.Dims).Represent(0) + " do not fit a builder of shape " + new NDim(Expr.Dims).Represent(0));
+    return expr.As(Expr.Kind);
+  }
+}
+
+internal static partial class Alg {
+  internal static Type AddKind(Type a, Type b) {
+    Type kind = Promote(a, b);
+    return kind == typeof(Var) ? typeof(LinExpr) : kind;
+  }
+
+  internal static Type MulKind(Type a, Type b) {
+    if (IsNumber(a) || IsNumber(b))
+      return AddKind(a, b);
+    if (Level(a) <= Level(typeof(LinExpr)) && Level(b) <= Level(typeof(LinExpr)))
+      return typeof(QuadExpr);
+    throw new StandInError("Cannot multiply " + a.Name + " by " + b.Name);
+  }
+
+  private static int Level(Type kind) {
+    if (IsNumber(kind))
+      return 0;
+    int level = Array.IndexOf(new[] { typeof(Var), typeof(LinExpr), typeof(QuadExpr) }, kind);
+    if (level < 0)
+      throw new StandInError("Cannot combine items of kind " + kind.Name);
+    return level + 1;
+  }
+
+  private static Type Widest(Type a, Type b) => Level(a) >= Level(b) ? a : b;
+
+  private static object Model(object a, object b, double mult) {
+    Type kind = AddKind(a.GetType(), b.GetType());
+    if (kind == typeof(QuadExpr))
+      return QuadExpr.Of(a).Plus(QuadExpr.Of(b), mult);
+    return LinExpr.Of(a).Plus(LinExpr.Of(b), mult);
+  }
+
+  private static object Product(object a, object b) {
+    Type kind = MulKind(a.GetType(), b.GetType());
+    if (IsNumber(a.GetType()) || IsNumber(b.GetType())) {
+      double c = Convert.ToDouble(IsNumber(a.GetType()) ? a : b);
+      object x = IsNumber(a.GetType()) ? b : a;
+      if (kind == typeof(QuadExpr)) {
+        QuadExpr q = QuadExpr.Of(x).Clone();
+        q.iMultiply(c);
+        return q;
+      }
+      LinExpr e = LinExpr.Of(x).Clone();
+      e.iMultiply(c);
+      return e;
+    }
+    return QuadExpr.Product(LinExpr.Of(a), LinExpr.Of(b));
+  }
+
+  internal static string Cut(string text, uint maxlen) => text.Length <= maxlen ? text : text.Substring(0, (int)maxlen) + "...";
+
+  /// <summary>
+  /// Writes 2 x + y - 3: a coefficient of 1 is left out, and a constant of 0 too unless nothing
+  /// else is there.
+  /// </summary>
+  internal static string Terms(IEnumerable<(double coeff, string name)> terms, double constant) {
+    StringBuilder sb = new StringBuilder();
+    foreach (var (c, name) in terms) {
+      double size = Math.Abs(c);
+      sb.Append(sb.Length == 0 ? (c < 0 ? "-" : "") : (c < 0 ? " - " : " + "));
+      sb.Append(size == 1 ? name : size.ToString("G", CultureInfo.InvariantCulture) + " " + name);
+    }
+    if (constant != 0 || sb.Length == 0) {
+      double size = Math.Abs(constant);
+      sb.Append(sb.Length == 0 ? (constant < 0 ? "-" : "") : (constant < 0 ? " - " : " + "));
+      sb.Append(size.ToString("G", CultureInfo.InvariantCulture));
+    }
+    return sb.ToString();
+  }
+}
+
+}
