@@ -80,7 +80,7 @@ internal class Model : Obj {
   /// Each item e means e sense 0 (or 0 &lt;= e &lt;= range for R); its constant goes to the bounds.
   /// </summary>
   private Tensor AddConstrs(Tensor exprs, char sense, double range, string prefix) {
-    if ("LGER".IndexOf(sense) < 0 || sense == '\0')
+    if ("LGER".IndexOf(sense) < 0)
       throw new StandInError("The builder holds no constraint");
     Tensor t = Tensor.Build(exprs.Dims, typeof(Constr), index => null);
     for (int i = 0; i < t.Size; i++) {
@@ -98,7 +98,7 @@ internal class Model : Obj {
   }
 
   public Tensor AddMQConstr(Builder builder, string prefix) {
-    if ("LGE".IndexOf(builder.Sense) < 0 || builder.Sense == '\0')
+    if ("LGE".IndexOf(builder.Sense) < 0)
       throw new StandInError("The builder holds no quadratic constraint");
     Tensor exprs = builder.Expr.As(typeof(QuadExpr));
     Tensor t = Tensor.Build(exprs.Dims, typeof(QConstr), index => null);

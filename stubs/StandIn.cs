@@ -8,6 +8,7 @@ using System;
 using System.Collections.Concurrent;
 using System.Linq;
 using System.Reflection;
+using System.Runtime.ExceptionServices;
 using System.Runtime.InteropServices;
 using System.Threading;
 using Welvira.Engine;
@@ -78,7 +79,8 @@ internal static class StandIn {
         return (R)(object)Wrap(new Failed(err.Code, err.Message));
       return default(R);
     } catch (TargetInvocationException e) {
-      throw e.InnerException;
+      ExceptionDispatchInfo.Capture(e.InnerException).Throw();
+      throw;
     }
     if (typeof(R) == typeof(IntPtr))
       return (R)(object)Wrap(result);

@@ -99,15 +99,14 @@ internal class Tensor : Obj {
   public Tensor RepeatBlock(uint repeats, int axis) => Repeated((int)repeats, axis, true);
 
   private Tensor Repeated(int repeats, int axis, bool block) {
-    int at = Dims.Length == 0 ? 0 : Axis(axis);
-    Tensor src = Dims.Length == 0 ? Reshaped(new[] { 1 }) : this;
-    int n = src.Dims[at];
-    int[] dims = (int[])src.Dims.Clone();
+    int at = Axis(axis);
+    int n = Dims[at];
+    int[] dims = (int[])Dims.Clone();
     dims[at] = n * repeats;
     return Build(dims, Kind, index => {
       int[] from = (int[])index.Clone();
       from[at] = block ? index[at] % n : index[at] / repeats;
-      return src.At(from);
+      return At(from);
     });
   }
 
