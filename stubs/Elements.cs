@@ -37,6 +37,8 @@ internal class Var : Element {
   internal char Type;
   internal double? Value, RedCost;
 
+  internal double Solution => Value ?? throw new StandInError(5, "No solution value for " + Name);
+
   internal override double Attr(string info) => info switch {
     "LB" => LB,
     "UB" => UB,
@@ -164,7 +166,7 @@ internal class LinExpr : Obj {
   /// <summary>
   /// The value at the last solution that the model holds.
   /// </summary>
-  public double Evaluate() => Terms.Sum(t => t.Value * (t.Key.Value ?? throw new StandInError(5, "No solution value for " + t.Key.Name))) + Constant;
+  public double Evaluate() => Terms.Sum(t => t.Value * t.Key.Solution) + Constant;
 
   public string Represent(uint maxlen) => Alg.Cut(ToString(), maxlen);
 
@@ -248,7 +250,7 @@ internal class QuadExpr : Obj {
     return e;
   }
 
-  public double Evaluate() => Quad.Sum(t => t.Value * LinExpr.Term(t.Key.Item1, 1).Evaluate() * LinExpr.Term(t.Key.Item2, 1).Evaluate()) + Linear.Evaluate();
+  public double Evaluate() => Quad.Sum(t => t.Value * t.Key.Item1.Solution * t.Key.Item2.Solution) + Linear.Evaluate();
 
   public string Represent(uint maxlen) => Alg.Cut(ToString(), maxlen);
 
@@ -300,8 +302,7 @@ internal class Builder : Obj {
   }
 
   private Tensor Fit(Tensor expr) {
-    if (!expr.Dims.SequenceEqual(Expr.Dims))
-      throw new StandInError("Expressions of shape " + new NDim(expr.Dims).Represent(0) + " do not fit a builder of shape " + new NDim(Expr.Dims).Represent(0));
+    Expr.MustFit(expr.Dims, "Expressions");
     return expr.As(Expr.Kind);
   }
 }
@@ -362,16 +363,15 @@ internal static partial class Alg {
   /// else is there.
   /// </summary>
   internal static string Terms(IEnumerable<(double coeff, string name)> terms, double constant) {
+    List<(double coeff, string name)> all = terms.ToList();
+    if (constant != 0 || all.Count == 0)
+      all.Add((constant, null));
     StringBuilder sb = new StringBuilder();
-    foreach (var (c, name) in terms) {
+    foreach (var (c, name) in all) {
       double size = Math.Abs(c);
+      string number = size.ToString("G", CultureInfo.InvariantCulture);
       sb.Append(sb.Length == 0 ? (c < 0 ? "-" : "") : (c < 0 ? " - " : " + "));
-      sb.Append(size == 1 ? name : size.ToString("G", CultureInfo.InvariantCulture) + " " + name);
-    }
-    if (constant != 0 || sb.Length == 0) {
-      double size = Math.Abs(constant);
-      sb.Append(sb.Length == 0 ? (constant < 0 ? "-" : "") : (constant < 0 ? " - " : " + "));
-      sb.Append(size.ToString("G", CultureInfo.InvariantCulture));
+      sb.Append(name == null ? number : size == 1 ? name : number + " " + name);
     }
     return sb.ToString();
   }

@@ -28,11 +28,19 @@ internal class Model : Obj {
     return index.Length == 0 ? prefix : prefix + "[" + string.Join(",", index) + "]";
   }
 
-  private T Add<T>(List<T> store, T item, string name) where T : Element {
-    item.Index = store.Count;
-    item.Name = name;
-    store.Add(item);
-    return item;
+  /// <summary>
+  /// Adds one item a place of an array of the given extents, made by make from the flat place.
+  /// </summary>
+  private Tensor AddEach<T>(int[] dims, List<T> store, string kind, string prefix, Func<int, T> make) where T : Element {
+    Tensor t = Tensor.Build(dims, typeof(T), index => null);
+    for (int i = 0; i < t.Size; i++) {
+      T item = make(i);
+      item.Name = ItemName(prefix, kind, store.Count, t.Index(i));
+      item.Index = store.Count;
+      store.Add(item);
+      t.Items[i] = item;
+    }
+    return t;
   }
 
   public Tensor AddMVar(NDim shape, char type, string prefix) => AddMVar(shape, 0, type == 'B' ? 1 : Infinity, 0, type, prefix);
@@ -54,10 +62,7 @@ internal class Model : Obj {
     for (int i = 0; i < shape.Size; i++)
       if ("CBI".IndexOf(type(i)) < 0)
         throw new StandInError("Unknown variable type '" + type(i) + "'");
-    Tensor t = Tensor.Build(shape.Dims, typeof(Var), index => null);
-    for (int i = 0; i < t.Size; i++)
-      t.Items[i] = Add(Vars, new Var { LB = lb(i), UB = ub(i), Obj = obj(i), Type = type(i) }, ItemName(prefix, "C", Vars.Count, t.Index(i)));
-    return t;
+    return AddEach(shape.Dims, Vars, "C", prefix, i => new Var { LB = lb(i), UB = ub(i), Obj = obj(i), Type = type(i) });
   }
 
   public Tensor AddMConstr(Builder builder, string prefix) {
@@ -82,34 +87,28 @@ internal class Model : Obj {
   private Tensor AddConstrs(Tensor exprs, char sense, double range, string prefix) {
     if ("LGER".IndexOf(sense) < 0)
       throw new StandInError("The builder holds no constraint");
-    Tensor t = Tensor.Build(exprs.Dims, typeof(Constr), index => null);
-    for (int i = 0; i < t.Size; i++) {
+    return AddEach(exprs.Dims, Constrs, "R", prefix, i => {
       LinExpr e = ((LinExpr)exprs.Items[i]).Clone();
       double c = e.Constant;
       e.Constant = 0;
-      Constr con = new Constr {
+      return new Constr {
         Expr = e,
         LB = sense == 'L' ? -Infinity : -c,
         UB = sense == 'G' ? Infinity : sense == 'R' ? range - c : -c,
       };
-      t.Items[i] = Add(Constrs, con, ItemName(prefix, "R", Constrs.Count, t.Index(i)));
-    }
-    return t;
+    });
   }
 
   public Tensor AddMQConstr(Builder builder, string prefix) {
     if ("LGE".IndexOf(builder.Sense) < 0)
       throw new StandInError("The builder holds no quadratic constraint");
     Tensor exprs = builder.Expr.As(typeof(QuadExpr));
-    Tensor t = Tensor.Build(exprs.Dims, typeof(QConstr), index => null);
-    for (int i = 0; i < t.Size; i++) {
+    return AddEach(exprs.Dims, QConstrs, "Q", prefix, i => {
       QuadExpr e = ((QuadExpr)exprs.Items[i]).Clone();
       double c = e.Linear.Constant;
       e.Linear.Constant = 0;
-      QConstr con = new QConstr { Expr = e, Sense = builder.Sense, Rhs = -c };
-      t.Items[i] = Add(QConstrs, con, ItemName(prefix, "Q", QConstrs.Count, t.Index(i)));
-    }
-    return t;
+      return new QConstr { Expr = e, Sense = builder.Sense, Rhs = -c };
+    });
   }
 
   public Tensor AddMQConstr(Tensor exprs, char sense, double rhs, string prefix) {

@@ -13,6 +13,7 @@ internal class Tensor : Obj {
   internal readonly int[] Dims;
   internal readonly object[] Items;
   internal readonly Type Kind;
+  private readonly int[] strides;
 
   internal Tensor(int[] dims, object[] items, Type kind) {
     if (dims.Length > 3)
@@ -20,14 +21,10 @@ internal class Tensor : Obj {
     Dims = dims;
     Items = items;
     Kind = kind;
+    strides = Strides(dims);
   }
 
-  internal static Tensor Filled(int[] dims, object value, Type kind) {
-    object[] items = new object[dims.Aggregate(1, (a, b) => a * b)];
-    for (int i = 0; i < items.Length; i++)
-      items[i] = Alg.Copy(value);
-    return new Tensor(dims, items, kind);
-  }
+  internal static Tensor Filled(int[] dims, object value, Type kind) => Build(dims, kind, index => Alg.Copy(value));
 
   internal int Size => Items.Length;
 
@@ -53,7 +50,6 @@ internal class Tensor : Obj {
   }
 
   internal object At(int[] index) {
-    int[] strides = Strides(Dims);
     int flat = 0;
     for (int i = 0; i < index.Length; i++)
       flat += index[i] * strides[i];
@@ -64,20 +60,32 @@ internal class Tensor : Obj {
   /// A new array of the given extents whose item at each index is made by f.
   /// </summary>
   internal static Tensor Build(int[] dims, Type kind, Func<int[], object> f) {
-    Tensor t = new Tensor(dims, new object[dims.Aggregate(1, (a, b) => a * b)], kind);
+    Tensor t = new Tensor(dims, new object[new NDim(dims).Size], kind);
     for (int i = 0; i < t.Items.Length; i++)
       t.Items[i] = f(t.Index(i));
     return t;
   }
 
   internal Tensor Reshaped(int[] dims) {
-    int size = dims.Aggregate(1, (a, b) => a * b);
-    if (size != Size)
+    if (new NDim(dims).Size != Size)
       throw new StandInError("Cannot reshape array of size " + Size + " into shape " + new NDim(dims).Represent(0));
     return new Tensor(dims, Items, Kind);
   }
 
-  internal Tensor As(Type kind) => kind == Kind ? this : new Tensor(Dims, Items.Select(x => Alg.To(kind, x)).ToArray(), kind);
+  internal Tensor As(Type kind) => kind == Kind ? this : Map(kind, x => Alg.To(kind, x));
+
+  /// <summary>
+  /// An array of the same shape whose items are f of these items.
+  /// </summary>
+  internal Tensor Map(Type kind, Func<object, object> f) => new Tensor(Dims, Items.Select(f).ToArray(), kind);
+
+  /// <summary>
+  /// Throws unless other has exactly these extents; what names the other array in the message.
+  /// </summary>
+  internal void MustFit(int[] other, string what) {
+    if (!other.SequenceEqual(Dims))
+      throw new StandInError(what + " of shape " + new NDim(other).Represent(0) + " do not fit shape " + new NDim(Dims).Represent(0));
+  }
 
   public int GetND() => Dims.Length;
   public uint GetDim(int i) => (uint)Dims[Axis(i)];
@@ -159,7 +167,6 @@ internal class Tensor : Obj {
       int width = indexes.Dims[1];
       if (width != Dims.Length)
         throw new StandInError("Index rows have " + width + " entries for dimensions = " + Dims.Length);
-      int[] strides = Strides(Dims);
       idx = Enumerable.Range(0, indexes.Dims[0]).Select(r => Enumerable.Range(0, width).Sum(c => {
         int k = idx[r * width + c];
         if (k < 0 || k >= Dims[c])
@@ -177,14 +184,15 @@ internal class Tensor : Obj {
       Items[i] = Alg.To(Kind, Alg.Copy(value));
   }
 
+  public void Clear() => Fill(Alg.Zero(Kind));
+
   /// <summary>
   /// Changes every item in place, item by item with other after broadcasting; other must not widen
   /// this array.
   /// </summary>
   private void Update(Tensor other, Func<object, object, object> op) {
     Tensor result = Alg.Broadcast(this, other, op, Kind);
-    if (!result.Dims.SequenceEqual(Dims))
-      throw new StandInError("Shape " + new NDim(other.Dims).Represent(0) + " does not fit shape " + new NDim(Dims).Represent(0));
+    MustFit(result.Dims, "Items broadcast");
     for (int i = 0; i < Items.Length; i++)
       Items[i] = Alg.To(Kind, result.Items[i]);
   }
@@ -206,44 +214,38 @@ internal class Tensor : Obj {
   public void AddMLinExpr(Tensor exprs, double mult) => Update(exprs, (x, e) => Alg.Add(x, Alg.Mul(e, mult)));
   public void AddMQuadExpr(Tensor exprs, double mult) => AddMLinExpr(exprs, mult);
 
-  public void Clear() {
-    for (int i = 0; i < Items.Length; i++)
-      Items[i] = Alg.Zero(Kind);
-  }
-
   /// <summary>
   /// The value of every item at the last solution that the model holds.
   /// </summary>
-  public Tensor Evaluate() => new Tensor(Dims, Items.Select(x => (object)(x switch {
-    Var v => LinExpr.Term(v, 1).Evaluate(),
+  public Tensor Evaluate() => Map(typeof(double), x => x switch {
+    Var v => v.Solution,
     LinExpr e => e.Evaluate(),
     QuadExpr q => q.Evaluate(),
     _ => throw new StandInError("Cannot evaluate items of kind " + Kind.Name),
-  })).ToArray(), typeof(double));
+  });
 
-  private Element ElementAt(int i) => Items[i] as Element ?? throw new StandInError("Items of kind " + Kind.Name + " have no information");
+  private Element ElementOf(object x) => x as Element ?? throw new StandInError("Items of kind " + Kind.Name + " have no information");
 
   /// <summary>
   /// The information of every variable or constraint, by the names that README.md lists.
   /// </summary>
-  public Tensor Get(string info) => new Tensor(Dims, Items.Select((x, i) => (object)ElementAt(i).Attr(info)).ToArray(), typeof(double));
+  public Tensor Get(string info) => Map(typeof(double), x => ElementOf(x).Attr(info));
 
   public void Set(string info, double value) {
-    for (int i = 0; i < Items.Length; i++)
-      ElementAt(i).SetAttr(info, value);
+    foreach (object x in Items)
+      ElementOf(x).SetAttr(info, value);
   }
 
   public void Set(string info, Tensor values) {
-    if (!values.Dims.SequenceEqual(Dims))
-      throw new StandInError("Values of shape " + new NDim(values.Dims).Represent(0) + " do not fit shape " + new NDim(Dims).Represent(0));
+    MustFit(values.Dims, "Values");
     for (int i = 0; i < Items.Length; i++)
-      ElementAt(i).SetAttr(info, Convert.ToDouble(values.Items[i]));
+      ElementOf(Items[i]).SetAttr(info, Convert.ToDouble(values.Items[i]));
   }
 
-  public Tensor GetIdx() => new Tensor(Dims, Items.Select((x, i) => (object)ElementAt(i).Index).ToArray(), typeof(int));
-  public new Tensor GetType() => new Tensor(Dims, Items.Select(x => (object)((Var)x).Type).ToArray(), typeof(char));
-  public Tensor GetRhs() => new Tensor(Dims, Items.Select(x => (object)((QConstr)x).Rhs).ToArray(), typeof(double));
-  public Tensor GetSense() => new Tensor(Dims, Items.Select(x => (object)((QConstr)x).Sense).ToArray(), typeof(char));
+  public Tensor GetIdx() => Map(typeof(int), x => ElementOf(x).Index);
+  public new Tensor GetType() => Map(typeof(char), x => ((Var)x).Type);
+  public Tensor GetRhs() => Map(typeof(double), x => ((QConstr)x).Rhs);
+  public Tensor GetSense() => Map(typeof(char), x => ((QConstr)x).Sense);
   public Tensor GetBasis() => throw new StandInError(5, "The model holds no basis");
   public Tensor GetLowerIIS() => throw new StandInError(5, "The model holds no IIS");
   public Tensor GetUpperIIS() => throw new StandInError(5, "The model holds no IIS");
