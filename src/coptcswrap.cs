@@ -21,6 +21,11 @@ public class coptcswrap {
     coptcswrapPINVOKE.intArray_setitem(SWIGTYPE_p_int.getCPtr(ary), index, value);
   }
 
+  public static int intArray_getitem(SWIGTYPE_p_int ary, int index) {
+    int ret = coptcswrapPINVOKE.intArray_getitem(SWIGTYPE_p_int.getCPtr(ary), index);
+    return ret;
+  }
+
   public static SWIGTYPE_p_long_long new_longArray(int nelements) {
     IntPtr cPtr = coptcswrapPINVOKE.new_longArray(nelements);
     return (cPtr == IntPtr.Zero) ? null : new SWIGTYPE_p_long_long(cPtr, false);
@@ -34,6 +39,11 @@ public class coptcswrap {
     coptcswrapPINVOKE.longArray_setitem(SWIGTYPE_p_long_long.getCPtr(ary), index, value);
   }
 
+  public static long longArray_getitem(SWIGTYPE_p_long_long ary, int index) {
+    long ret = coptcswrapPINVOKE.longArray_getitem(SWIGTYPE_p_long_long.getCPtr(ary), index);
+    return ret;
+  }
+
   public static SWIGTYPE_p_double new_dblArray(int nelements) {
     IntPtr cPtr = coptcswrapPINVOKE.new_dblArray(nelements);
     return (cPtr == IntPtr.Zero) ? null : new SWIGTYPE_p_double(cPtr, false);
@@ -45,6 +55,11 @@ public class coptcswrap {
 
   public static void dblArray_setitem(SWIGTYPE_p_double ary, int index, double value) {
     coptcswrapPINVOKE.dblArray_setitem(SWIGTYPE_p_double.getCPtr(ary), index, value);
+  }
+
+  public static double dblArray_getitem(SWIGTYPE_p_double ary, int index) {
+    double ret = coptcswrapPINVOKE.dblArray_getitem(SWIGTYPE_p_double.getCPtr(ary), index);
+    return ret;
   }
 
   public static IEnvrConfig CreateEnvrConfig() {

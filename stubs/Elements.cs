@@ -10,14 +10,34 @@ using System.Linq;
 using System.Text;
 
 /// <summary>
-/// A variable or constraint of a model. Index is its place among its kind, -1 once removed.
+/// An item of a model: a variable, a constraint, a cone, ... Index is its place among its kind in
+/// Store, the model's list of that kind; a builder, or an item once removed, has index -1 and no
+/// store.
 /// </summary>
 internal abstract class Element : Obj {
   internal string Name;
   internal int Index = -1;
+  internal System.Collections.IList Store;
 
-  internal abstract double Attr(string info);
-  internal abstract void SetAttr(string info, double value);
+  internal virtual double Attr(string info) => throw Unknown(info);
+  internal virtual void SetAttr(string info, double value) => throw Unknown(info);
+
+  public int GetIdx() => Index;
+  public string GetName() => Name;
+  public void SetName(string name) => Name = name;
+
+  /// <summary>
+  /// Takes the item out of its model; the ones after it move up one place.
+  /// </summary>
+  public void Remove() {
+    if (Store == null)
+      return;
+    Store.Remove(this);
+    for (int i = 0; i < Store.Count; i++)
+      ((Element)Store[i]).Index = i;
+    Store = null;
+    Index = -1;
+  }
 
   protected static double Solved(double? value, string info) {
     if (value == null)
@@ -271,6 +291,17 @@ internal class Builder : Obj {
 
   internal Builder(int[] dims, Type kind) => Expr = Tensor.Filled(dims, Alg.Zero(kind), kind);
 
+  /// <summary>
+  /// The builder of one constraint, expr sense 0 (or 0 &lt;= expr &lt;= range for R).
+  /// </summary>
+  internal static Builder Of(object expr, char sense, double range) {
+    Builder b = new Builder(new int[0], expr.GetType());
+    b.Expr.Items[0] = expr;
+    b.Sense = sense;
+    b.Range = range;
+    return b;
+  }
+
   public int GetND() => Expr.Dims.Length;
   public char GetSense() => Sense;
   public double GetRange() => Range;
@@ -305,6 +336,41 @@ internal class Builder : Obj {
     Expr.MustFit(expr.Dims, "Expressions");
     return expr.As(Expr.Kind);
   }
+}
+
+/// <summary>
+/// A list of items or builders as the model hands it out and takes it back: IVarArray,
+/// IConstrArray, IConeArray, IGenConstrBuilderArray, ... The getters of every kind read the same
+/// list.
+/// </summary>
+internal class ItemList : Obj {
+  internal readonly List<object> Items;
+
+  internal ItemList(IEnumerable<object> items) => Items = items.ToList();
+
+  internal IEnumerable<T> All<T>() => Items.Select(x => x is T t ? t : throw new StandInError("The list holds " + Alg.Text(x) + ", not a " + typeof(T).Name));
+
+  public void PushBack(object item) => Items.Add(item);
+  public int Size() => Items.Count;
+  public void Reserve(int n) => Items.Capacity = Math.Max(Items.Capacity, n);
+  public ItemList GetAll() => new ItemList(Items);
+
+  private object At(int idx) => idx >= 0 && idx < Items.Count ? Items[idx] : throw new StandInError("Index " + idx + " is out of bound for size " + Items.Count);
+
+  public object GetCone(int idx) => At(idx);
+  public object GetBuilder(int idx) => At(idx);
+  public object GetGenConstr(int idx) => At(idx);
+  public object GetNlConstr(int idx) => At(idx);
+  public object GetLmiConstr(int idx) => At(idx);
+  public object GetPsdConstr(int idx) => At(idx);
+  public object GetMatrix(int idx) => At(idx);
+}
+
+/// <summary>
+/// The coefficients of one variable in the linear constraints: IColumn.
+/// </summary>
+internal class Column : Obj {
+  internal readonly List<(Constr constr, double coeff)> Terms = new List<(Constr, double)>();
 }
 
 internal static partial class Alg {

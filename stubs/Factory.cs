@@ -23,6 +23,9 @@ internal class Factory : Obj {
   public Tensor CreateMVar(NDim shape, Var v) => Tensor.Filled(shape.Dims, v, typeof(Var));
   public Tensor CreateMConstr(NDim shape, Constr c) => Tensor.Filled(shape.Dims, c, typeof(Constr));
   public Tensor CreateMQConstr(NDim shape, QConstr c) => Tensor.Filled(shape.Dims, c, typeof(QConstr));
+  public Tensor CreateMVar(NDim shape, ItemList vars) => FromList<Var>(shape, vars);
+  public Tensor CreateMConstr(NDim shape, ItemList constrs) => FromList<Constr>(shape, constrs);
+  public Tensor CreateMQConstr(NDim shape, ItemList constrs) => FromList<QConstr>(shape, constrs);
   public Builder CreateMConstrBuilder(NDim shape) => new Builder(shape.Dims, typeof(LinExpr));
   public Builder CreateMQConstrBuilder(NDim shape) => new Builder(shape.Dims, typeof(QuadExpr));
   public Tensor CreateMLinExpr(NDim shape, LinExpr e) => Tensor.Filled(shape.Dims, e, typeof(LinExpr));
@@ -33,6 +36,12 @@ internal class Factory : Obj {
   public LinExpr CreateMExpression(LinExpr e) => e.Clone();
   public QuadExpr CreateMQExpression(double constant) => new QuadExpr(constant);
   public QuadExpr CreateMQExpression(QuadExpr e) => e.Clone();
+
+  private static Tensor FromList<T>(NDim shape, ItemList list) {
+    if (list.Items.Count != shape.Size)
+      throw new StandInError("A list of " + list.Items.Count + " items does not fill shape " + shape.Represent(0));
+    return new Tensor((int[])shape.Dims.Clone(), list.All<T>().Cast<object>().ToArray(), typeof(T));
+  }
 
   private static Tensor FromData<T>(NDim shape, T[] data, uint size) {
     if (size != shape.Size || size > data.Length)

@@ -28,6 +28,7 @@ internal class CArray<T> : Obj {
   internal CArray(int n) => Items = new T[n];
 
   public void setitem(int index, T value) => Items[index] = value;
+  public T getitem(int index) => Items[index];
 }
 
 internal class EnvrConfig : Obj {

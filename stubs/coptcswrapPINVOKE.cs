@@ -4839,6 +4839,7 @@ class coptcswrapPINVOKE {
   public static IntPtr IView_AddScalar(HandleRef a0, long a1) => StandIn.Call<IntPtr>("IView_AddScalar", a0, a1);
   public static IntPtr IView_AddSlice(HandleRef a0, long a1, long a2, long a3, int a4) => StandIn.Call<IntPtr>("IView_AddSlice", a0, a1, a2, a3, a4);
   public static void NlExprVector_Add(HandleRef a0, HandleRef a1) => StandIn.Call<object>("NlExprVector_Add", a0, a1);
+  public static double dblArray_getitem(HandleRef a0, int a1) => StandIn.Call<double>("dblArray_getitem", a0, a1);
   public static void dblArray_setitem(HandleRef a0, int a1, double a2) => StandIn.Call<object>("dblArray_setitem", a0, a1, a2);
   public static void delete_ExprVector(HandleRef a0) => StandIn.Call<object>("delete_ExprVector", a0);
   public static void delete_IAffineCone(HandleRef a0) => StandIn.Call<object>("delete_IAffineCone", a0);
@@ -4972,7 +4973,9 @@ class coptcswrapPINVOKE {
   public static void delete_dblArray(HandleRef a0) => StandIn.Call<object>("delete_dblArray", a0);
   public static void delete_intArray(HandleRef a0) => StandIn.Call<object>("delete_intArray", a0);
   public static void delete_longArray(HandleRef a0) => StandIn.Call<object>("delete_longArray", a0);
+  public static int intArray_getitem(HandleRef a0, int a1) => StandIn.Call<int>("intArray_getitem", a0, a1);
   public static void intArray_setitem(HandleRef a0, int a1, int a2) => StandIn.Call<object>("intArray_setitem", a0, a1, a2);
+  public static long longArray_getitem(HandleRef a0, int a1) => StandIn.Call<long>("longArray_getitem", a0, a1);
   public static void longArray_setitem(HandleRef a0, int a1, long a2) => StandIn.Call<object>("longArray_setitem", a0, a1, a2);
   public static IntPtr new_ICallback() => StandIn.Call<IntPtr>("new_ICallback");
   public static IntPtr new_ILogCallback() => StandIn.Call<IntPtr>("new_ILogCallback");
