@@ -59,6 +59,12 @@ internal class Var : Element {
 
   internal double Solution => Value ?? throw new StandInError(5, "No solution value for " + Name);
 
+  /// <summary>
+  /// By Id, which a copy of the model keeps, so that expressions keyed by variables stay valid in
+  /// a clone.
+  /// </summary>
+  public override int GetHashCode() => Id.GetHashCode();
+
   internal override double Attr(string info) => info switch {
     "LB" => LB,
     "UB" => UB,

@@ -419,21 +419,6 @@ internal partial class Model : Obj {
   public Constr GetConstrByName(string name) => ByName(Constrs, name, "constraint");
   public QConstr GetQConstrByName(string name) => ByName(QConstrs, name, "quadratic constraint");
 
-  public int GetIntAttr(string attr) => attr switch {
-    "Cols" => Vars.Count,
-    "Rows" => Constrs.Count,
-    "QConstrs" => QConstrs.Count,
-    "Elems" => Constrs.Sum(c => c.Expr.Terms.Count),
-    "Soss" => Soss.Count,
-    "Indicators" => Indicators.Count,
-    "Cones" => Cones.Count,
-    "ExpCones" => ExpCones.Count,
-    "AffineCones" => AffineCones.Count,
-    "LazyConstrs" => LazyConstrs.Count,
-    "UserCuts" => UserCuts.Count,
-    _ => throw new StandInError("Unknown attribute '" + attr + "'"),
-  };
-
   /// <summary>
   /// Takes an LP solution: values and reduced costs by variable, slacks and duals by constraint.
   /// </summary>

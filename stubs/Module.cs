@@ -46,7 +46,7 @@ internal class Envr : Obj {
   public Model CreateModel(string name) {
     if (closed)
       throw new StandInError(1, "Environment is closed");
-    return new Model(name);
+    return new Model(name, Settings);
   }
 
   public void Close() => closed = true;
