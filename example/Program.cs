@@ -3,21 +3,19 @@ using Welvira;
 
 // Starts an environment and a model, the way every program using the library begins.
 IEnvrConfig config = coptcswrap.CreateEnvrConfig();
-config.Set("Threads", "1");
+config.Set("Logging", "0");
 IEnvr env = coptcswrap.CreateEnvr(config);
 IModel model = env.CreateModel("example");
-Console.WriteLine("model error: " + model.GetLastError());
 
-var shape = new Shape(2, 3);
-Console.WriteLine("shape " + shape + " holds " + shape.GetSize() + " items; expanded: " + shape.Expand(1));
+// Two products made on two machines: maximize profit within the machine hours.
+var hours = new NdArray<double>(new[,] { { 1.0, 2.0 }, { 3.0, 1.0 } });
+var available = new NdArray<double>(new[] { 14.0, 18.0 });
+MVar x = model.AddMVar(new Shape(2).Get(), 0.0, 10.0, 0.0, 'C', "x");
+MConstr machines = model.AddMConstr(((hours * x).Sum(1) <= available).Get(), "machine");
+x.Set("Obj", new NdArray<double>(new[] { 3.0, 4.0 }));
+model.SetObjSense(-1);
+model.Solve();
 
-var prices = new NdArray<double>(new[,] { { 1.0, 2.0, 3.0 }, { 4.0, 5.0, 6.0 } });
-var discount = new NdArray<double>(new[] { 1.0, 0.5, 0.25 });
-Console.WriteLine("discounted prices: " + prices * discount + "; row totals: " + (prices * discount).Sum(1));
-
-// Two rows of three variables, each row limited to a total of 8.
-MVar x = model.AddMVar(shape.Get(), 0.0, 10.0, 1.0, 'C', "x");
-MConstr rows = model.AddMConstr((x.Sum(1) <= 8.0).Get(), "row");
-Console.WriteLine("constraints " + rows.Represent() + " on " + x.Represent() + ", upper bounds " + rows.Get("UB"));
-
+Console.WriteLine("constraints " + machines.Represent() + " on " + x.Represent());
+Console.WriteLine("status " + model.GetIntAttr("Status") + ", objective " + model.GetDblAttr("ObjVal") + ", values " + x.Get("Value"));
 env.Close();

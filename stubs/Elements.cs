@@ -18,6 +18,7 @@ internal abstract class Element : Obj {
   internal string Name;
   internal int Index = -1;
   internal System.Collections.IList Store;
+  internal Model Owner;
 
   internal virtual double Attr(string info) => throw Unknown(info);
   internal virtual void SetAttr(string info, double value) => throw Unknown(info);
@@ -56,6 +57,7 @@ internal class Var : Element {
   internal double LB, UB, Obj;
   internal char Type;
   internal double? Value, RedCost;
+  internal int? Basis;
 
   internal double Solution => Value ?? throw new StandInError(5, "No solution value for " + Name);
 
@@ -91,6 +93,7 @@ internal class Constr : Element {
   internal LinExpr Expr;
   internal double LB, UB;
   internal double? Slack, Dual;
+  internal int? Basis;
 
   internal override double Attr(string info) => info switch {
     "LB" => LB,

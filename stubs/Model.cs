@@ -45,6 +45,7 @@ internal partial class Model : Obj {
       item.Name = ItemName(prefix, kind, store.Count, t.Index(i));
       item.Index = store.Count;
       item.Store = store;
+      item.Owner = this;
       store.Add(item);
       t.Items[i] = item;
     }

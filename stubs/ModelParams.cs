@@ -108,8 +108,8 @@ internal partial class Model {
   }
 
   private static readonly string[] IntAttrs = { "Cols", "Rows", "QConstrs", "Elems", "QElems", "Bins", "Ints", "IsMIP", "Soss", "Indicators", "Cones", "ExpCones",
-                                                 "AffineCones", "LazyConstrs", "UserCuts", "MultiObjs", "ObjSense" };
-  private static readonly string[] DblAttrs = { "ObjConst" };
+                                                 "AffineCones", "LazyConstrs", "UserCuts", "MultiObjs", "ObjSense", "Status", "PoolSols" };
+  private static readonly string[] DblAttrs = { "ObjConst", "ObjVal", "BestBound", "SolvingTime" };
 
   /// <summary>
   /// 0 for an int parameter, 1 for a double parameter, 2 for an int attribute, 3 for a double
@@ -139,18 +139,27 @@ internal partial class Model {
     "UserCuts" => UserCuts.Count,
     "MultiObjs" => Objectives.Count,
     "ObjSense" => ObjSense,
+    "Status" => Status,
+    "PoolSols" => Pool.Count,
     _ => throw new StandInError(4, "Unknown int attribute '" + attr + "'"),
   };
 
   public double GetDblAttr(string attr) => attr switch {
     "ObjConst" => ObjConst,
+    "ObjVal" => ObjVal ?? throw new StandInError(5, "The model holds no solution"),
+    "BestBound" => BestBound ?? throw new StandInError(5, "The model holds no solution"),
+    "SolvingTime" => SolvingTime,
     _ => throw new StandInError(4, "Unknown double attribute '" + attr + "'"),
   };
 
   private Objective ObjectiveN(int idx) => Objectives.TryGetValue(idx, out Objective o) ? o : throw new StandInError(3, "No objective " + idx);
 
   public int GetIntAttrN(int idx, string attr) => attr == "ObjSense" ? ObjectiveN(idx).Sense : throw new StandInError(4, "Unknown int attribute '" + attr + "'");
-  public double GetDblAttrN(int idx, string attr) => attr == "ObjConst" ? ObjectiveN(idx).Expr.Constant : throw new StandInError(4, "Unknown double attribute '" + attr + "'");
+  public double GetDblAttrN(int idx, string attr) => attr switch {
+    "ObjConst" => ObjectiveN(idx).Expr.Constant,
+    "ObjVal" => ObjectiveN(idx).Expr.Evaluate(),
+    _ => throw new StandInError(4, "Unknown double attribute '" + attr + "'"),
+  };
 
   public int GetIntParamN(int idx, string name) => (int)(ObjectiveN(idx).Params.TryGetValue(name, out double v) ? v : GetParam(name, true));
   public double GetDblParamN(int idx, string name) => ObjectiveN(idx).Params.TryGetValue(name, out double v) ? v : GetParam(name, false);
@@ -250,12 +259,7 @@ internal partial class Model {
   /// <summary>
   /// Drops the solution and what the last solve left; the store stays.
   /// </summary>
-  public void Reset() {
-    foreach (Var v in Vars)
-      v.Value = v.RedCost = null;
-    foreach (Constr c in Constrs)
-      c.Slack = c.Dual = null;
-  }
+  public void Reset() => ClearSolution();
 
   public void ResetAll() {
     Reset();

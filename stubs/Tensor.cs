@@ -246,9 +246,11 @@ internal class Tensor : Obj {
   public new Tensor GetType() => Map(typeof(char), x => ((Var)x).Type);
   public Tensor GetRhs() => Map(typeof(double), x => ((QConstr)x).Rhs);
   public Tensor GetSense() => Map(typeof(char), x => ((QConstr)x).Sense);
-  public Tensor GetBasis() => throw new StandInError(5, "The model holds no basis");
-  public Tensor GetLowerIIS() => throw new StandInError(5, "The model holds no IIS");
-  public Tensor GetUpperIIS() => throw new StandInError(5, "The model holds no IIS");
+  public Tensor GetBasis() => Map(typeof(int), x => (x is Var v ? v.Basis : ((Constr)x).Basis) ?? throw new StandInError(5, "The model holds no basis"));
+  public Tensor GetLowerIIS() => throw Owner().NotDone("GetLowerIIS");
+  public Tensor GetUpperIIS() => throw Owner().NotDone("GetUpperIIS");
+
+  private Model Owner() => Items.OfType<Element>().FirstOrDefault()?.Owner ?? throw new StandInError("The items belong to no model");
 
   /// <summary>
   /// Scilab's matrix notation: [1,2,3;4,5,6]. A rank-3 array lists its leading slices. A numeric

@@ -1,0 +1,304 @@
+// Stand-in for the native solver library: the solve. Linear models go to the GLOP solver and
+// mixed-integer linear models to the SCIP solver of Google OR-Tools (through its ModelBuilder);
+// the solution, the pool and the basis read from the solution come back into the store.
+// Quadratic and conic models are not solved here. Also the warm starts, and the calls that only a
+// whole solver engine could answer (IIS, feasibility relaxation, tuning), which record the call in
+// the log and set the model's error.
+namespace Welvira.Engine {
+
+using System;
+using System.Collections.Generic;
+using System.Globalization;
+using System.Linq;
+using Google.OrTools.ModelBuilder;
+using OrModel = Google.OrTools.ModelBuilder.Model;
+using OrSolver = Google.OrTools.ModelBuilder.Solver;
+using OrExpr = Google.OrTools.ModelBuilder.LinearExpr;
+using OrVar = Google.OrTools.ModelBuilder.Variable;
+
+internal partial class Model {
+  internal const int Unstarted = 0, Optimal = 1, Infeasible = 2, Unbounded = 3, Numerical = 4, TimeOut = 5, Interrupted = 6, NotSolved = 7;
+  private static readonly string[] StatusNames = { "unstarted", "optimal", "infeasible", "unbounded", "numerical trouble", "time limit reached", "interrupted", "not solved" };
+
+  internal int Status;
+  internal double? ObjVal, BestBound;
+  internal double SolvingTime;
+
+  /// <summary>
+  /// The solutions found, best first: a value for each variable, and the objective value.
+  /// </summary>
+  internal readonly List<(double[] values, double obj)> Pool = new List<(double[], double)>();
+  private readonly Dictionary<Var, double> pendingStart = new Dictionary<Var, double>();
+  internal readonly List<Dictionary<Var, double>> MipStarts = new List<Dictionary<Var, double>>();
+
+  /// <summary>
+  /// The kinds of model that the stand-in does not solve, each with whether this model is one.
+  /// </summary>
+  private IEnumerable<(bool, string)> Unsolved() => new[] {
+    (QConstrs.Count > 0 || QuadObj.Quad.Count > 0, "quadratic"),
+    (Cones.Count + ExpCones.Count + AffineCones.Count > 0, "conic"),
+  };
+
+  /// <summary>
+  /// A line of the solver log, when the log parameter is on.
+  /// </summary>
+  internal void Log(string line) {
+    if (ParamValue("Logging") == 1)
+      Console.WriteLine(line);
+  }
+
+  /// <summary>
+  /// What only a whole solver engine could do: the call goes to the log, and its error to the
+  /// model (and to the caller, which throws it).
+  /// </summary>
+  internal StandInError NotDone(string what) {
+    StandInError e = new StandInError(6, "stand-in: " + what + " is not done here; it takes a whole solver engine");
+    Log(e.Message);
+    SetError(e.Code, e.Message);
+    return e;
+  }
+
+  private void ClearSolution() {
+    foreach (Var v in Vars) {
+      v.Value = v.RedCost = null;
+      v.Basis = null;
+    }
+    foreach (Constr c in Constrs) {
+      c.Slack = c.Dual = null;
+      c.Basis = null;
+    }
+    Status = Unstarted;
+    ObjVal = BestBound = null;
+    SolvingTime = 0;
+    Pool.Clear();
+  }
+
+  public void Solve() => Run(GetIntAttr("IsMIP") == 1);
+  public void SolveLp() => Run(false);
+
+  private static double Bound(double b) => b <= -Infinity ? double.NegativeInfinity : b >= Infinity ? double.PositiveInfinity : b;
+
+  private static string Text(double d) => d.ToString("R", CultureInfo.InvariantCulture);
+
+  /// <summary>
+  /// 0 at the lower bound, 2 at the upper bound, 1 (basic) between them.
+  /// </summary>
+  private static int Position(double value, double lb, double ub) => Math.Abs(value - lb) <= 1e-9 ? 0 : Math.Abs(value - ub) <= 1e-9 ? 2 : 1;
+
+  /// <summary>
+  /// The objectives to optimize in turn: the model's own, or the several objectives by priority
+  /// (highest first), those of one priority blended by weight, each with the tolerances by which a
+  /// later one may worsen it and the time limit it is given.
+  /// </summary>
+  private IEnumerable<(LinExpr expr, int sense, double abstol, double reltol, double limit)> Levels() {
+    if (Objectives.Count == 0)
+      return new[] { (GetObjective(), ObjSense, 0.0, 0.0, ParamValue("TimeLimit")) };
+    return Objectives.Values.GroupBy(o => o.Settings["Priority"]).OrderByDescending(g => g.Key).Select(g => {
+      Objective first = g.First();
+      LinExpr blend = new LinExpr();
+      foreach (Objective o in g)
+        blend.AddExpr(o.Expr, o.Settings["Weight"] * (o.Sense == first.Sense ? 1 : -1));
+      double limit = first.Params.TryGetValue("TimeLimit", out double l) ? l : ParamValue("TimeLimit");
+      return (blend, first.Sense, g.Max(o => o.Settings["AbsTol"]), g.Max(o => o.Settings["RelTol"]), limit);
+    }).ToList();
+  }
+
+  private void Run(bool mip) {
+    ClearSolution();
+    string kind = Unsolved().Where(k => k.Item1).Select(k => k.Item2).FirstOrDefault();
+    if (kind != null) {
+      Status = NotSolved;
+      throw NotDone("solving a " + kind + " model");
+    }
+    string engine = mip ? "SCIP" : "GLOP";
+    Log("Model " + Name + ": " + Vars.Count + " columns, " + Constrs.Count + " rows, " + GetIntAttr("Elems") + " nonzeros");
+    Log("Solver: " + engine + " of Google OR-Tools");
+    OrModel or = new OrModel();
+    OrVar[] x = Vars.Select(v => or.NewVar(Bound(v.LB), Bound(v.UB), mip && v.Type != 'C', v.Name)).ToArray();
+    OrExpr Expr(LinExpr e) => OrExpr.WeightedSum(e.Terms.Keys.Select(v => (OrExpr)x[v.Index]), e.Terms.Values) + e.Constant;
+    LinearConstraint[] rows = Constrs.Concat(LazyConstrs).Concat(UserCuts).Select(c => or.AddLinearConstraint(Expr(c.Expr), Bound(c.LB), Bound(c.UB))).ToArray();
+    if (mip) {
+      foreach (Indicator ind in Indicators)
+        or.AddEnforcedLinearConstraint(Expr(ind.Expr), ind.Sense == 'L' ? double.NegativeInfinity : 0, ind.Sense == 'G' ? double.PositiveInfinity : 0, x[ind.BinVar.Index], ind.BinVal != 0);
+      foreach (Sos sos in Soss)
+        AddSos(or, sos, x);
+      foreach (var (v, value) in MipStarts.LastOrDefault() ?? new Dictionary<Var, double>())
+        if (v.Index >= 0)
+          or.AddHint(x[v.Index], value);
+    }
+    OrSolver solver = null;
+    SolveStatus status = SolveStatus.NOT_SOLVED;
+    (LinExpr expr, int sense, double abstol, double reltol) done = (null, 0, 0, 0);
+    foreach (var (objective, sense, abstol, reltol, limit) in Levels()) {
+      if (solver != null) {
+        // The objective optimized before may worsen by its tolerance, no more.
+        double best = solver.ObjectiveValue, slack = Math.Max(done.abstol, done.reltol * Math.Abs(best));
+        or.AddLinearConstraint(Expr(done.expr), done.sense == -1 ? best - slack : double.NegativeInfinity, done.sense == -1 ? double.PositiveInfinity : best + slack);
+      }
+      done = (objective, sense, abstol, reltol);
+      or.Optimize(Expr(objective), sense == -1);
+      solver = new OrSolver(engine);
+      solver.EnableOutput(ParamValue("Logging") == 1);
+      if (limit < 1e20)
+        solver.SetTimeLimitInSeconds(limit);
+      string feas = Text(ParamValue("FeasTol")), opt = Text(ParamValue("OptTol"));
+      solver.SetSolverSpecificParameters(mip
+          ? "limits/gap = " + Text(ParamValue("RelGap")) + "\nnumerics/feastol = " + feas + "\nnumerics/dualfeastol = " + opt + (ParamValue("Threads") > 0 ? "\nlp/threads = " + ParamValue("Threads") : "")
+          : "use_preprocessing:false primal_feasibility_tolerance:" + feas + " dual_feasibility_tolerance:" + opt);
+      status = solver.Solve(or);
+      SolvingTime += solver.WallTime;
+      if (status != SolveStatus.OPTIMAL)
+        break;
+    }
+    Status = status switch {
+      SolveStatus.OPTIMAL => Optimal,
+      SolveStatus.INFEASIBLE => Infeasible,
+      SolveStatus.UNBOUNDED => Unbounded,
+      SolveStatus.FEASIBLE or SolveStatus.NOT_SOLVED => TimeOut,
+      SolveStatus.CANCELLED_BY_USER => Interrupted,
+      _ => Numerical,
+    };
+    if ((Status == Optimal || Status == TimeOut) && solver.HasSolution()) {
+      foreach (Var v in Vars) {
+        v.Value = solver.Value(x[v.Index]);
+        v.RedCost = mip ? null : solver.ReducedCost(x[v.Index]);
+        v.Basis = Position(v.Value.Value, v.LB, v.UB);
+      }
+      foreach (Constr c in Constrs) {
+        c.Slack = solver.Activity(rows[c.Index]);
+        c.Dual = mip ? null : solver.DualValue(rows[c.Index]);
+        c.Basis = Position(c.Slack.Value, c.LB, c.UB);
+      }
+      ObjVal = GetObjective().Evaluate();
+      BestBound = mip && Objectives.Count == 0 ? solver.BestObjectiveBound : ObjVal;
+      Pool.Add((Vars.Select(v => v.Value.Value).ToArray(), ObjVal.Value));
+    }
+    Log("Status: " + StatusNames[Status] + (ObjVal == null ? "" : ", objective " + Text(ObjVal.Value)) + ", " + SolvingTime.ToString("0.###", CultureInfo.InvariantCulture) + " s");
+  }
+
+  /// <summary>
+  /// A SOS as indicators: a binary for each variable, which is 0 only when its binary is; of type
+  /// 1, at most one binary is set; of type 2, the set ones lie on one segment between neighbours
+  /// in weight order.
+  /// </summary>
+  private static void AddSos(OrModel or, Sos sos, OrVar[] x) {
+    Var[] vars = sos.Vars.Zip(sos.Weights).OrderBy(p => p.Second).Select(p => p.First).ToArray();
+    OrVar[] z = vars.Select(v => or.NewBoolVar("")).ToArray();
+    for (int i = 0; i < vars.Length; i++)
+      or.AddEnforcedLinearConstraint(x[vars[i].Index], 0, 0, z[i], false);
+    if (sos.Type == 1) {
+      or.AddLinearConstraint(OrExpr.Sum(z), double.NegativeInfinity, 1);
+    } else if (sos.Type == 2) {
+      OrVar[] segment = vars.Skip(1).Select(v => or.NewBoolVar("")).ToArray();
+      or.AddLinearConstraint(OrExpr.Sum(segment), double.NegativeInfinity, 1);
+      for (int i = 0; i < vars.Length && segment.Length > 0; i++)
+        or.AddLinearConstraint(z[i] - (i > 0 ? segment[i - 1] : OrExpr.Constant(0)) - (i < segment.Length ? segment[i] : OrExpr.Constant(0)), double.NegativeInfinity, 0);
+    } else {
+      throw new StandInError("SOS type " + sos.Type + " is neither 1 nor 2");
+    }
+  }
+
+  public void GetSolution(CArray<double> values) {
+    foreach (Var v in Vars)
+      values.Items[v.Index] = v.Solution;
+  }
+
+  public void GetLpSolution(CArray<double> value, CArray<double> slack, CArray<double> dual, CArray<double> redCost) {
+    foreach (Var v in Vars) {
+      Fill(value, v, "Value");
+      Fill(redCost, v, "RedCost");
+    }
+    foreach (Constr c in Constrs) {
+      Fill(slack, c, "Slack");
+      Fill(dual, c, "Dual");
+    }
+  }
+
+  private static void Fill(CArray<double> buffer, Element e, string info) {
+    if (buffer != null)
+      buffer.Items[e.Index] = e.Attr(info);
+  }
+
+  public int GetColBasis(CArray<int> basis) {
+    foreach (Var v in Vars)
+      basis.Items[v.Index] = v.Basis ?? throw new StandInError(5, "The model holds no basis");
+    return Vars.Count;
+  }
+
+  public int GetRowBasis(CArray<int> basis) {
+    foreach (Constr c in Constrs)
+      basis.Items[c.Index] = c.Basis ?? throw new StandInError(5, "The model holds no basis");
+    return Constrs.Count;
+  }
+
+  public void SetBasis(CArray<int> colBasis, CArray<int> rowBasis) {
+    foreach (Var v in Vars)
+      v.Basis = colBasis.Items[v.Index];
+    foreach (Constr c in Constrs)
+      c.Basis = rowBasis.Items[c.Index];
+  }
+
+  /// <summary>
+  /// Every variable at its lower bound and every row basic.
+  /// </summary>
+  public void SetSlackBasis() {
+    foreach (Var v in Vars)
+      v.Basis = 0;
+    foreach (Constr c in Constrs)
+      c.Basis = 1;
+  }
+
+  private (double[] values, double obj) PoolAt(int iSol) => iSol >= 0 && iSol < Pool.Count ? Pool[iSol] : throw new StandInError(3, "No solution " + iSol + " in a pool of " + Pool.Count);
+
+  public int GetPoolSolution(int iSol, ItemList vars, CArray<double> values) {
+    double[] solution = PoolAt(iSol).values;
+    Var[] all = vars.All<Var>().ToArray();
+    for (int i = 0; i < all.Length; i++)
+      values.Items[i] = solution[all[i].Index];
+    return all.Length;
+  }
+
+  public double GetPoolObjVal(int iSol) => PoolAt(iSol).obj;
+
+  public double GetPoolObjValN(int idx, int iSol) {
+    double[] solution = PoolAt(iSol).values;
+    LinExpr e = ObjectiveN(idx).Expr;
+    return e.Terms.Sum(t => t.Value * solution[t.Key.Index]) + e.Constant;
+  }
+
+  public void SetMipStart(int count, CArray<double> values) {
+    for (int k = 0; k < count; k++)
+      pendingStart[At(Vars, k, "variable")] = values.Items[k];
+  }
+
+  public void SetMipStart(Var v, double value) => pendingStart[v] = value;
+
+  public void SetMipStart(ItemList vars, CArray<double> values) {
+    foreach (var (v, k) in vars.All<Var>().Select((v, k) => (v, k)))
+      pendingStart[v] = values.Items[k];
+  }
+
+  /// <summary>
+  /// The values given since the last load become one MIP start, which the next solve hands on.
+  /// </summary>
+  public void LoadMipStart() {
+    if (pendingStart.Count == 0)
+      throw new StandInError(5, "No MIP start values are given");
+    MipStarts.Add(new Dictionary<Var, double>(pendingStart));
+    pendingStart.Clear();
+  }
+
+  public void ComputeIIS() => throw NotDone("ComputeIIS");
+  public void FeasRelax(params object[] args) => throw NotDone("FeasRelax");
+  public void Tune() => throw NotDone("Tune");
+  public void LoadTuneParam(int idx) => throw NotDone("LoadTuneParam");
+  public void Interrupt() => throw NotDone("Interrupt");
+  public int GetVarLowerIIS(ItemList vars, CArray<int> iis) => throw NotDone("GetVarLowerIIS");
+  public int GetVarUpperIIS(ItemList vars, CArray<int> iis) => throw NotDone("GetVarUpperIIS");
+  public int GetConstrLowerIIS(ItemList constrs, CArray<int> iis) => throw NotDone("GetConstrLowerIIS");
+  public int GetConstrUpperIIS(ItemList constrs, CArray<int> iis) => throw NotDone("GetConstrUpperIIS");
+  public int GetSOSIIS(ItemList soss, CArray<int> iis) => throw NotDone("GetSOSIIS");
+  public int GetIndicatorIIS(ItemList indicators, CArray<int> iis) => throw NotDone("GetIndicatorIIS");
+}
+
+}

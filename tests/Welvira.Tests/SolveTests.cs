@@ -1,0 +1,158 @@
+using System.Linq;
+using Welvira;
+using Xunit;
+using static Welvira.Tests.ScalarModelTests;
+
+namespace Welvira.Tests
+{
+    /// <summary>
+    /// Solving linear and mixed-integer models and reading the solution back.
+    /// </summary>
+    public class SolveTests
+    {
+        private readonly IModel model = coptcswrap.CreateEnvr().CreateModel("m");
+
+        public SolveTests() => model.SetIntParam("Logging", 0);
+
+        private static T[] Items<T>(NdArray<T> a) => Enumerable.Range(0, (int)a.GetSize()).Select(i => a.GetItem(i)).ToArray();
+        private static double[] Read(SWIGTYPE_p_double b, int n) => Enumerable.Range(0, n).Select(i => coptcswrap.dblArray_getitem(b, i)).ToArray();
+
+        [Fact]
+        public void LinearModelSolvesAndReadsBackThroughTheMatrixClasses()
+        {
+            // max 3x + 4y  s.t.  x + 2y <= 14, 3x + y <= 18, 0 <= x, y <= 10: x = 4.4, y = 4.8.
+            MVar x = model.AddMVar(new Shape(2).Get(), 0.0, 10.0, 0.0, 'C', "x");
+            var a = new NdArray<double>(new[,] { { 1.0, 2.0 }, { 3.0, 1.0 } });
+            MConstr c = model.AddMConstr(((a * x).Sum(1) <= new NdArray<double>(new[] { 14.0, 18.0 })).Get(), "c");
+            x.Set("Obj", new NdArray<double>(new[] { 3.0, 4.0 }));
+            model.SetObjSense(-1);
+            model.Solve();
+            Assert.Equal((0, 1, 1), (model.GetLastError(), model.GetIntAttr("Status"), model.GetIntAttr("PoolSols")));
+            Assert.Equal(32.4, model.GetDblAttr("ObjVal"), 6);
+            Assert.Equal(new[] { 4.4, 4.8 }, Items(x.Get("Value")).Select(v => System.Math.Round(v, 6)));
+            Assert.Equal(new[] { 1.8, 0.4 }, Items(c.Get("Dual")).Select(v => System.Math.Round(v, 6)));
+            Assert.Equal(new[] { 14.0, 18.0 }, Items(c.Get("Slack")).Select(v => System.Math.Round(v, 6)));
+            Assert.Equal(9.2, (x.Sum() + 0.0).Evaluate().GetItem(0), 6);
+            Assert.Equal(new[] { 1, 1 }, Items(x.GetBasis()));
+
+            var values = coptcswrap.new_dblArray(2);
+            model.Get("Value", model.GetVars(), values);
+            Assert.Equal(4.4, Read(values, 2)[0], 6);
+            var slack = coptcswrap.new_dblArray(2);
+            model.GetLpSolution(values, slack, null, null);
+            Assert.Equal(18.0, Read(slack, 2)[1], 6);
+            var rows = coptcswrap.new_intArray(2);
+            Assert.Equal(2, model.GetRowBasis(rows));
+            Assert.Equal(2, coptcswrap.intArray_getitem(rows, 0));
+        }
+
+        [Fact]
+        public void MixedIntegerModelFromTheScalarApi()
+        {
+            // max 3a + 4b  s.t.  a + 2b <= 14, 3a - b >= 0, integers in [0, 10]: a = 10, b = 2.
+            IVar a = model.AddVar(0, 10, 3, 'I', "a");
+            IVar b = model.AddVar(0, 10, 4, 'I', "b");
+            var first = new MExpression();
+            first.AddTerm(a, 1);
+            first.AddTerm(b, 2);
+            model.AddConstr(new Expr(a, 1).Get(), 'L', 100, "loose");
+            model.AddMConstr(first.Get(), 'L', 14, "c1");
+            var second = new MExpression();
+            second.AddTerm(a, 3);
+            second.AddTerm(b, -1);
+            model.AddMConstr(second.Get(), 'G', 0, "c2");
+            model.SetObjSense(-1);
+            model.Solve();
+            Assert.Equal((1, 38.0, 38.0), (model.GetIntAttr("Status"), model.GetDblAttr("ObjVal"), model.GetDblAttr("BestBound")));
+            Assert.Equal(new[] { 10.0, 2 }, Items(new MVar(new Shape(2), model.GetVars()).Get("Value")));
+            Assert.Equal((14.0, 28.0), (first.Evaluate(), second.Evaluate()));
+            model.SolveLp();
+            Assert.True(model.GetDblAttr("ObjVal") > 38);
+        }
+
+        [Fact]
+        public void SosIndicatorsAndSeveralObjectivesShapeTheOptimum()
+        {
+            MVar x = model.AddMVar(new Shape(3).Get(), 0.0, 5.0, 1.0, 'C', "x");
+            model.SetObjSense(-1);
+            model.AddSos(model.GetVars(), Doubles(1, 2, 3), 1);
+            model.Solve();
+            Assert.Equal(5.0, model.GetDblAttr("ObjVal"));
+            model.Remove(model.GetSoss());
+            model.AddSos(model.GetVars(), Doubles(3, 1, 2), 2);
+            model.Solve();
+            Assert.Equal((10.0, 0.0), (model.GetDblAttr("ObjVal"), x.Get("Value").GetItem(1) * x.Get("Value").GetItem(0)));
+            model.Remove(model.GetSoss());
+            IVar b = model.AddVar(0, 1, -1, 'B', "b");
+            model.AddGenConstrIndicator(b, 0, new MExpression(x.GetItem(0)).Get(), 'L', 1, 0, "ind");
+            model.Solve();
+            Assert.Equal(14.0, model.GetDblAttr("ObjVal"));
+
+            // By priority: x[0] first, then x[1] within 3 of the best x[0].
+            model.Clear();
+            MVar y = model.AddMVar(new Shape(2).Get(), 0.0, 10.0, 0.0, 'C', "y");
+            model.AddMConstr((y.Sum() <= 10.0).Get(), "cap");
+            model.SetObjectiveN(0, new Expr(y.GetItem(0), 1).Get(), -1, 2, 1, 0, 0);
+            model.SetObjectiveN(1, new Expr(y.GetItem(1), 1).Get(), -1, 1, 1, 0, 0);
+            model.Solve();
+            Assert.Equal(new[] { 10.0, 0 }, Items(y.Get("Value")));
+            model.SetObjParamN(0, "AbsTol", 3);
+            model.Solve();
+            Assert.Equal((7.0, 3.0), (model.GetDblAttrN(0, "ObjVal"), model.GetDblAttrN(1, "ObjVal")));
+        }
+
+        [Fact]
+        public void MipStartIsHandedOnAndThePoolHoldsTheSolution()
+        {
+            model.AddVars(3, 0.0, 1.0, 1.0, 'B', "x");
+            model.AddConstrs(1, "L", Doubles(2), "c");
+            model.SetCoeffs(model.GetConstrs(), model.GetVars(), Doubles(1), 1);
+            model.LoadMipStart();
+            Assert.Equal(5, model.GetLastError());
+            model.SetMipStart(2, Doubles(1, 0));
+            model.SetMipStart(model.GetVar(2), 1);
+            model.LoadMipStart();
+            model.SetObjSense(-1);
+            model.Solve();
+            var values = coptcswrap.new_dblArray(3);
+            Assert.Equal(3, model.GetPoolSolution(0, model.GetVars(), values));
+            Assert.Equal(new[] { 1.0, 1, 1 }, Read(values, 3));
+            Assert.Equal(3.0, model.GetPoolObjVal(0));
+            model.GetPoolObjVal(1);
+            Assert.Equal(3, model.GetLastError());
+            model.Reset();
+            Assert.Equal((0, 0), (model.GetIntAttr("Status"), model.GetIntAttr("PoolSols")));
+        }
+
+        [Fact]
+        public void InfeasibleUnboundedAndUnsolvedModelsSayWhy()
+        {
+            IVar w = model.AddVar(0, 1, 1, 'C', "w");
+            model.AddConstr(new Expr(w, 1).Get(), 'G', 2, "r");
+            model.Solve();
+            Assert.Equal((2, 0), (model.GetIntAttr("Status"), model.GetIntAttr("PoolSols")));
+            model.GetDblAttr("ObjVal");
+            Assert.Equal(5, model.GetLastError());
+
+            model.Clear();
+            IVar u = model.AddVar(0, 1e30, 1, 'C', "u");
+            model.SetObjSense(-1);
+            model.Solve();
+            Assert.Equal(3, model.GetIntAttr("Status"));
+            model.AddVar(0, 1e30, 1, 'I', "i");
+            model.Solve();
+            Assert.Equal(3, model.GetIntAttr("Status"));
+
+            var q = new MQExpression();
+            q.AddTerm(new Var(u), new Var(u), 1.0);
+            model.SetQuadObjective(q.Get(), 1);
+            model.Solve();
+            Assert.StartsWith("stand-in: solving a quadratic model is not done here", model.GetErrorMessage());
+            Assert.Equal((6, 7), (model.GetLastError(), model.GetIntAttr("Status")));
+            model.ComputeIIS();
+            Assert.Equal("stand-in: ComputeIIS is not done here; it takes a whole solver engine", model.GetErrorMessage());
+            model.FeasRelax(1, 0);
+            Assert.Equal(6, model.GetLastError());
+        }
+    }
+}
