@@ -103,6 +103,28 @@ internal partial class Model {
     }).ToList();
   }
 
+  private static OrExpr Term(LinExpr e, OrVar[] x) => OrExpr.WeightedSum(e.Terms.Keys.Select(v => (OrExpr)x[v.Index]), e.Terms.Values) + e.Constant;
+
+  /// <summary>
+  /// The store as a model of the package: the variables and rows (with the lazy constraints and
+  /// cuts when solving), and for a mixed-integer model the indicators and SOS.
+  /// </summary>
+  private (OrModel, OrVar[], LinearConstraint[]) Build(bool mip, bool solving) {
+    OrModel or = new OrModel();
+    OrVar[] x = Vars.Select(v => or.NewVar(Bound(v.LB), Bound(v.UB), mip && v.Type != 'C', v.Name)).ToArray();
+    IEnumerable<Constr> all = solving ? Constrs.Concat(LazyConstrs).Concat(UserCuts) : Constrs;
+    LinearConstraint[] rows = all.Select(c => or.AddLinearConstraint(Term(c.Expr, x), Bound(c.LB), Bound(c.UB))).ToArray();
+    for (int i = 0; i < Constrs.Count; i++)
+      rows[i].Name = Constrs[i].Name;
+    if (mip) {
+      foreach (Indicator ind in Indicators)
+        or.AddEnforcedLinearConstraint(Term(ind.Expr, x), ind.Sense == 'L' ? double.NegativeInfinity : 0, ind.Sense == 'G' ? double.PositiveInfinity : 0, x[ind.BinVar.Index], ind.BinVal != 0).Name = ind.Name;
+      foreach (Sos sos in Soss)
+        AddSos(or, sos, x);
+    }
+    return (or, x, rows);
+  }
+
   private void Run(bool mip) {
     ClearSolution();
     string kind = Unsolved().Where(k => k.Item1).Select(k => k.Item2).FirstOrDefault();
@@ -113,19 +135,11 @@ internal partial class Model {
     string engine = mip ? "SCIP" : "GLOP";
     Log("Model " + Name + ": " + Vars.Count + " columns, " + Constrs.Count + " rows, " + GetIntAttr("Elems") + " nonzeros");
     Log("Solver: " + engine + " of Google OR-Tools");
-    OrModel or = new OrModel();
-    OrVar[] x = Vars.Select(v => or.NewVar(Bound(v.LB), Bound(v.UB), mip && v.Type != 'C', v.Name)).ToArray();
-    OrExpr Expr(LinExpr e) => OrExpr.WeightedSum(e.Terms.Keys.Select(v => (OrExpr)x[v.Index]), e.Terms.Values) + e.Constant;
-    LinearConstraint[] rows = Constrs.Concat(LazyConstrs).Concat(UserCuts).Select(c => or.AddLinearConstraint(Expr(c.Expr), Bound(c.LB), Bound(c.UB))).ToArray();
-    if (mip) {
-      foreach (Indicator ind in Indicators)
-        or.AddEnforcedLinearConstraint(Expr(ind.Expr), ind.Sense == 'L' ? double.NegativeInfinity : 0, ind.Sense == 'G' ? double.PositiveInfinity : 0, x[ind.BinVar.Index], ind.BinVal != 0);
-      foreach (Sos sos in Soss)
-        AddSos(or, sos, x);
-      foreach (var (v, value) in MipStarts.LastOrDefault() ?? new Dictionary<Var, double>())
-        if (v.Index >= 0)
-          or.AddHint(x[v.Index], value);
-    }
+    var (or, x, rows) = Build(mip, true);
+    OrExpr Expr(LinExpr e) => Term(e, x);
+    foreach (var (v, value) in mip ? MipStarts.LastOrDefault() ?? new Dictionary<Var, double>() : new Dictionary<Var, double>())
+      if (v.Index >= 0)
+        or.AddHint(x[v.Index], value);
     OrSolver solver = null;
     SolveStatus status = SolveStatus.NOT_SOLVED;
     (LinExpr expr, int sense, double abstol, double reltol) done = (null, 0, 0, 0);
