@@ -14,6 +14,8 @@ internal static class Module {
   public static Helper CreateBroadCastHelper() => new Helper();
   public static LinExpr CreateExpr(Var v, double coeff) => LinExpr.Term(v, coeff);
 
+  public static Callback new_ICallback() => new Callback();
+  public static LogCallback new_ILogCallback() => new LogCallback();
   public static CArray<int> new_intArray(int n) => new CArray<int>(n);
   public static CArray<long> new_longArray(int n) => new CArray<long>(n);
   public static CArray<double> new_dblArray(int n) => new CArray<double>(n);

@@ -40,14 +40,6 @@ internal partial class Model {
   };
 
   /// <summary>
-  /// A line of the solver log, when the log parameter is on.
-  /// </summary>
-  internal void Log(string line) {
-    if (ParamValue("Logging") == 1)
-      Console.WriteLine(line);
-  }
-
-  /// <summary>
   /// What only a whole solver engine could do: the call goes to the log, and its error to the
   /// model (and to the caller, which throws it).
   /// </summary>
@@ -125,6 +117,10 @@ internal partial class Model {
     return (or, x, rows);
   }
 
+  /// <summary>
+  /// Solves, and calls the callback back at the relaxation and at the solution found; when lazy
+  /// constraints added there cut that solution off, solves again with them.
+  /// </summary>
   private void Run(bool mip) {
     ClearSolution();
     string kind = Unsolved().Where(k => k.Item1).Select(k => k.Item2).FirstOrDefault();
@@ -132,9 +128,49 @@ internal partial class Model {
       Status = NotSolved;
       throw NotDone("solving a " + kind + " model");
     }
-    string engine = mip ? "SCIP" : "GLOP";
     Log("Model " + Name + ": " + Vars.Count + " columns, " + Constrs.Count + " rows, " + GetIntAttr("Elems") + " nonzeros");
-    Log("Solver: " + engine + " of Google OR-Tools");
+    Log("Solver: " + (mip ? "SCIP" : "GLOP") + " of Google OR-Tools");
+    Stop = false;
+    Found = 0;
+    Incumbent = null;
+    for (int round = 0; round < 100 && !Stop; round++) {
+      if (mip && Wants(Relaxation)) {
+        Attempt(false);
+        if (Pool.Count > 0)
+          Call(Relaxation, Pool[0].values);
+        if (Stop) {
+          ClearSolution();
+          break;
+        }
+      }
+      Attempt(mip);
+      if (!mip || Pool.Count == 0)
+        break;
+      double[] found = Pool[0].values;
+      Found++;
+      if (Incumbent == null || (Pool[0].obj - Incumbent.Value.obj) * ObjSense < 0)
+        Incumbent = Pool[0];
+      int lazy = LazyConstrs.Count;
+      Call(MipSolution, found);
+      if (!LazyConstrs.Skip(lazy).Any(c => Activity(c.Expr, found) < c.LB - ParamValue("FeasTol") || Activity(c.Expr, found) > c.UB + ParamValue("FeasTol")))
+        break;
+      if (Broken(Incumbent.Value.values) != null)
+        Incumbent = null;
+      Log("Lazy constraints cut the solution off: solving again");
+    }
+    if (Stop)
+      Status = Interrupted;
+    Log("Status: " + StatusNames[Status] + (ObjVal == null ? "" : ", objective " + Text(ObjVal.Value)) + ", " + SolvingTime.ToString("0.###", CultureInfo.InvariantCulture) + " s");
+  }
+
+  /// <summary>
+  /// One solve of the store by the package, its solution kept in place of the one before.
+  /// </summary>
+  private void Attempt(bool mip) {
+    double time = SolvingTime;
+    ClearSolution();
+    SolvingTime = time;
+    string engine = mip ? "SCIP" : "GLOP";
     var (or, x, rows) = Build(mip, true);
     OrExpr Expr(LinExpr e) => Term(e, x);
     foreach (var (v, value) in mip ? MipStarts.LastOrDefault() ?? new Dictionary<Var, double>() : new Dictionary<Var, double>())
@@ -187,7 +223,6 @@ internal partial class Model {
       BestBound = mip && Objectives.Count == 0 ? solver.BestObjectiveBound : ObjVal;
       Pool.Add((Vars.Select(v => v.Value.Value).ToArray(), ObjVal.Value));
     }
-    Log("Status: " + StatusNames[Status] + (ObjVal == null ? "" : ", objective " + Text(ObjVal.Value)) + ", " + SolvingTime.ToString("0.###", CultureInfo.InvariantCulture) + " s");
   }
 
   /// <summary>
@@ -276,8 +311,7 @@ internal partial class Model {
 
   public double GetPoolObjValN(int idx, int iSol) {
     double[] solution = PoolAt(iSol).values;
-    LinExpr e = ObjectiveN(idx).Expr;
-    return e.Terms.Sum(t => t.Value * solution[t.Key.Index]) + e.Constant;
+    return Activity(ObjectiveN(idx).Expr, solution);
   }
 
   public void SetMipStart(int count, CArray<double> values) {
