@@ -293,7 +293,7 @@ internal class QuadExpr : Obj {
 /// The builder of an array of constraints: the expressions, each meant as expr Sense 0, or as
 /// 0 &lt;= expr &lt;= Range for sense R. Kind is LinExpr or QuadExpr.
 /// </summary>
-internal class Builder : Obj {
+internal partial class Builder : Obj {
   internal Tensor Expr;
   internal char Sense;
   internal double Range;
@@ -360,6 +360,7 @@ internal class ItemList : Obj {
   internal IEnumerable<T> All<T>() => Items.Select(x => x is T t ? t : throw new StandInError("The list holds " + Alg.Text(x) + ", not a " + typeof(T).Name));
 
   public void PushBack(object item) => Items.Add(item);
+  public void Add(object item) => Items.Add(item);
   public int Size() => Items.Count;
   public void Reserve(int n) => Items.Capacity = Math.Max(Items.Capacity, n);
   public ItemList GetAll() => new ItemList(Items);

@@ -108,7 +108,7 @@ internal partial class Model {
   }
 
   private static readonly string[] IntAttrs = { "Cols", "Rows", "QConstrs", "Elems", "QElems", "Bins", "Ints", "IsMIP", "Soss", "Indicators", "Cones", "ExpCones",
-                                                 "AffineCones", "LazyConstrs", "UserCuts", "MultiObjs", "ObjSense", "Status", "PoolSols" };
+                                                 "AffineCones", "LazyConstrs", "UserCuts", "NlConstrs", "MultiObjs", "ObjSense", "Status", "PoolSols" };
   private static readonly string[] DblAttrs = { "ObjConst", "ObjVal", "BestBound", "SolvingTime" };
 
   /// <summary>
@@ -137,6 +137,7 @@ internal partial class Model {
     "AffineCones" => AffineCones.Count,
     "LazyConstrs" => LazyConstrs.Count,
     "UserCuts" => UserCuts.Count,
+    "NlConstrs" => NlConstrs.Count,
     "MultiObjs" => Objectives.Count,
     "ObjSense" => ObjSense,
     "Status" => Status,

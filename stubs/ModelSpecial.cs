@@ -21,7 +21,7 @@ internal partial class Model {
   internal readonly List<Constr> LazyConstrs = new List<Constr>();
   internal readonly List<Constr> UserCuts = new List<Constr>();
 
-  private IEnumerable<IList> Stores => new IList[] { Vars, Constrs, QConstrs, Soss, Indicators, Cones, ExpCones, AffineCones, LazyConstrs, UserCuts };
+  private IEnumerable<IList> Stores => new IList[] { Vars, Constrs, QConstrs, Soss, Indicators, Cones, ExpCones, AffineCones, LazyConstrs, UserCuts, NlConstrs };
 
   /// <summary>
   /// Empties the store: every item leaves it, and the objective goes.
@@ -35,6 +35,7 @@ internal partial class Model {
       store.Clear();
     }
     QuadObj = new QuadExpr();
+    NlObj = new NlExpr();
   }
 
   /// <summary>

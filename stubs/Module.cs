@@ -12,6 +12,8 @@ internal static class Module {
   public static Factory CreateMFactory() => new Factory();
   public static Helper CreateMHelper() => new Helper();
   public static Helper CreateBroadCastHelper() => new Helper();
+  public static NlHelper CreateNlHelper() => new NlHelper();
+  public static ItemList new_NlExprVector() => new ItemList(new object[0]);
   public static LinExpr CreateExpr(Var v, double coeff) => LinExpr.Term(v, coeff);
 
   public static Callback new_ICallback() => new Callback();

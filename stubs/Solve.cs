@@ -37,6 +37,7 @@ internal partial class Model {
   private IEnumerable<(bool, string)> Unsolved() => new[] {
     (QConstrs.Count > 0 || QuadObj.Quad.Count > 0, "quadratic"),
     (Cones.Count + ExpCones.Count + AffineCones.Count > 0, "conic"),
+    (NlConstrs.Count > 0 || NlObj.Terms.Count > 0, "nonlinear"),
   };
 
   /// <summary>

@@ -133,10 +133,11 @@ internal static class StandIn {
   }
 
   // An argument of the parameter's own type fits best; a number or char fits any other numeric
-  // parameter after conversion; null fits any reference type.
+  // parameter after conversion; null fits any reference type; a parameter of type object takes
+  // anything, after every other fit.
   private static bool Fit(Type target, object arg, out object value, out int score) {
     value = arg;
-    score = 2;
+    score = target == typeof(object) ? 0 : 2;
     if (arg == null)
       return !target.IsValueType;
     if (target.IsInstanceOfType(arg))

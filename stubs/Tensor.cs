@@ -290,6 +290,7 @@ internal static partial class Alg {
   internal static object Copy(object x) => x switch {
     LinExpr e => e.Clone(),
     QuadExpr q => q.Clone(),
+    NlExpr n => n.Clone(),
     _ => x,
   };
 
@@ -306,6 +307,8 @@ internal static partial class Alg {
       return LinExpr.Of(x).Clone();
     if (kind == typeof(QuadExpr))
       return QuadExpr.Of(x).Clone();
+    if (kind == typeof(NlExpr))
+      return NlExpr.Of(x).Clone();
     throw new StandInError("Cannot convert " + Text(x) + " to " + kind.Name);
   }
 
