@@ -87,21 +87,12 @@ internal class Var : Element {
 }
 
 /// <summary>
-/// A linear constraint LB &lt;= Expr &lt;= UB; the expression holds no constant.
+/// A constraint LB &lt;= expression &lt;= UB, its bounds settable.
 /// </summary>
-internal class Constr : Element {
-  internal LinExpr Expr;
+internal abstract class Ranged : Element {
   internal double LB, UB;
-  internal double? Slack, Dual;
-  internal int? Basis;
 
-  internal override double Attr(string info) => info switch {
-    "LB" => LB,
-    "UB" => UB,
-    "Slack" => Solved(Slack, info),
-    "Dual" => Solved(Dual, info),
-    _ => throw Unknown(info),
-  };
+  internal override double Attr(string info) => info == "LB" ? LB : info == "UB" ? UB : throw Unknown(info);
 
   internal override void SetAttr(string info, double value) {
     switch (info) {
@@ -110,6 +101,30 @@ internal class Constr : Element {
       default: throw Unknown(info);
     }
   }
+
+  /// <summary>
+  /// As a builder holds it: E when the bounds meet, L or G when one is missing, R otherwise; the
+  /// bound that moves into the expression, and the range.
+  /// </summary>
+  internal (char sense, double bound, double range) Sense() {
+    char sense = LB == UB ? 'E' : LB <= -Model.Infinity ? 'L' : UB >= Model.Infinity ? 'G' : 'R';
+    return (sense, sense == 'L' ? UB : LB, sense == 'R' ? UB - LB : 0);
+  }
+}
+
+/// <summary>
+/// A linear constraint LB &lt;= Expr &lt;= UB; the expression holds no constant.
+/// </summary>
+internal class Constr : Ranged {
+  internal LinExpr Expr;
+  internal double? Slack, Dual;
+  internal int? Basis;
+
+  internal override double Attr(string info) => info switch {
+    "Slack" => Solved(Slack, info),
+    "Dual" => Solved(Dual, info),
+    _ => base.Attr(info),
+  };
 }
 
 /// <summary>

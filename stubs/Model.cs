@@ -297,12 +297,9 @@ internal partial class Model : Obj {
     return col;
   }
 
-  /// <summary>
-  /// The builder of a row: E when its bounds meet, L or G when one is missing, R otherwise.
-  /// </summary>
   public Builder GetConstrBuilder(Constr c) {
-    char sense = c.LB == c.UB ? 'E' : c.LB <= -Infinity ? 'L' : c.UB >= Infinity ? 'G' : 'R';
-    return Builder.Of(c.Expr.Plus(new LinExpr(sense == 'L' ? c.UB : c.LB), -1), sense, sense == 'R' ? c.UB - c.LB : 0);
+    var (sense, bound, range) = c.Sense();
+    return Builder.Of(c.Expr.Plus(new LinExpr(bound), -1), sense, range);
   }
 
   public ItemList GetConstrBuilders() => new ItemList(Constrs.Select(GetConstrBuilder));

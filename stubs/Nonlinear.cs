@@ -216,24 +216,10 @@ internal class NlHelper : Obj {
 /// A nonlinear constraint LB &lt;= Expr &lt;= UB; the expression holds no constant. Slack is its
 /// value at the values the model holds.
 /// </summary>
-internal class NlConstr : Element {
+internal class NlConstr : Ranged {
   internal NlExpr Expr;
-  internal double LB, UB;
 
-  internal override double Attr(string info) => info switch {
-    "LB" => LB,
-    "UB" => UB,
-    "Slack" => Expr.Evaluate(),
-    _ => throw Unknown(info),
-  };
-
-  internal override void SetAttr(string info, double value) {
-    switch (info) {
-      case "LB": LB = value; break;
-      case "UB": UB = value; break;
-      default: throw Unknown(info);
-    }
-  }
+  internal override double Attr(string info) => info == "Slack" ? Expr.Evaluate() : base.Attr(info);
 
   public double Get(string info) => Attr(info);
   public void Set(string info, double value) => SetAttr(info, value);
@@ -324,10 +310,10 @@ internal partial class Model {
   public NlExpr GetNlRow(NlConstr c) => c.Expr.Clone();
 
   public Builder GetNlConstrBuilder(NlConstr c) {
-    char sense = c.LB == c.UB ? 'E' : c.LB <= -Infinity ? 'L' : c.UB >= Infinity ? 'G' : 'R';
+    var (sense, bound, range) = c.Sense();
     NlExpr e = c.Expr.Clone();
-    e.AddConstant(-(sense == 'L' ? c.UB : c.LB));
-    return Builder.Of(e, sense, sense == 'R' ? c.UB - c.LB : 0);
+    e.AddConstant(-bound);
+    return Builder.Of(e, sense, range);
   }
 
   public ItemList GetNlConstrBuilders() => new ItemList(NlConstrs.Select(GetNlConstrBuilder));
