@@ -58,6 +58,9 @@ public class ILmiExpr : IDisposable {
     }
   }
 
+  public ILmiExpr() : this(coptcswrapPINVOKE.new_ILmiExpr(), true) {
+  }
+
   public virtual uint Size() {
     uint ret = coptcswrapPINVOKE.ILmiExpr_Size(swigCPtr);
     return ret;

@@ -56,6 +56,9 @@ public class ISymMatrixArray : IDisposable {
     }
   }
 
+  public ISymMatrixArray() : this(coptcswrapPINVOKE.new_ISymMatrixArray(), true) {
+  }
+
   public virtual void PushBack(ISymMatrix pMat) {
     coptcswrapPINVOKE.ISymMatrixArray_PushBack(swigCPtr, ISymMatrix.getCPtr(pMat));
   }

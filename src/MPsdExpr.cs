@@ -111,37 +111,37 @@ public class MPsdExpr: IDisposable
 
   public void AddConstant(double constant)
   {
-    ((dynamic)_self).AddConstrant(constant);
+    ((dynamic)_self).AddConstant(constant);
   }
 
   public void AddConstant(NdArray<double> constants)
   {
-    ((dynamic)_self).AddConstrant(constants.Get());
+    ((dynamic)_self).AddConstant(constants.Get());
   }
 
   public void AddConstant(NdArray<long> constants)
   {
-    ((dynamic)_self).AddConstrant(constants.Get());
+    ((dynamic)_self).AddConstant(constants.Get());
   }
 
   public void AddConstant(NdArray<int> constants)
   {
-    ((dynamic)_self).AddConstrant(constants.Get());
+    ((dynamic)_self).AddConstant(constants.Get());
   }
     
   public void SubConstant(NdArray<double> constants)
   {
-    ((dynamic)_self).SubConstrant(constants.Get());
+    ((dynamic)_self).SubConstant(constants.Get());
   }
 
   public void SubConstant(NdArray<long> constants)
   {
-    ((dynamic)_self).SubConstrant(constants.Get());
+    ((dynamic)_self).SubConstant(constants.Get());
   }
   
   public void SubConstant(NdArray<int> constants)
   {
-    ((dynamic)_self).SubConstrant(constants.Get());
+    ((dynamic)_self).SubConstant(constants.Get());
   }
 
   public void AddTerm(Var var, double coeff)
@@ -416,12 +416,12 @@ public class MPsdExpr: IDisposable
     return (MPsdExpr)((dynamic)_self).Clone();
   }
     
-  public double Evaluate() 
+  public NdArray<double> Evaluate() 
   {
-    double ret;
+    dynamic ret;
     ret = ((dynamic)_self).Evaluate();
     WelviraException.CheckError(((dynamic)_self).GetLastError(),((dynamic)_self).GetErrorMessage());
-    return ret;
+    return new NdArray<double>(ret);
   }
 
   /// <summary>

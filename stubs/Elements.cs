@@ -147,7 +147,7 @@ internal class QConstr : Element {
 /// <summary>
 /// Terms over variables plus a constant; serves IExpr and IMExpression.
 /// </summary>
-internal class LinExpr : Obj {
+internal class LinExpr : Obj, IConstant {
   internal readonly OrderedDictionary<Var, double> Terms = new OrderedDictionary<Var, double>();
   internal double Constant;
 
@@ -313,6 +313,12 @@ internal partial class Builder : Obj {
   internal char Sense;
   internal double Range;
 
+  /// <summary>
+  /// A builder of one constraint (IConstrBuilder, INlConstrBuilder, IPsdConstrBuilder), not of a
+  /// rank-0 array of them.
+  /// </summary>
+  internal bool Scalar;
+
   internal Builder(int[] dims, Type kind) => Expr = Tensor.Filled(dims, Alg.Zero(kind), kind);
 
   /// <summary>
@@ -323,6 +329,7 @@ internal partial class Builder : Obj {
     b.Expr.Items[0] = expr;
     b.Sense = sense;
     b.Range = range;
+    b.Scalar = true;
     return b;
   }
 
@@ -415,7 +422,7 @@ internal static partial class Alg {
   private static int Level(Type kind) {
     if (IsNumber(kind))
       return 0;
-    int level = Array.IndexOf(new[] { typeof(Var), typeof(LinExpr), typeof(QuadExpr) }, kind);
+    int level = Array.IndexOf(new[] { typeof(Var), typeof(LinExpr), typeof(QuadExpr), typeof(PsdExpr) }, kind);
     if (level < 0)
       throw new StandInError("Cannot combine items of kind " + kind.Name);
     return level + 1;
@@ -427,6 +434,8 @@ internal static partial class Alg {
     Type kind = AddKind(a.GetType(), b.GetType());
     if (kind == typeof(QuadExpr))
       return QuadExpr.Of(a).Plus(QuadExpr.Of(b), mult);
+    if (kind == typeof(PsdExpr))
+      return PsdExpr.Of(a).Plus(PsdExpr.Of(b), mult);
     return LinExpr.Of(a).Plus(LinExpr.Of(b), mult);
   }
 
@@ -439,6 +448,11 @@ internal static partial class Alg {
         QuadExpr q = QuadExpr.Of(x).Clone();
         q.iMultiply(c);
         return q;
+      }
+      if (kind == typeof(PsdExpr)) {
+        PsdExpr p = PsdExpr.Of(x).Clone();
+        p.iMultiply(c);
+        return p;
       }
       LinExpr e = LinExpr.Of(x).Clone();
       e.iMultiply(c);

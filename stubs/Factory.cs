@@ -32,6 +32,12 @@ internal class Factory : Obj {
   public Tensor CreateMLinExpr(NDim shape, double constant) => Tensor.Filled(shape.Dims, new LinExpr(constant), typeof(LinExpr));
   public Tensor CreateMQuadExpr(NDim shape, QuadExpr e) => Tensor.Filled(shape.Dims, e, typeof(QuadExpr));
   public Tensor CreateMQuadExpr(NDim shape, double constant) => Tensor.Filled(shape.Dims, new QuadExpr(constant), typeof(QuadExpr));
+  public Tensor CreateMPsdExpr(NDim shape, LinExpr e) => Tensor.Filled(shape.Dims, PsdExpr.Of(e), typeof(PsdExpr));
+  public Tensor CreateMPsdExpr(NDim shape, PsdExpr e) => Tensor.Filled(shape.Dims, e, typeof(PsdExpr));
+  public Tensor CreateMPsdExpr(NDim shape, double constant) => Tensor.Filled(shape.Dims, PsdExpr.Of(constant), typeof(PsdExpr));
+  public Tensor CreateMPsdConstr(NDim shape, PsdConstr c) => Tensor.Filled(shape.Dims, c, typeof(PsdConstr));
+  public Tensor CreateMPsdConstr(NDim shape, ItemList constrs) => FromList<PsdConstr>(shape, constrs);
+  public Builder CreateMPsdConstrBuilder(NDim shape) => new Builder(shape.Dims, typeof(PsdExpr));
   public LinExpr CreateMExpression(double constant) => new LinExpr(constant);
   public LinExpr CreateMExpression(LinExpr e) => e.Clone();
   public QuadExpr CreateMQExpression(double constant) => new QuadExpr(constant);

@@ -175,17 +175,21 @@ internal partial class Model : Obj {
   };
 
   /// <summary>
+  /// The bounds of lb &lt;= e &lt;= ub once the constant of e moves into them; e keeps none.
+  /// </summary>
+  private static (double lb, double ub) Moved(IConstant e, (double lb, double ub) bounds) {
+    double c = e.GetConstant();
+    e.AddConstant(-c);
+    return (bounds.lb <= -Infinity ? -Infinity : bounds.lb - c, bounds.ub >= Infinity ? Infinity : bounds.ub - c);
+  }
+
+  /// <summary>
   /// A row lb &lt;= e &lt;= ub; the constant of e moves to the bounds.
   /// </summary>
   private static Constr NewConstr(LinExpr expr, (double lb, double ub) bounds) {
     LinExpr e = expr.Clone();
-    double c = e.Constant;
-    e.Constant = 0;
-    return new Constr {
-      Expr = e,
-      LB = bounds.lb <= -Infinity ? -Infinity : bounds.lb - c,
-      UB = bounds.ub >= Infinity ? Infinity : bounds.ub - c,
-    };
+    var (lb, ub) = Moved(e, bounds);
+    return new Constr { Expr = e, LB = lb, UB = ub };
   }
 
   /// <summary>

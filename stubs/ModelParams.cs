@@ -108,7 +108,7 @@ internal partial class Model {
   }
 
   private static readonly string[] IntAttrs = { "Cols", "Rows", "QConstrs", "Elems", "QElems", "Bins", "Ints", "IsMIP", "Soss", "Indicators", "Cones", "ExpCones",
-                                                 "AffineCones", "LazyConstrs", "UserCuts", "NlConstrs", "MultiObjs", "ObjSense", "Status", "PoolSols" };
+                                                 "AffineCones", "LazyConstrs", "UserCuts", "NlConstrs", "PsdVars", "PsdConstrs", "LmiConstrs", "SymMats", "MultiObjs", "ObjSense", "Status", "PoolSols" };
   private static readonly string[] DblAttrs = { "ObjConst", "ObjVal", "BestBound", "SolvingTime" };
 
   /// <summary>
@@ -138,6 +138,10 @@ internal partial class Model {
     "LazyConstrs" => LazyConstrs.Count,
     "UserCuts" => UserCuts.Count,
     "NlConstrs" => NlConstrs.Count,
+    "PsdVars" => PsdVars.Count,
+    "PsdConstrs" => PsdConstrs.Count,
+    "LmiConstrs" => LmiConstrs.Count,
+    "SymMats" => SymMats.Count,
     "MultiObjs" => Objectives.Count,
     "ObjSense" => ObjSense,
     "Status" => Status,

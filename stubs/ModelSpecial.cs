@@ -21,7 +21,7 @@ internal partial class Model {
   internal readonly List<Constr> LazyConstrs = new List<Constr>();
   internal readonly List<Constr> UserCuts = new List<Constr>();
 
-  private IEnumerable<IList> Stores => new IList[] { Vars, Constrs, QConstrs, Soss, Indicators, Cones, ExpCones, AffineCones, LazyConstrs, UserCuts, NlConstrs };
+  private IEnumerable<IList> Stores => new IList[] { Vars, Constrs, QConstrs, Soss, Indicators, Cones, ExpCones, AffineCones, LazyConstrs, UserCuts, NlConstrs, SymMats, PsdVars, PsdConstrs, LmiConstrs };
 
   /// <summary>
   /// Empties the store: every item leaves it, and the objective goes.
@@ -36,6 +36,7 @@ internal partial class Model {
     }
     QuadObj = new QuadExpr();
     NlObj = new NlExpr();
+    PsdObj = new PsdExpr();
   }
 
   /// <summary>
@@ -202,8 +203,7 @@ internal partial class Model {
     }
     if (nQObjElem > 0)
       LoadQ(nQObjElem, qObjRow, qObjCol, qObjElem);
-    if (nPSD > 0)
-      throw new StandInError("PSD variables are not served yet");
+    AddPsdVars(nPSD, psdDim, null);
     for (int i = 0; i < nRow && outRowMap != null; i++)
       outRowMap.Items[i] = i;
   }

@@ -14,6 +14,8 @@ internal static class Module {
   public static Helper CreateBroadCastHelper() => new Helper();
   public static NlHelper CreateNlHelper() => new NlHelper();
   public static ItemList new_NlExprVector() => new ItemList(new object[0]);
+  public static ItemList new_ISymMatrixArray() => new ItemList(new object[0]);
+  public static LmiExpr new_ILmiExpr() => new LmiExpr();
   public static LinExpr CreateExpr(Var v, double coeff) => LinExpr.Term(v, coeff);
 
   public static Callback new_ICallback() => new Callback();

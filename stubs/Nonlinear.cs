@@ -79,7 +79,7 @@ internal class Op : Node {
 /// <summary>
 /// A nonlinear expression: INlExpr.
 /// </summary>
-internal class NlExpr : Obj {
+internal class NlExpr : Obj, IConstant {
   internal QuadExpr Poly = new QuadExpr();
   internal List<(double coeff, Node node)> Terms = new List<(double, Node)>();
 
@@ -226,25 +226,25 @@ internal class NlConstr : Ranged {
 }
 
 /// <summary>
-/// INlConstrBuilder: one constraint expr sense 0, or 0 &lt;= expr &lt;= range for R.
+/// INlConstrBuilder and IPsdConstrBuilder: one constraint expr sense 0, or 0 &lt;= expr &lt;= range
+/// for R.
 /// </summary>
 internal partial class Builder {
   public NlExpr GetNlExpr() => ((NlExpr)Expr.Items[0]).Clone();
 
-  public void Set(NlExpr expr, char sense, double rhs) {
+  public void Set(object expr, char sense, double rhs) {
     if ("LGE".IndexOf(sense) < 0)
       throw new StandInError("Unknown sense '" + sense + "'");
-    NlExpr e = expr.Clone();
-    e.AddConstant(-rhs);
-    Expr = new Tensor(new int[0], new object[] { e }, typeof(NlExpr));
+    SetRange(expr, 0);
+    ((IConstant)Expr.Items[0]).AddConstant(-rhs);
     Sense = sense;
-    Range = 0;
   }
 
-  public void SetRange(NlExpr expr, double range) {
-    Expr = new Tensor(new int[0], new object[] { expr.Clone() }, typeof(NlExpr));
+  public void SetRange(object expr, double range) {
+    Expr = new Tensor(new int[0], new[] { Alg.Copy(expr) }, expr.GetType());
     Sense = 'R';
     Range = range;
+    Scalar = true;
   }
 
   public string Represent(uint maxlen) {
@@ -269,13 +269,8 @@ internal partial class Model {
 
   private static NlConstr NewNlConstr(NlExpr expr, (double lb, double ub) bounds) {
     NlExpr e = expr.Clone();
-    double c = e.GetConstant();
-    e.SetConstant(0);
-    return new NlConstr {
-      Expr = e,
-      LB = bounds.lb <= -Infinity ? -Infinity : bounds.lb - c,
-      UB = bounds.ub >= Infinity ? Infinity : bounds.ub - c,
-    };
+    var (lb, ub) = Moved(e, bounds);
+    return new NlConstr { Expr = e, LB = lb, UB = ub };
   }
 
   private NlConstr AddNlConstr(NlExpr expr, (double, double) bounds, string name) => (NlConstr)AddEach(new int[0], NlConstrs, "N", name, i => NewNlConstr(expr, bounds)).Items[0];

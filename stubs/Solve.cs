@@ -38,6 +38,7 @@ internal partial class Model {
     (QConstrs.Count > 0 || QuadObj.Quad.Count > 0, "quadratic"),
     (Cones.Count + ExpCones.Count + AffineCones.Count > 0, "conic"),
     (NlConstrs.Count > 0 || NlObj.Terms.Count > 0, "nonlinear"),
+    (PsdVars.Count + PsdConstrs.Count + LmiConstrs.Count + PsdObj.Terms.Count > 0, "semidefinite"),
   };
 
   /// <summary>

@@ -213,6 +213,16 @@ internal class Tensor : Obj {
   public void AddMQExpr(QuadExpr expr, double mult) => AddQuadExpr(expr, mult);
   public void AddMLinExpr(Tensor exprs, double mult) => Update(exprs, (x, e) => Alg.Add(x, Alg.Mul(e, mult)));
   public void AddMQuadExpr(Tensor exprs, double mult) => AddMLinExpr(exprs, mult);
+  public void AddLinExpr(LinExpr expr, double mult) => AddExpr(expr, mult);
+  public void AddPsdExpr(PsdExpr expr, double mult) => Update(Alg.Mul(expr, mult), Alg.Add);
+  public void AddMPsdExpr(Tensor exprs, double mult) => AddMLinExpr(exprs, mult);
+  public void AddTerm(PsdVar v, SymMatrix mat) => AddTerm(v, SymMatExpr.Of(mat));
+
+  public void AddTerm(PsdVar v, SymMatExpr coeff) {
+    PsdExpr term = new PsdExpr();
+    term.AddTerm(v, coeff);
+    Update(term, Alg.Add);
+  }
 
   /// <summary>
   /// The value of every item at the last solution that the model holds.
@@ -221,6 +231,7 @@ internal class Tensor : Obj {
     Var v => v.Solution,
     LinExpr e => e.Evaluate(),
     QuadExpr q => q.Evaluate(),
+    PsdExpr p => p.Evaluate(),
     _ => throw new StandInError("Cannot evaluate items of kind " + Kind.Name),
   });
 
@@ -291,6 +302,7 @@ internal static partial class Alg {
     LinExpr e => e.Clone(),
     QuadExpr q => q.Clone(),
     NlExpr n => n.Clone(),
+    PsdExpr p => p.Clone(),
     _ => x,
   };
 
@@ -309,6 +321,8 @@ internal static partial class Alg {
       return QuadExpr.Of(x).Clone();
     if (kind == typeof(NlExpr))
       return NlExpr.Of(x).Clone();
+    if (kind == typeof(PsdExpr))
+      return PsdExpr.Of(x).Clone();
     throw new StandInError("Cannot convert " + Text(x) + " to " + kind.Name);
   }
 
@@ -326,6 +340,8 @@ internal static partial class Alg {
         return typeof(long);
       return typeof(int);
     }
+    if ((a == typeof(QuadExpr) || b == typeof(QuadExpr)) && (a == typeof(PsdExpr) || b == typeof(PsdExpr)))
+      throw new StandInError("Cannot combine quadratic and PSD expressions");
     Type kind = Widest(a, b);
     return kind == typeof(Var) ? typeof(LinExpr) : kind;
   }
