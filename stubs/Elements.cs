@@ -184,6 +184,13 @@ internal class LinExpr : Obj, IConstant {
       Terms[v] = c;
   }
 
+  public int AddTerms(ItemList vars, CArray<double> coeffs, int len) {
+    Var[] all = vars.All<Var>().Take(len).ToArray();
+    for (int k = 0; k < all.Length; k++)
+      AddTerm(all[k], coeffs.Items[k]);
+    return all.Length;
+  }
+
   public void AddExpr(LinExpr expr, double mult) {
     foreach (var (v, c) in expr.Terms.ToList())
       AddTerm(v, c * mult);

@@ -105,12 +105,7 @@ internal class NlExpr : Obj, IConstant {
   public void AddQuadExpr(QuadExpr expr, double mult) => Poly.AddQuadExpr(expr, mult);
   public void Reserve(int n) { }
 
-  public int AddTerms(ItemList vars, CArray<double> coeffs, int len) {
-    Var[] all = vars.All<Var>().Take(len).ToArray();
-    for (int k = 0; k < all.Length; k++)
-      AddTerm(all[k], coeffs.Items[k]);
-    return all.Length;
-  }
+  public int AddTerms(ItemList vars, CArray<double> coeffs, int len) => Poly.Linear.AddTerms(vars, coeffs, len);
 
   public int AddTerms(ItemList vars, double coeff) {
     foreach (Var v in vars.All<Var>())

@@ -57,6 +57,16 @@ internal class SymMatExpr : Obj {
   }
 
   /// <summary>
+  /// Adds each variable of a list with the matrix at its place in the other; gives the count.
+  /// </summary>
+  internal static int AddPairs<T>(ItemList vars, ItemList mats, Action<T, SymMatrix> add) {
+    var pairs = vars.All<T>().Zip(mats.All<SymMatrix>()).ToList();
+    foreach (var (v, mat) in pairs)
+      add(v, mat);
+    return pairs.Count;
+  }
+
+  /// <summary>
   /// The sum as one matrix, row by row.
   /// </summary>
   internal double[] Matrix() {
@@ -119,19 +129,8 @@ internal class PsdExpr : Obj, IConstant {
     }
   }
 
-  public int AddTerms(ItemList vars, CArray<double> coeffs, int len) {
-    Var[] all = vars.All<Var>().Take(len).ToArray();
-    for (int k = 0; k < all.Length; k++)
-      AddTerm(all[k], coeffs.Items[k]);
-    return all.Length;
-  }
-
-  public int AddTerms(ItemList vars, ItemList mats) {
-    var pairs = vars.All<PsdVar>().Zip(mats.All<SymMatrix>()).ToList();
-    foreach (var (v, mat) in pairs)
-      AddTerm(v, mat);
-    return pairs.Count;
-  }
+  public int AddTerms(ItemList vars, CArray<double> coeffs, int len) => Linear.AddTerms(vars, coeffs, len);
+  public int AddTerms(ItemList vars, ItemList mats) => SymMatExpr.AddPairs<PsdVar>(vars, mats, AddTerm);
 
   public void AddPsdExpr(PsdExpr expr, double mult) {
     Linear.AddExpr(expr.Linear, mult);
@@ -212,12 +211,7 @@ internal class LmiExpr : Obj {
   public void Reserve(int n) { }
   public LmiExpr Clone() => new LmiExpr { Terms = Terms.Select(t => (t.var, t.coeff.Clone())).ToList(), Constant = Constant.Clone() };
 
-  public int AddTerms(ItemList vars, ItemList mats) {
-    var pairs = vars.All<Var>().Zip(mats.All<SymMatrix>()).ToList();
-    foreach (var (v, mat) in pairs)
-      AddTerm(v, mat);
-    return pairs.Count;
-  }
+  public int AddTerms(ItemList vars, ItemList mats) => SymMatExpr.AddPairs<Var>(vars, mats, AddTerm);
 
   public void AddLmiExpr(LmiExpr expr, double mult) {
     foreach (var (v, coeff) in expr.Terms) {
