@@ -40,10 +40,19 @@ internal partial class Model {
   }
 
   /// <summary>
-  /// Takes removed variables out of every expression the model holds.
+  /// Takes removed variables out of every expression, SOS and cone the model holds; an indicator
+  /// on a removed variable goes.
   /// </summary>
   private void Strip(List<Var> vars) {
     HashSet<Var> gone = vars.ToHashSet();
+    foreach (Indicator ind in Indicators.Where(i => gone.Contains(i.BinVar)).ToList())
+      ind.Remove();
+    foreach (Sos sos in Soss) {
+      sos.Weights = sos.Weights.Where((w, i) => !gone.Contains(sos.Vars[i])).ToList();
+      sos.Vars.RemoveAll(gone.Contains);
+    }
+    foreach (Cone cone in Cones.Concat(ExpCones))
+      cone.Vars.RemoveAll(gone.Contains);
     IEnumerable<QuadExpr> quads = QConstrs.Select(q => q.Expr).Append(QuadObj);
     IEnumerable<LinExpr> lins = Constrs.Concat(LazyConstrs).Concat(UserCuts).Select(c => c.Expr).Concat(Indicators.Select(i => i.Expr)).Concat(quads.Select(q => q.Linear));
     foreach (LinExpr e in lins)

@@ -208,14 +208,16 @@ namespace Welvira.Tests
             Assert.Equal("[a,c]", Rows().Represent());
             Assert.Equal(new[] { 0, 1 }, Items(Rows().GetIdx()));
             model.Remove(model.GetCones());
-            model.Remove(model.GetSoss());
-            Assert.Equal((0, 0), (model.GetIntAttr("Cones"), model.GetIntAttr("Soss")));
+            Assert.Equal((0, 1), (model.GetIntAttr("Cones"), model.GetIntAttr("Soss")));
             model.Remove(new MVar(new Shape(1), (Var)model.GetVar(0)).Get());
             Assert.Equal("[x[1],x[2],x[3]]", Vars().Represent());
             Assert.Equal(new[] { 0, 1, 2 }, Items(Vars().GetIdx()));
             Assert.Equal("0", Text(model.GetRow(model.GetConstrByName("a"))));
             Assert.Equal("x[2]", Text(model.GetRow(model.GetConstrByName("c"))));
             Assert.Equal(1, model.GetIntAttr("Elems"));
+            model.SetIntParam("Logging", 0);
+            model.Solve();
+            Assert.Equal(1, model.GetIntAttr("Status"));
         }
 
         [Fact]
