@@ -53,6 +53,25 @@ namespace Welvira.Tests
             }
         }
 
+        private class Offer : ICallback
+        {
+            private readonly IVar a, b;
+            public readonly List<string> Seen = new List<string>();
+
+            public Offer(IVar a, IVar b) { this.a = a; this.b = b; }
+
+            public override void callback()
+            {
+                ICallbackProxy proxy = getProxy();
+                proxy.SetSolution(a, 4);
+                proxy.SetSolution(b, 5);
+                Seen.Add(proxy.LoadSolution() + " " + proxy.GetLastError());
+                proxy.SetSolution(b, 6);
+                proxy.LoadSolution();
+                Seen.Add(proxy.GetErrorMessage());
+            }
+        }
+
         private class Stopper : ICallback
         {
             public override void callback() => getProxy().Interrupt();
@@ -87,6 +106,15 @@ namespace Welvira.Tests
             Assert.Equal((6.0, 4.0), (values.GetItem(0), values.GetItem(1)));
             Assert.Equal(1, model.GetIntAttr("LazyConstrs"));
             Assert.Equal("solution 6 incumbent 6 best 34 count 2", recorder.Seen[^1]);
+        }
+
+        [Fact]
+        public void SolutionsHandedOverAreCheckedAgainstTheModel()
+        {
+            var offer = new Offer(a, b);
+            model.SetCallback(offer, 2);
+            model.Solve();
+            Assert.Equal(new[] { "32 0", "The solution breaks constraint c" }, offer.Seen);
         }
 
         [Fact]
