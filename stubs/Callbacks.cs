@@ -99,10 +99,7 @@ internal class CallbackProxy : Obj {
 
   public void SetSolution(Var v, double value) => given[v] = value;
 
-  public void SetSolution(ItemList vars, CArray<double> values, int len) {
-    foreach (var (v, k) in vars.All<Var>().Take(len).Select((v, k) => (v, k)))
-      given[v] = values.Items[k];
-  }
+  public void SetSolution(ItemList vars, CArray<double> values, int len) => Model.Give(given, vars.All<Var>().Take(len), values);
 
   /// <summary>
   /// The values set, the others as at this point, as a solution: when feasible, it becomes the

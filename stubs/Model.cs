@@ -193,24 +193,27 @@ internal partial class Model : Obj {
   }
 
   /// <summary>
-  /// The rows of a builder: each item e means e sense 0, or 0 &lt;= e &lt;= range for R.
+  /// The constraints of a builder of items of kind E: each item e means e sense 0, or
+  /// 0 &lt;= e &lt;= range for R; make moves its constant into the bounds.
   /// </summary>
-  private static Func<int, Constr> Rows(Builder builder) {
-    if (builder.Expr.Kind != typeof(LinExpr))
-      throw new StandInError("Builder holds no linear expressions");
+  private static Func<int, T> Rows<E, T>(Builder builder, Func<E, (double, double), T> make, string what) {
+    if (builder.Expr.Kind != typeof(E))
+      throw new StandInError("Builder holds no " + what);
     if ("LGER".IndexOf(builder.Sense) < 0)
       throw new StandInError("The builder holds no constraint");
-    return i => NewConstr((LinExpr)builder.Expr.Items[i], Bounds(builder.Sense, 0, builder.Range));
+    return i => make((E)builder.Expr.Items[i], Bounds(builder.Sense, 0, builder.Range));
   }
+
+  private static Func<int, Constr> Rows(Builder builder) => Rows<LinExpr, Constr>(builder, NewConstr, "linear expressions");
 
   private Tensor AddBuilt(List<Constr> store, string kind, Builder builder, string prefix) => AddEach(builder.Expr.Dims, store, kind, prefix, Rows(builder));
 
   /// <summary>
-  /// Rows from a list of builders of one row each.
+  /// Constraints from a list of builders of one constraint each.
   /// </summary>
-  private ItemList AddBuiltList(List<Constr> store, string kind, ItemList builders, string prefix, string names = null, uint len = 0) {
-    Func<int, Constr>[] rows = builders.All<Builder>().Select(Rows).ToArray();
-    return AddList(rows.Length, store, kind, prefix, i => rows[i](0), names, len);
+  private ItemList AddBuiltList<T>(List<T> store, string kind, Func<Builder, Func<int, T>> rows, ItemList builders, string prefix, string names = null, uint len = 0) where T : Element {
+    Func<int, T>[] each = builders.All<Builder>().Select(rows).ToArray();
+    return AddList(each.Length, store, kind, prefix, i => each[i](0), names, len);
   }
 
   public Tensor AddMConstr(Builder builder, string prefix) => AddBuilt(Constrs, "R", builder, prefix);
@@ -244,8 +247,8 @@ internal partial class Model : Obj {
     return AddList(count, Constrs, "R", prefix, i => NewConstr(new LinExpr(), (Item(lower, i, -Infinity), Item(upper, i, Infinity))), names, len);
   }
 
-  public ItemList AddConstrs(ItemList builders, string prefix) => AddBuiltList(Constrs, "R", builders, prefix);
-  public ItemList AddConstrs(ItemList builders, string names, uint len) => AddBuiltList(Constrs, "R", builders, null, names, len);
+  public ItemList AddConstrs(ItemList builders, string prefix) => AddBuiltList(Constrs, "R", Rows, builders, prefix);
+  public ItemList AddConstrs(ItemList builders, string names, uint len) => AddBuiltList(Constrs, "R", Rows, builders, null, names, len);
 
   private LinExpr Row(int cnt, CArray<int> idx, CArray<double> elem, int from = 0) {
     LinExpr e = new LinExpr();

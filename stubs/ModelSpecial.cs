@@ -245,14 +245,14 @@ internal partial class Model {
   public void AddLazyConstr(LinExpr expr, char sense, double rhs, string name) => AddLazyConstr(expr, sense, new LinExpr(rhs), name);
   public void AddLazyConstr(LinExpr lhs, char sense, LinExpr rhs, string name) => AddLazyConstr(Builder.Of(lhs.Plus(rhs, -1), sense, 0), name);
   public void AddLazyConstr(Builder builder, string name) => AddBuilt(LazyConstrs, "L", builder, name);
-  public void AddLazyConstrs(ItemList builders, string prefix) => AddBuiltList(LazyConstrs, "L", builders, prefix);
-  public void AddLazyConstrs(ItemList builders, string names, uint len) => AddBuiltList(LazyConstrs, "L", builders, null, names, len);
+  public void AddLazyConstrs(ItemList builders, string prefix) => AddBuiltList(LazyConstrs, "L", Rows, builders, prefix);
+  public void AddLazyConstrs(ItemList builders, string names, uint len) => AddBuiltList(LazyConstrs, "L", Rows, builders, null, names, len);
   public void AddLazyConstrs(Builder builders, string prefix) => AddBuilt(LazyConstrs, "L", builders, prefix);
   public void AddUserCut(LinExpr expr, char sense, double rhs, string name) => AddUserCut(expr, sense, new LinExpr(rhs), name);
   public void AddUserCut(LinExpr lhs, char sense, LinExpr rhs, string name) => AddUserCut(Builder.Of(lhs.Plus(rhs, -1), sense, 0), name);
   public void AddUserCut(Builder builder, string name) => AddBuilt(UserCuts, "U", builder, name);
-  public void AddUserCuts(ItemList builders, string prefix) => AddBuiltList(UserCuts, "U", builders, prefix);
-  public void AddUserCuts(ItemList builders, string names, uint len) => AddBuiltList(UserCuts, "U", builders, null, names, len);
+  public void AddUserCuts(ItemList builders, string prefix) => AddBuiltList(UserCuts, "U", Rows, builders, prefix);
+  public void AddUserCuts(ItemList builders, string names, uint len) => AddBuiltList(UserCuts, "U", Rows, builders, null, names, len);
   public void AddUserCuts(Builder builders, string prefix) => AddBuilt(UserCuts, "U", builders, prefix);
 }
 

@@ -270,11 +270,7 @@ internal partial class Model {
 
   private NlConstr AddNlConstr(NlExpr expr, (double, double) bounds, string name) => (NlConstr)AddEach(new int[0], NlConstrs, "N", name, i => NewNlConstr(expr, bounds)).Items[0];
 
-  private static Func<int, NlConstr> NlRow(Builder builder) {
-    if (builder.Expr.Kind != typeof(NlExpr))
-      throw new StandInError("Builder holds no nonlinear expression");
-    return i => NewNlConstr((NlExpr)builder.Expr.Items[0], Bounds(builder.Sense, 0, builder.Range));
-  }
+  private static Func<int, NlConstr> NlRow(Builder builder) => Rows<NlExpr, NlConstr>(builder, NewNlConstr, "nonlinear expression");
 
   public NlConstr AddNlConstr(NlExpr expr, char sense, double rhs, string name) => AddNlConstr(expr, Bounds(sense, rhs, 0), name);
   public NlConstr AddNlConstr(NlExpr expr, double lb, double ub, string name) => AddNlConstr(expr, (lb, ub), name);
@@ -286,13 +282,8 @@ internal partial class Model {
     return AddNlConstr(e, sense, 0, name);
   }
 
-  public ItemList AddNlConstrs(ItemList builders, string prefix) => AddNlConstrs(builders, prefix, null, 0);
-  public ItemList AddNlConstrs(ItemList builders, string names, uint len) => AddNlConstrs(builders, null, names, len);
-
-  private ItemList AddNlConstrs(ItemList builders, string prefix, string names, uint len) {
-    Func<int, NlConstr>[] rows = builders.All<Builder>().Select(NlRow).ToArray();
-    return AddList(rows.Length, NlConstrs, "N", prefix, i => rows[i](0), names, len);
-  }
+  public ItemList AddNlConstrs(ItemList builders, string prefix) => AddBuiltList(NlConstrs, "N", NlRow, builders, prefix);
+  public ItemList AddNlConstrs(ItemList builders, string names, uint len) => AddBuiltList(NlConstrs, "N", NlRow, builders, null, names, len);
 
   public NlConstr GetNlConstr(int idx) => At(NlConstrs, idx, "nonlinear constraint");
   public NlConstr GetNlConstrByName(string name) => ByName(NlConstrs, name, "nonlinear constraint");
@@ -320,17 +311,9 @@ internal partial class Model {
   public NlExpr GetNlObjective() => new NlExpr { Poly = GetQuadObjective(), Terms = NlObj.Clone().Terms };
   public void DelNlObj() => NlObj = new NlExpr();
 
-  public void SetNlPrimalStart(int count, CArray<double> values) {
-    for (int k = 0; k < count; k++)
-      NlStart[At(Vars, k, "variable")] = values.Items[k];
-  }
-
+  public void SetNlPrimalStart(int count, CArray<double> values) => Give(NlStart, First(count), values);
   public void SetNlPrimalStart(Var v, double value) => NlStart[v] = value;
-
-  public void SetNlPrimalStart(ItemList vars, CArray<double> values) {
-    foreach (var (v, k) in vars.All<Var>().Select((v, k) => (v, k)))
-      NlStart[v] = values.Items[k];
-  }
+  public void SetNlPrimalStart(ItemList vars, CArray<double> values) => Give(NlStart, vars.All<Var>(), values);
 }
 
 }

@@ -338,13 +338,7 @@ internal partial class Model {
   public PsdVar GetPsdVarByName(string name) => ByName(PsdVars, name, "PSD variable");
   public ItemList GetPsdVars() => new ItemList(PsdVars);
 
-  private static Func<int, PsdConstr> PsdRows(Builder builder) {
-    if (builder.Expr.Kind != typeof(PsdExpr))
-      throw new StandInError("Builder holds no PSD expressions");
-    if ("LGER".IndexOf(builder.Sense) < 0)
-      throw new StandInError("The builder holds no constraint");
-    return i => NewPsdConstr((PsdExpr)builder.Expr.Items[i], Bounds(builder.Sense, 0, builder.Range));
-  }
+  private static Func<int, PsdConstr> PsdRows(Builder builder) => Rows<PsdExpr, PsdConstr>(builder, NewPsdConstr, "PSD expressions");
 
   private static PsdConstr NewPsdConstr(PsdExpr expr, (double lb, double ub) bounds) {
     PsdExpr e = expr.Clone();

@@ -316,17 +316,22 @@ internal partial class Model {
     return Activity(ObjectiveN(idx).Expr, solution);
   }
 
-  public void SetMipStart(int count, CArray<double> values) {
-    for (int k = 0; k < count; k++)
-      pendingStart[At(Vars, k, "variable")] = values.Items[k];
+  /// <summary>
+  /// Values by place, for the variables in order, into a map by variable.
+  /// </summary>
+  internal static void Give(Dictionary<Var, double> into, IEnumerable<Var> vars, CArray<double> values) {
+    foreach (var (v, k) in vars.Select((v, k) => (v, k)))
+      into[v] = values.Items[k];
   }
 
+  /// <summary>
+  /// The first count variables of the model, in order.
+  /// </summary>
+  private IEnumerable<Var> First(int count) => Enumerable.Range(0, count).Select(k => At(Vars, k, "variable"));
+
+  public void SetMipStart(int count, CArray<double> values) => Give(pendingStart, First(count), values);
   public void SetMipStart(Var v, double value) => pendingStart[v] = value;
-
-  public void SetMipStart(ItemList vars, CArray<double> values) {
-    foreach (var (v, k) in vars.All<Var>().Select((v, k) => (v, k)))
-      pendingStart[v] = values.Items[k];
-  }
+  public void SetMipStart(ItemList vars, CArray<double> values) => Give(pendingStart, vars.All<Var>(), values);
 
   /// <summary>
   /// The values given since the last load become one MIP start, which the next solve hands on.
