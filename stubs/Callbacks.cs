@@ -136,7 +136,7 @@ internal partial class Model {
   private int callbackContext;
   private LogCallback logCallback;
   private string logFile;
-  internal bool Stop;
+  internal volatile bool Stop;
   internal int Found;
   internal (double[] values, double obj)? Incumbent;
 
@@ -204,7 +204,7 @@ internal partial class Model {
     string broken = Broken(x);
     if (broken != null)
       throw new StandInError("The solution breaks " + broken);
-    double obj = Activity(GetObjective(), x);
+    double obj = Activity(GetObjective(), x) + QuadObj.Quad.Sum(t => t.Value * x[t.Key.Item1.Index] * x[t.Key.Item2.Index]);
     if (Incumbent == null || (obj - Incumbent.Value.obj) * ObjSense < 0)
       Incumbent = (x, obj);
     MipStarts.Add(Vars.ToDictionary(v => v, v => x[v.Index]));

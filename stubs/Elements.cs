@@ -134,8 +134,9 @@ internal class QConstr : Element {
   internal QuadExpr Expr;
   internal char Sense;
   internal double Rhs;
+  internal double? Slack;
 
-  internal override double Attr(string info) => info == "Rhs" ? Rhs : throw Unknown(info);
+  internal override double Attr(string info) => info == "Rhs" ? Rhs : info == "Slack" ? Solved(Slack, info) : throw Unknown(info);
 
   internal override void SetAttr(string info, double value) {
     if (info != "Rhs")

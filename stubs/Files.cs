@@ -80,7 +80,7 @@ internal partial class Model {
   /// and the objective, nothing that they cannot hold.
   /// </summary>
   private OrModel Export(string format) {
-    string kind = Unsolved().Append((Soss.Count > 0, "SOS")).Where(k => k.Item1).Select(k => k.Item2).FirstOrDefault();
+    string kind = Unsolved().Append((Quadratic(), "quadratic or conic")).Append((Soss.Count > 0, "SOS")).Where(k => k.Item1).Select(k => k.Item2).FirstOrDefault();
     if (kind != null)
       throw NotDone("writing a " + kind + " model as " + format);
     var (or, x, rows) = Build(GetIntAttr("IsMIP") == 1, false);

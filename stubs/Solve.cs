@@ -1,16 +1,19 @@
 // Stand-in for the native solver library: the solve. Linear models go to the GLOP solver and
-// mixed-integer linear models to the SCIP solver of Google OR-Tools (through its ModelBuilder);
-// the solution, the pool and the basis read from the solution come back into the store.
-// Quadratic and conic models are not solved here. Also the warm starts, and the calls that only a
-// whole solver engine could answer (IIS, feasibility relaxation, tuning), which record the call in
-// the log and set the model's error.
+// mixed-integer linear, quadratic and second-order cone models to the SCIP solver of Google OR-Tools
+// (through its ModelBuilder); the solution, the pool and the basis read from the solution come back
+// into the store. Exponential and power cones are not solved here. Also the warm starts, the
+// interrupt, and the calls that only a whole solver engine could answer (IIS, feasibility
+// relaxation, tuning), which record the call in the log and set the model's error.
 namespace Welvira.Engine {
 
 using System;
 using System.Collections.Generic;
 using System.Globalization;
+using System.IO;
 using System.Linq;
 using Google.OrTools.ModelBuilder;
+using Google.Protobuf;
+using OperationsResearch;
 using OrModel = Google.OrTools.ModelBuilder.Model;
 using OrSolver = Google.OrTools.ModelBuilder.Solver;
 using OrExpr = Google.OrTools.ModelBuilder.LinearExpr;
@@ -28,6 +31,7 @@ internal partial class Model {
   /// The solutions found, best first: a value for each variable, and the objective value.
   /// </summary>
   internal readonly List<(double[] values, double obj)> Pool = new List<(double[], double)>();
+  private volatile OrSolver running;
   private readonly Dictionary<Var, double> pendingStart = new Dictionary<Var, double>();
   internal readonly List<Dictionary<Var, double>> MipStarts = new List<Dictionary<Var, double>>();
 
@@ -35,11 +39,15 @@ internal partial class Model {
   /// The kinds of model that the stand-in does not solve, each with whether this model is one.
   /// </summary>
   private IEnumerable<(bool, string)> Unsolved() => new[] {
-    (QConstrs.Count > 0 || QuadObj.Quad.Count > 0, "quadratic"),
-    (Cones.Count + ExpCones.Count + AffineCones.Count > 0, "conic"),
+    (ExpCones.Count > 0 || Cones.Any(c => c.Type > 2) || AffineCones.Any(c => c.Type > 2), "conic"),
     (NlConstrs.Count > 0 || NlObj.Terms.Count > 0, "nonlinear"),
     (PsdVars.Count + PsdConstrs.Count + LmiConstrs.Count + PsdObj.Terms.Count > 0, "semidefinite"),
   };
+
+  /// <summary>
+  /// Whether the model has quadratic terms or cones, which only SCIP solves.
+  /// </summary>
+  private bool Quadratic() => QConstrs.Count + QuadObj.Quad.Count + Cones.Count + AffineCones.Count > 0;
 
   /// <summary>
   /// What only a whole solver engine could do: the call goes to the log, and its error to the
@@ -61,6 +69,8 @@ internal partial class Model {
       c.Slack = c.Dual = null;
       c.Basis = null;
     }
+    foreach (QConstr q in QConstrs)
+      q.Slack = null;
     Status = Unstarted;
     ObjVal = BestBound = null;
     SolvingTime = 0;
@@ -125,14 +135,14 @@ internal partial class Model {
   /// </summary>
   private void Run(bool mip) {
     ClearSolution();
+    Stop = false;
     string kind = Unsolved().Where(k => k.Item1).Select(k => k.Item2).FirstOrDefault();
     if (kind != null) {
       Status = NotSolved;
       throw NotDone("solving a " + kind + " model");
     }
     Log("Model " + Name + ": " + Vars.Count + " columns, " + Constrs.Count + " rows, " + GetIntAttr("Elems") + " nonzeros");
-    Log("Solver: " + (mip ? "SCIP" : "GLOP") + " of Google OR-Tools");
-    Stop = false;
+    Log("Solver: " + (mip || Quadratic() ? "SCIP" : "GLOP") + " of Google OR-Tools");
     Found = 0;
     Incumbent = null;
     for (int round = 0; round < 100 && !Stop; round++) {
@@ -146,7 +156,7 @@ internal partial class Model {
         }
       }
       Attempt(mip);
-      if (!mip || Pool.Count == 0)
+      if (!mip || Pool.Count == 0 || Stop)
         break;
       double[] found = Pool[0].values;
       Found++;
@@ -172,7 +182,7 @@ internal partial class Model {
     double time = SolvingTime;
     ClearSolution();
     SolvingTime = time;
-    string engine = mip ? "SCIP" : "GLOP";
+    bool scip = mip || Quadratic();
     var (or, x, rows) = Build(mip, true);
     OrExpr Expr(LinExpr e) => Term(e, x);
     foreach (var (v, value) in mip ? MipStarts.LastOrDefault() ?? new Dictionary<Var, double>() : new Dictionary<Var, double>())
@@ -189,15 +199,19 @@ internal partial class Model {
       }
       done = (objective, sense, abstol, reltol);
       or.Optimize(Expr(objective), sense == -1);
-      solver = new OrSolver(engine);
+      if (solver == null && Quadratic())
+        AddQuadratic(or, x, Objectives.Count == 0);
+      solver = new OrSolver(scip ? "SCIP" : "GLOP");
       solver.EnableOutput(ParamValue("Logging") == 1);
       if (limit < 1e20)
         solver.SetTimeLimitInSeconds(limit);
       string feas = Text(ParamValue("FeasTol")), opt = Text(ParamValue("OptTol"));
-      solver.SetSolverSpecificParameters(mip
+      solver.SetSolverSpecificParameters(scip
           ? "limits/gap = " + Text(ParamValue("RelGap")) + "\nnumerics/feastol = " + feas + "\nnumerics/dualfeastol = " + opt + (ParamValue("Threads") > 0 ? "\nlp/threads = " + ParamValue("Threads") : "")
           : "use_preprocessing:false primal_feasibility_tolerance:" + feas + " dual_feasibility_tolerance:" + opt);
-      status = solver.Solve(or);
+      running = solver;
+      status = Stop ? SolveStatus.CANCELLED_BY_USER : solver.Solve(or);
+      running = null;
       SolvingTime += solver.WallTime;
       if (status != SolveStatus.OPTIMAL)
         break;
@@ -210,20 +224,78 @@ internal partial class Model {
       SolveStatus.CANCELLED_BY_USER => Interrupted,
       _ => Numerical,
     };
-    if ((Status == Optimal || Status == TimeOut) && solver.HasSolution()) {
+    if ((Status == Optimal || Status == TimeOut || Status == Interrupted) && solver.HasSolution()) {
       foreach (Var v in Vars) {
         v.Value = solver.Value(x[v.Index]);
-        v.RedCost = mip ? null : solver.ReducedCost(x[v.Index]);
+        v.RedCost = scip ? null : solver.ReducedCost(x[v.Index]);
         v.Basis = Position(v.Value.Value, v.LB, v.UB);
       }
       foreach (Constr c in Constrs) {
         c.Slack = solver.Activity(rows[c.Index]);
-        c.Dual = mip ? null : solver.DualValue(rows[c.Index]);
+        c.Dual = scip ? null : solver.DualValue(rows[c.Index]);
         c.Basis = Position(c.Slack.Value, c.LB, c.UB);
       }
-      ObjVal = GetObjective().Evaluate();
+      foreach (QConstr q in QConstrs)
+        q.Slack = q.Expr.Evaluate();
+      ObjVal = GetQuadObjective().Evaluate();
       BestBound = mip && Objectives.Count == 0 ? solver.BestObjectiveBound : ObjVal;
       Pool.Add((Vars.Select(v => v.Value.Value).ToArray(), ObjVal.Value));
+    }
+  }
+
+  /// <summary>
+  /// The quadratic rows lb &lt;= q &lt;= ub, with the cones of type 1 (e0 &gt;= ||e1..en||, so
+  /// e0 &gt;= 0 and e0^2 - e1^2 - ... - en^2 &gt;= 0) and 2 (rotated: 2 e0 e1 &gt;= e2^2 + ... + en^2,
+  /// e0, e1 &gt;= 0) among them; the expressions that must not be negative go to nonnegative.
+  /// </summary>
+  private List<(QuadExpr q, double lb, double ub)> QuadRows(List<LinExpr> nonnegative) {
+    var rows = QConstrs.Select(c => (c.Expr, c.Sense == 'L' ? double.NegativeInfinity : c.Rhs, c.Sense == 'G' ? double.PositiveInfinity : c.Rhs)).ToList();
+    var cones = Cones.Select(c => (c.Type, c.Vars.Select(LinExpr.Of).ToList())).Concat(AffineCones.Select(c => (c.Type, c.Exprs.Select(LinExpr.Of).ToList())));
+    foreach (var (type, e) in cones) {
+      nonnegative.AddRange(e.Take(type));
+      LinExpr left = new LinExpr();
+      left.AddExpr(e[0], type);
+      QuadExpr q = QuadExpr.Product(left, e[type - 1]);
+      foreach (LinExpr ei in e.Skip(type))
+        q = q.Plus(QuadExpr.Product(ei, ei), -1);
+      rows.Add((q, 0, double.PositiveInfinity));
+    }
+    return rows;
+  }
+
+  /// <summary>
+  /// The quadratic rows and cones, and the quadratic objective when it is the one optimized: the
+  /// package's model takes them only in its proto, so the model goes out to a file, gets them
+  /// there and comes back.
+  /// </summary>
+  private void AddQuadratic(OrModel or, OrVar[] x, bool objective) {
+    List<LinExpr> nonnegative = new List<LinExpr>();
+    var rows = QuadRows(nonnegative);
+    foreach (LinExpr e in nonnegative)
+      or.AddLinearConstraint(Term(e, x), 0, double.PositiveInfinity);
+    string path = Path.GetTempFileName();
+    try {
+      or.ExportToFile(path);
+      MPModelProto proto = MPModelProto.Parser.ParseFrom(File.ReadAllBytes(path));
+      foreach (var (q, lb, ub) in rows) {
+        MPQuadraticConstraint c = new MPQuadraticConstraint { LowerBound = Bound(lb) - q.Linear.Constant, UpperBound = Bound(ub) - q.Linear.Constant };
+        c.VarIndex.AddRange(q.Linear.Terms.Keys.Select(v => v.Index));
+        c.Coefficient.AddRange(q.Linear.Terms.Values);
+        c.Qvar1Index.AddRange(q.Quad.Keys.Select(k => k.Item1.Index));
+        c.Qvar2Index.AddRange(q.Quad.Keys.Select(k => k.Item2.Index));
+        c.Qcoefficient.AddRange(q.Quad.Values);
+        proto.GeneralConstraint.Add(new MPGeneralConstraintProto { QuadraticConstraint = c });
+      }
+      if (objective && QuadObj.Quad.Count > 0) {
+        proto.QuadraticObjective = new MPQuadraticObjective();
+        proto.QuadraticObjective.Qvar1Index.AddRange(QuadObj.Quad.Keys.Select(k => k.Item1.Index));
+        proto.QuadraticObjective.Qvar2Index.AddRange(QuadObj.Quad.Keys.Select(k => k.Item2.Index));
+        proto.QuadraticObjective.Coefficient.AddRange(QuadObj.Quad.Values);
+      }
+      File.WriteAllBytes(path, proto.ToByteArray());
+      or.ImportFromFile(path);
+    } finally {
+      File.Delete(path);
     }
   }
 
@@ -347,7 +419,14 @@ internal partial class Model {
   public void FeasRelax(params object[] args) => throw NotDone("FeasRelax");
   public void Tune() => throw NotDone("Tune");
   public void LoadTuneParam(int idx) => throw NotDone("LoadTuneParam");
-  public void Interrupt() => throw NotDone("Interrupt");
+  /// <summary>
+  /// Stops the solve that runs, if any: the package's solver at work is interrupted, and the
+  /// solve ends with what it found so far.
+  /// </summary>
+  public void Interrupt() {
+    Stop = true;
+    running?.InterruptSolve();
+  }
   public int GetVarLowerIIS(ItemList vars, CArray<int> iis) => throw NotDone("GetVarLowerIIS");
   public int GetVarUpperIIS(ItemList vars, CArray<int> iis) => throw NotDone("GetVarUpperIIS");
   public int GetConstrLowerIIS(ItemList constrs, CArray<int> iis) => throw NotDone("GetConstrLowerIIS");

@@ -80,7 +80,12 @@ namespace Welvira.Tests
         private class Lines : ILogCallback
         {
             public readonly List<string> Seen = new List<string>();
-            public override void Display(string msg) => Seen.Add(msg);
+            public IModel Stops;
+            public override void Display(string msg)
+            {
+                Seen.Add(msg);
+                Stops?.Interrupt();
+            }
         }
 
         [Fact]
@@ -121,6 +126,18 @@ namespace Welvira.Tests
         public void InterruptStopsTheSolve()
         {
             model.SetCallback(new Stopper(), 2);
+            model.Solve();
+            Assert.Equal((6, 0), (model.GetIntAttr("Status"), model.GetIntAttr("PoolSols")));
+        }
+
+        [Fact]
+        public void InterruptFromTheLogStopsTheSolveAndDoesNothingBetweenSolves()
+        {
+            model.Interrupt();
+            model.Solve();
+            Assert.Equal((0, 1), (model.GetLastError(), model.GetIntAttr("Status")));
+            model.SetIntParam("Logging", 1);
+            model.SetSolverLogCallback(new Lines { Stops = model });
             model.Solve();
             Assert.Equal((6, 0), (model.GetIntAttr("Status"), model.GetIntAttr("PoolSols")));
         }

@@ -143,16 +143,47 @@ namespace Welvira.Tests
             model.Solve();
             Assert.Equal(3, model.GetIntAttr("Status"));
 
-            var q = new MQExpression();
-            q.AddTerm(new Var(u), new Var(u), 1.0);
-            model.SetQuadObjective(q.Get(), 1);
+            model.AddExpCone(3, null, "e");
             model.Solve();
-            Assert.StartsWith("stand-in: solving a quadratic model is not done here", model.GetErrorMessage());
+            Assert.StartsWith("stand-in: solving a conic model is not done here", model.GetErrorMessage());
             Assert.Equal((6, 7), (model.GetLastError(), model.GetIntAttr("Status")));
             model.ComputeIIS();
             Assert.Equal("stand-in: ComputeIIS is not done here; it takes a whole solver engine", model.GetErrorMessage());
             model.FeasRelax(1, 0);
             Assert.Equal(6, model.GetLastError());
+        }
+
+        [Fact]
+        public void QuadraticModelSolvesBySCIP()
+        {
+            // min (x-1)^2 + (y-2)^2  s.t.  x + y <= 2, x^2 + y^2 <= 1.5: 1.02277 at (0.5475, 1.0955).
+            MVar x = model.AddMVar(new Shape(2).Get(), -10.0, 10.0, 0.0, 'C', "x");
+            MLinExpr d = x - new NdArray<double>(new[] { 1.0, 2.0 });
+            model.SetQuadObjective((d * d).Sum().GetItem(0).Get(), 1);
+            MConstr c = model.AddMConstr((x.Sum() <= 2.0).Get(), "c");
+            MQConstr q = model.AddMQConstr((x * x).Sum().Get(), 'L', 1.5, "q");
+            model.Solve();
+            Assert.Equal((0, 1), (model.GetLastError(), model.GetIntAttr("Status")));
+            Assert.Equal(1.02277, model.GetDblAttr("ObjVal"), 4);
+            Assert.Equal(new[] { 0.5475, 1.0955 }, Items(x.Get("Value")).Select(v => System.Math.Round(v, 4)));
+            Assert.Equal(1.5, q.Get("Slack").GetItem(0), 4);
+            Assert.Equal(1.643, c.Get("Slack").GetItem(0), 3);
+            model.Get("Dual", model.GetConstrs(), coptcswrap.new_dblArray(1));
+            Assert.Equal(5, model.GetLastError());
+        }
+
+        [Fact]
+        public void SecondOrderConeSolvesBySCIP()
+        {
+            // min t  s.t.  t >= ||(x, y)||, x + y = 7, x - y = -1: t = 5 at (3, 4).
+            MVar v = model.AddMVar(new Shape(3).Get(), -1e30, 1e30, 0.0, 'C', "v");
+            model.AddCone(v.Get(), 1);
+            model.AddMConstr((v[1] + v[2] == 7.0).Get(), "a");
+            model.AddMConstr((v[1] - v[2] == -1.0).Get(), "b");
+            v.Set("Obj", new NdArray<double>(new[] { 1.0, 0, 0 }));
+            model.Solve();
+            Assert.Equal((1, 5.0), (model.GetIntAttr("Status"), System.Math.Round(model.GetDblAttr("ObjVal"), 6)));
+            Assert.Equal(new[] { 5.0, 3, 4 }, Items(v.Get("Value")).Select(t => System.Math.Round(t, 6)));
         }
     }
 }
