@@ -27,6 +27,15 @@ internal class NDim : Obj {
   public long GetStart(int i) { Axis(i, Dims.Length); return 0; }
   public long GetStride(int i) => Dims.Skip(Axis(i, Dims.Length) + 1).Aggregate(1L, (a, b) => a * b);
   public NDim Rebuild() => new NDim((int[])Dims.Clone());
+
+  /// <summary>
+  /// The same rank, with dim as the extent of the first axis.
+  /// </summary>
+  public NDim RebuildWith(uint dim) {
+    int[] dims = (int[])Dims.Clone();
+    dims[Axis(0, dims.Length)] = (int)dim;
+    return new NDim(dims);
+  }
   public bool Equals(NDim other) => other != null && Dims.SequenceEqual(other.Dims);
 
   /// <summary>

@@ -27,6 +27,7 @@ namespace Welvira.Tests
         {
             var shp = new Shape(2, 3);
             Assert.Equal("(2, 1, 3)", shp.Expand(1).ToString());
+            Assert.Equal("(4, 3)", shp.RebuildWith(4).ToString());
             Assert.Equal("(1)", new Shape().Expand().ToString());
             Assert.Equal("(3)", new Shape(1, 3).Squeeze(0).ToString());
             Assert.Throws<WelviraException>(() => shp.Squeeze(0));
