@@ -419,6 +419,7 @@ internal partial class Model {
   public void FeasRelax(params object[] args) => throw NotDone("FeasRelax");
   public void Tune() => throw NotDone("Tune");
   public void LoadTuneParam(int idx) => throw NotDone("LoadTuneParam");
+
   /// <summary>
   /// Stops the solve that runs, if any: the package's solver at work is interrupted, and the
   /// solve ends with what it found so far.
@@ -427,6 +428,7 @@ internal partial class Model {
     Stop = true;
     running?.InterruptSolve();
   }
+
   public int GetVarLowerIIS(ItemList vars, CArray<int> iis) => throw NotDone("GetVarLowerIIS");
   public int GetVarUpperIIS(ItemList vars, CArray<int> iis) => throw NotDone("GetVarUpperIIS");
   public int GetConstrLowerIIS(ItemList constrs, CArray<int> iis) => throw NotDone("GetConstrLowerIIS");
