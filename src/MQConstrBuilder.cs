@@ -49,8 +49,8 @@ public class MQConstrBuilder : IDisposable {
   }
 
   public void Set(MQuadExpr expr, char sense, double rhs) {
-    // Unlike the other overloads, this one does not check the last error afterwards.
     _self.Set(expr.Get(), sense, rhs);
+    WelviraException.CheckError(_self.GetLastError(), _self.GetErrorMessage());
   }
 
   public void Set(MQuadExpr expr, char sense, MVar rhs) {
