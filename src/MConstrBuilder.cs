@@ -36,11 +36,10 @@ public class MConstrBuilder : IDisposable {
   public MLinExpr GetExpr() { return _self.GetExpr(); }
   public double GetRange() { return _self.GetRange(); }
   public char GetSense() { return _self.GetSense(); }
-  public void Set(MLinExpr expr, char sense, double rhs) { _self.Set(expr.Get(), sense, rhs); }
-  /// <summary>
-  /// Only these three Set overloads check the native error status after the call; the double
-  /// overload and SetRange do not.
-  /// </summary>
+  public void Set(MLinExpr expr, char sense, double rhs) {
+        _self.Set(expr.Get(), sense, rhs);
+        WelviraException.CheckError(_self.GetLastError(), _self.GetErrorMessage());
+}
   public void Set(MLinExpr expr, char sense, MVar rhs) {
         _self.Set(expr.Get(), sense, rhs.Get());
         WelviraException.CheckError(_self.GetLastError(), _self.GetErrorMessage());
@@ -53,7 +52,10 @@ public class MConstrBuilder : IDisposable {
         _self.Set(expr.Get(), sense, rhs.Get());
         WelviraException.CheckError(_self.GetLastError(), _self.GetErrorMessage());
 }
-  public void SetRange(MLinExpr expr, double range) { _self.SetRange(expr.Get(), range); }
+  public void SetRange(MLinExpr expr, double range) {
+        _self.SetRange(expr.Get(), range);
+        WelviraException.CheckError(_self.GetLastError(), _self.GetErrorMessage());
+}
   public dynamic Get() { return _self; }
   public static implicit operator MConstrBuilder(IMConstrBuilder0 builder) { return new MConstrBuilder((object)builder); }
   public static implicit operator MConstrBuilder(IMConstrBuilder1 builder) { return new MConstrBuilder((object)builder); }

@@ -43,11 +43,11 @@ public class MPsdConstrBuilder: IDisposable {
 	}
 	public void Set(MPsdExpr expr, char sense, double rhs){
 		_self.Set(expr.Get(), sense, rhs);
+		WelviraException.CheckError(_self.GetLastError(), _self.GetErrorMessage());
 	}
 	/// <summary>
-	/// Overloads with a non-scalar right-hand side check the builder's last error after Set, so a
-	/// shape or type mismatch surfaces as a WelviraException here. The scalar overload and SetRange do
-	/// no such check.
+	/// Every overload checks the builder's last error after Set, so a shape or type mismatch
+	/// surfaces as a WelviraException here.
 	/// </summary>
 	public void Set(MPsdExpr expr, char sense, MVar rhs){
 		_self.Set(expr.Get(), sense, rhs.Get());
@@ -75,6 +75,7 @@ public class MPsdConstrBuilder: IDisposable {
 	}
 	public void SetRange(MPsdExpr expr, double range){
 		_self.SetRange(expr.Get(), range);
+		WelviraException.CheckError(_self.GetLastError(), _self.GetErrorMessage());
 	}
 	public dynamic Get() {
 		return _self;

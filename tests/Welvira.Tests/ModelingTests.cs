@@ -187,6 +187,7 @@ namespace Welvira.Tests
             MVar x = model.AddMVar(new Shape(2, 3).Get(), 'C', "x");
             MConstrBuilder le = x <= 4.0;
             Assert.Equal('L', le.GetSense());
+            Assert.Throws<WelviraException>(() => le.Set(x * 1.0, 'X', 1.0));
             Assert.Equal('G', (2.0 <= x).GetSense());
             Assert.Equal('E', (x == new NdArray<double>(new[] { 1.0, 2, 3 })).GetSense());
             Assert.Equal('L', (x >= x * 2.0).GetSense());
@@ -216,6 +217,7 @@ namespace Welvira.Tests
             b.Set(x * x, 'G', x);
             Assert.Equal('G', b.GetSense());
             Assert.Equal("[x[0]^2 - x[0],x[1]^2 - x[1]]", b.GetQuadExpr().Represent());
+            Assert.Throws<WelviraException>(() => b.Set(x * x, 'X', 1.0));
             MQConstr q = model.AddMQConstr(((x * x) <= 4.0).Get(), "q");
             MQConstr r = model.AddMQConstr((x * x + x).Get(), 'E', 2.0, "r");
             Assert.Equal(4, model.GetIntAttr("QConstrs"));
