@@ -25,17 +25,17 @@ namespace Welvira
         /// <summary>
         /// Copies the value from Get() of each array element into a native vector, in array order,
         /// and sums that vector. An empty array produces an empty vector, which is still passed on.
-        /// A null array throws from the foreach before anything is built.
+        /// A null array throws from the foreach, once the empty vector is built.
         /// </summary>
         public static NlExpr
         Sum(NlExpr[] exprs)
         {
-            var exprs_ = new NlExprVector();
+            var vector = new NlExprVector();
             // Each element's Get() value is what goes into the vector, not the NlExpr wrapper
             // itself. For example, three elements a, b and c give a vector holding a.Get(),
             // b.Get() and c.Get(), in that order.
-            foreach (var i in exprs) { exprs_.Add(i.Get()); }
-            return NlHelper.Sum(exprs_);
+            foreach (var expr in exprs) { vector.Add(expr.Get()); }
+            return NlHelper.Sum(vector);
         }
 
         /// <summary>
