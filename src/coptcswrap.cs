@@ -81,7 +81,7 @@ public class coptcswrap {
   }
 
   /// <summary>
-  /// The scalar expression coeff * var. The wrapper is borrowed; Expr takes it over.
+  /// The scalar expression coeff * var, as a borrowed wrapper.
   /// </summary>
   public static IExpr CreateExpr(IVar var, double coeff) {
     IntPtr cPtr = coptcswrapPINVOKE.CreateExpr(IVar.getCPtr(var), coeff);
