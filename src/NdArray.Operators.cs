@@ -10,8 +10,7 @@ namespace Welvira {
         public static NdArray<T> operator +(NdArray<T> left, int a) {
             // The scalar is wrapped as a zero-dimensional array, built from an empty Shape, so the
             // broadcast helper can treat it like any other array operand.
-            var right = new NdArray<int>(new Shape(), a);
-            return BroadCastHelper.PlusCast(left, right);
+            return BroadCastHelper.PlusCast(left, new NdArray<int>(new Shape(), a));
         }
 
         public static NdArray<T> operator +(int a, NdArray<T> right) {
@@ -25,8 +24,7 @@ namespace Welvira {
         /// keeps the result type as NdArray&lt;T&gt;.
         /// </summary>
         public static NdArray<double> operator +(NdArray<T> left, double a) {
-            var right = new NdArray<double>(new Shape(), a);
-            return BroadCastHelper.PlusCast(left, right);
+            return BroadCastHelper.PlusCast(left, new NdArray<double>(new Shape(), a));
         }
 
         public static NdArray<double> operator +(double a, NdArray<T> right) {
@@ -42,8 +40,7 @@ namespace Welvira {
         }
 
         public static NdArray<T> operator -(NdArray<T> left, int a) {
-            var right = new NdArray<int>(new Shape(), a);
-            return BroadCastHelper.SubCast(left, right);
+            return BroadCastHelper.SubCast(left, new NdArray<int>(new Shape(), a));
         }
 
         public static NdArray<T> operator -(int a, NdArray<T> right) {
@@ -53,8 +50,7 @@ namespace Welvira {
         }
 
         public static NdArray<double> operator -(NdArray<T> left, double a) {
-            var right = new NdArray<double>(new Shape(), a);
-            return BroadCastHelper.SubCast(left, right);
+            return BroadCastHelper.SubCast(left, new NdArray<double>(new Shape(), a));
         }
 
         public static NdArray<double> operator -(double a, NdArray<T> right) {
@@ -71,8 +67,7 @@ namespace Welvira {
         
 
         public static NdArray<T> operator *(NdArray<T> left, int a) {
-            var right = new NdArray<int>(new Shape(), a);
-            return BroadCastHelper.DotCast(left, right);
+            return BroadCastHelper.DotCast(left, new NdArray<int>(new Shape(), a));
         }
 
         public static NdArray<T> operator *(int a, NdArray<T> right) {
@@ -82,8 +77,7 @@ namespace Welvira {
         }
 
         public static NdArray<double> operator *(NdArray<T> left, double a) {
-            var right = new NdArray<double>(new Shape(), a);
-            return BroadCastHelper.DotCast(left, right);
+            return BroadCastHelper.DotCast(left, new NdArray<double>(new Shape(), a));
         }
 
         public static NdArray<double> operator *(double a, NdArray<T> right) {

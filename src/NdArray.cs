@@ -412,12 +412,10 @@ namespace Welvira {
         // Index accessor
         public NdArray<T> this[Int64 idx] {
             get {
-                // Convert linear index to matlab style index
-                View _idx = Mat.MakeView[idx];
                 // A single index selects one slice along the first axis, and Squeeze(0) then drops
                 // that leading length-1 axis. For a 3x4 array, this[1] returns a one-dimensional
                 // array of length 4.
-                return GetItem(_idx).Squeeze(0);
+                return GetItem(Mat.MakeView[idx]).Squeeze(0);
             }
         }
 

@@ -116,16 +116,16 @@ public class Shape : IDisposable {
 	}
 
 	public static implicit operator Shape(INDim0 shp) {
-		return new Shape((object)shp);
+		return new Shape(shp);
 	}
 	public static implicit operator Shape(INDim1 shp) {
-		return new Shape((object)shp);
+		return new Shape(shp);
 	}
 	public static implicit operator Shape(INDim2 shp) {
-		return new Shape((object)shp);
+		return new Shape(shp);
 	}
 	public static implicit operator Shape(INDim3 shp) {
-		return new Shape((object)shp);
+		return new Shape(shp);
 	}
 
 	/// <summary>

@@ -10,8 +10,7 @@ namespace Welvira
     {
         internal static void SetOwnership(object obj, bool own)
         {
-            FieldInfo field = obj.GetType().GetField("swigCMemOwn", BindingFlags.Instance | BindingFlags.NonPublic);
-            field.SetValue(obj, own);
+            obj.GetType().GetField("swigCMemOwn", BindingFlags.Instance | BindingFlags.NonPublic).SetValue(obj, own);
         }
     }
 }
