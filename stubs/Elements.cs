@@ -438,7 +438,7 @@ internal static partial class Alg {
 
   private static Type Widest(Type a, Type b) => Level(a) >= Level(b) ? a : b;
 
-  private static object Model(object a, object b, double mult) {
+  private static object Plus(object a, object b, double mult) {
     Type kind = AddKind(a.GetType(), b.GetType());
     if (kind == typeof(QuadExpr))
       return QuadExpr.Of(a).Plus(QuadExpr.Of(b), mult);

@@ -346,8 +346,8 @@ internal static partial class Alg {
     return kind == typeof(Var) ? typeof(LinExpr) : kind;
   }
 
-  internal static object Add(object a, object b) => Numbers(a, b) ? Arith(a, b, (x, y) => x + y, (x, y) => x + y) : Model(a, b, 1);
-  internal static object Sub(object a, object b) => Numbers(a, b) ? Arith(a, b, (x, y) => x - y, (x, y) => x - y) : Model(a, b, -1);
+  internal static object Add(object a, object b) => Numbers(a, b) ? Arith(a, b, (x, y) => x + y, (x, y) => x + y) : Plus(a, b, 1);
+  internal static object Sub(object a, object b) => Numbers(a, b) ? Arith(a, b, (x, y) => x - y, (x, y) => x - y) : Plus(a, b, -1);
   internal static object Mul(object a, object b) => Numbers(a, b) ? Arith(a, b, (x, y) => x * y, (x, y) => x * y) : Product(a, b);
 
   private static bool Numbers(object a, object b) => IsNumber(a.GetType()) && IsNumber(b.GetType());

@@ -25,10 +25,9 @@ namespace Welvira.Tests
         /// <summary>
         /// Gives the variables the values 1, 2, 3, ... in the order they were added.
         /// </summary>
-        private void Solve(params double[] slacks)
+        private void SetSolution(params double[] slacks)
         {
-            int n = model.GetIntAttr("Cols");
-            model.SetLpSolution(Buffer(Enumerable.Range(1, n).Select(i => (double)i).ToArray()), Buffer(slacks), Buffer(slacks.Select(s => -s).ToArray()), null);
+            model.SetLpSolution(Buffer(Enumerable.Range(1, model.GetIntAttr("Cols")).Select(i => (double)i).ToArray()), Buffer(slacks), Buffer(slacks.Select(s => -s).ToArray()), null);
         }
 
         [Fact]
@@ -59,7 +58,7 @@ namespace Welvira.Tests
             x.Set("Obj", new NdArray<double>(new[] { 1.5, 2.5 }));
             Assert.Equal(new[] { 3.0, 3.0 }, Items(x.Get("UB")));
             Assert.Equal(new[] { 1.5, 2.5 }, Items(x.Get("Obj")));
-            Solve();
+            SetSolution();
             Assert.Equal(new[] { 1.0, 2.0 }, Items(x.Get("Value")));
         }
 
@@ -78,7 +77,7 @@ namespace Welvira.Tests
             Assert.True(x.Stack(x, 0).GetShape() == new Shape(4, 3));
             Assert.Equal("[x[0,0],x[1,1]]", x.Diagonal(0).Represent());
             Assert.Equal("[x[0,0],x[0,1],x[0,2],x[0,0],x[0,1],x[0,2];x[1,0],x[1,1],x[1,2],x[1,0],x[1,1],x[1,2]]", x.RepeatBlock(2, 1).Represent());
-            Solve();
+            SetSolution();
             Assert.Equal(new[] { 21.0 }, Items(x.Sum().Evaluate()));
             Assert.Equal(new[] { 5.0, 7, 9 }, Items(x.Sum(0).Evaluate()));
             Assert.Throws<WelviraException>(() => x.Reshape(new Shape(4)));
@@ -116,7 +115,7 @@ namespace Welvira.Tests
             me.AddTerm(x.GetItem(1), 2);
             me.Multiply(2);
             me.SetConstant(1);
-            Solve();
+            SetSolution();
             Assert.Equal(new[] { 2.0, 6 }, Items(fromExprs.Evaluate()));
             // 1.5 + 2*1 + 10*x + 2*3 - 1 + 0.5 - k, for x = 1, 2, 3 and k = 1, 2, 3
             Assert.Equal(new[] { 18.0, 27, 36 }, Items(e.Evaluate()));
@@ -139,7 +138,7 @@ namespace Welvira.Tests
         {
             MVar x = model.AddMVar(new Shape(2, 3).Get(), 'C', "x");
             MVar y = model.AddMVar(new Shape(3).Get(), 'C', "y");
-            Solve();
+            SetSolution();
             // x is 1..6 row by row, y is 7, 8, 9
             Assert.Equal(new[] { 8.0, 10, 12, 11, 13, 15 }, Items((x + y).Evaluate()));
             Assert.Equal(new[] { 6.0, 6, 6, 3, 3, 3 }, Items((y - x).Evaluate()));
@@ -169,7 +168,7 @@ namespace Welvira.Tests
             var mq = new MQExpression(1.0);
             mq.AddQuadExpr(new MExpression(x.GetItem(0)), x.GetItem(1));
             mq.AddTerm(x.GetItem(1), 2);
-            Solve();
+            SetSolution();
             // x = 1, 2
             Assert.Equal(new[] { 1.0, 4 }, Items(q.Evaluate()));
             Assert.Equal(new[] { 4.0 + 3 + 2 + 2 + 1 + 10, 4 + 3 + 8 + 3 + 1 + 20 }, Items(built.Evaluate()));
@@ -204,7 +203,7 @@ namespace Welvira.Tests
             Assert.Equal(new[] { 6, 7 }, Items(d.GetIdx()));
             Assert.Equal("[c[1,0],c[1,1],c[1,2]]", c[1].Represent());
             Assert.Equal("[c[0,2],c[1,2]]", c.Transpose()[2].Represent());
-            Solve(0, 0, 0, 0, 0, 0, 1.5, 2.5);
+            SetSolution(0, 0, 0, 0, 0, 0, 1.5, 2.5);
             Assert.Equal(new[] { 1.5, 2.5 }, Items(d.Get("Slack")));
             Assert.Equal(new[] { -1.5, -2.5 }, Items(d.Get("Dual")));
         }
