@@ -116,12 +116,12 @@ internal class CallbackProxy : Obj {
   public void AddLazyConstr(LinExpr expr, char sense, double rhs) => model.AddLazyConstr(expr, sense, rhs, null);
   public void AddLazyConstr(LinExpr lhs, char sense, LinExpr rhs) => model.AddLazyConstr(lhs, sense, rhs, null);
   public void AddLazyConstr(Builder builder) => model.AddLazyConstr(builder, null);
-  public void AddLazyConstrs(ItemList builders) => model.AddLazyConstrs(builders, (string)null);
+  public void AddLazyConstrs(ItemList builders) => model.AddLazyConstrs(builders, null);
   public void AddLazyConstrs(Builder builders) => model.AddLazyConstrs(builders, null);
   public void AddUserCut(LinExpr expr, char sense, double rhs) => model.AddUserCut(expr, sense, rhs, null);
   public void AddUserCut(LinExpr lhs, char sense, LinExpr rhs) => model.AddUserCut(lhs, sense, rhs, null);
   public void AddUserCut(Builder builder) => model.AddUserCut(builder, null);
-  public void AddUserCuts(ItemList builders) => model.AddUserCuts(builders, (string)null);
+  public void AddUserCuts(ItemList builders) => model.AddUserCuts(builders, null);
   public void AddUserCuts(Builder builders) => model.AddUserCuts(builders, null);
   public void Interrupt() => model.Stop = true;
 }

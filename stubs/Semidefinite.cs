@@ -308,8 +308,7 @@ internal partial class Model {
   /// The diagonal offset places from the main one, and its mirror: value k at (k, k + offset).
   /// </summary>
   public SymMatrix AddDiagMat(int dim, CArray<double> values, int len, int offset) {
-    int size = dim - Math.Abs(offset);
-    Sized(values, len, size);
+    Sized(values, len, dim - Math.Abs(offset));
     return AddSymMat(dim, (i, j) => Math.Abs(j - i) == Math.Abs(offset) ? values.Items[Math.Min(i, j)] : 0);
   }
 
