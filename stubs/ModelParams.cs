@@ -243,7 +243,7 @@ internal partial class Model {
   }
 
   /// <summary>
-  /// An attribute of each item of a list, by the names of MVar.Get and MConstr.Get, into out;
+  /// An attribute of each item of a list, by the names of MVar.Get and MConstr.Get, into output;
   /// gives the number of values written.
   /// </summary>
   public int Get(string name, ItemList items, CArray<double> output) {

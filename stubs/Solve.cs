@@ -300,7 +300,7 @@ internal partial class Model {
   }
 
   /// <summary>
-  /// A SOS as indicators: a binary for each variable, which is 0 only when its binary is; of type
+  /// A SOS as indicators: a binary for each variable, which is 0 whenever its binary is; of type
   /// 1, at most one binary is set; of type 2, the set ones lie on one segment between neighbours
   /// in weight order.
   /// </summary>

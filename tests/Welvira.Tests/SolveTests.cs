@@ -88,7 +88,7 @@ namespace Welvira.Tests
             model.Solve();
             Assert.Equal(14.0, model.GetDblAttr("ObjVal"));
 
-            // By priority: x[0] first, then x[1] within 3 of the best x[0].
+            // By priority: y[0] first, then y[1] within 3 of the best y[0].
             model.Clear();
             MVar y = model.AddMVar(new Shape(2).Get(), 0.0, 10.0, 0.0, 'C', "y");
             model.AddMConstr((y.Sum() <= 10.0).Get(), "cap");
