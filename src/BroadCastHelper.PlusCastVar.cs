@@ -8,40 +8,40 @@ namespace Welvira
         /// </summary>
         internal static Welvira.MLinExpr DotCast<T>(Welvira.NdArray<T> left, Welvira.MLinExpr right)
         {
-            dynamic _Temp1 = Welvira.BroadCastHelper._self.DotCast(left.Get(), right.Get());
+            dynamic result = Welvira.BroadCastHelper._self.DotCast(left.Get(), right.Get());
             // The engine reports failure through the returned object rather than by throwing, so
             // its error status must be checked before the result is used.
-            Welvira.WelviraException.CheckError(_Temp1.GetLastError(), _Temp1.GetErrorMessage());
+            Welvira.WelviraException.CheckError(result.GetLastError(), result.GetErrorMessage());
             // The dynamic result is converted to the declared return type at run time.
-            return _Temp1;
+            return result;
         }
 
         internal static Welvira.MLinExpr PlusCast(Welvira.MVar left, Welvira.MVar right)
         {
-            dynamic _Temp1 = Welvira.BroadCastHelper._self.PlusCast(left.Get(), right.Get());
-            Welvira.WelviraException.CheckError(_Temp1.GetLastError(), _Temp1.GetErrorMessage());
-            return _Temp1;
+            dynamic result = Welvira.BroadCastHelper._self.PlusCast(left.Get(), right.Get());
+            Welvira.WelviraException.CheckError(result.GetLastError(), result.GetErrorMessage());
+            return result;
         }
 
         internal static Welvira.MLinExpr PlusCast(Welvira.MLinExpr left, Welvira.MVar right)
         {
-            dynamic _Temp1 = Welvira.BroadCastHelper._self.PlusCast(left.Get(), right.Get());
-            Welvira.WelviraException.CheckError(_Temp1.GetLastError(), _Temp1.GetErrorMessage());
-            return _Temp1;
+            dynamic result = Welvira.BroadCastHelper._self.PlusCast(left.Get(), right.Get());
+            Welvira.WelviraException.CheckError(result.GetLastError(), result.GetErrorMessage());
+            return result;
         }
 
         internal static Welvira.MPsdExpr PlusCast(Welvira.MPsdExpr left, Welvira.MVar right)
         {
-            dynamic _Temp1 = Welvira.BroadCastHelper._self.PlusCast(left.Get(), right.Get());
-            Welvira.WelviraException.CheckError(_Temp1.GetLastError(), _Temp1.GetErrorMessage());
-            return _Temp1;
+            dynamic result = Welvira.BroadCastHelper._self.PlusCast(left.Get(), right.Get());
+            Welvira.WelviraException.CheckError(result.GetLastError(), result.GetErrorMessage());
+            return result;
         }
 
         internal static Welvira.MQuadExpr PlusCast(Welvira.MQuadExpr left, Welvira.MVar right)
         {
-            dynamic _Temp1 = Welvira.BroadCastHelper._self.PlusCast(left.Get(), right.Get());
-            Welvira.WelviraException.CheckError(_Temp1.GetLastError(), _Temp1.GetErrorMessage());
-            return _Temp1;
+            dynamic result = Welvira.BroadCastHelper._self.PlusCast(left.Get(), right.Get());
+            Welvira.WelviraException.CheckError(result.GetLastError(), result.GetErrorMessage());
+            return result;
         }
 
     }

@@ -8,12 +8,12 @@ namespace Welvira
         {
             // An empty Shape makes a zero-dimensional array, letting the native side broadcast the
             // scalar across every element of right.
-            NdArray<int> c = new NdArray<int>(new Shape(), a);
-            dynamic e = _self.SubCasting(c.Get(), right.Get());
+            NdArray<int> scalar = new NdArray<int>(new Shape(), a);
+            dynamic result = _self.SubCasting(scalar.Get(), right.Get());
             // Check the native error state before wrapping, so a failed subtraction throws instead
             // of returning a broken array.
-            WelviraException.CheckError(e.GetLastError(), e.GetErrorMessage());
-            return new NdArray<T>(e);
+            WelviraException.CheckError(result.GetLastError(), result.GetErrorMessage());
+            return new NdArray<T>(result);
         }
 
         /// <summary>
@@ -22,10 +22,10 @@ namespace Welvira
         /// </summary>
         internal static NdArray<double> SubCast<T>(double a, NdArray<T> right)
         {
-            NdArray<double> c = new NdArray<double>(new Shape(), a);
-            dynamic e = _self.SubCasting(c.Get(), right.Get());
-            WelviraException.CheckError(e.GetLastError(), e.GetErrorMessage());
-            return new NdArray<double>(e);
+            NdArray<double> scalar = new NdArray<double>(new Shape(), a);
+            dynamic result = _self.SubCasting(scalar.Get(), right.Get());
+            WelviraException.CheckError(result.GetLastError(), result.GetErrorMessage());
+            return new NdArray<double>(result);
         }
     }
 }

@@ -6,34 +6,34 @@ namespace Welvira
     {
         internal static MLinExpr PlusCast<T>(NdArray<T> left, MVar right)
         {
-            dynamic lMVarErrMsg = _self.PlusCast(left.Get(), right.Get());
-            WelviraException.CheckError(lMVarErrMsg.GetLastError(), lMVarErrMsg.GetErrorMessage());
-            return lMVarErrMsg;
+            dynamic result = _self.PlusCast(left.Get(), right.Get());
+            WelviraException.CheckError(result.GetLastError(), result.GetErrorMessage());
+            return result;
         }
 
         internal static MLinExpr SubCast(MVar left, MVar right)
         {
-            dynamic lMVarErrMsg = _self.SubCast(left.Get(), right.Get());
-            WelviraException.CheckError(lMVarErrMsg.GetLastError(), lMVarErrMsg.GetErrorMessage());
-            return lMVarErrMsg;
+            dynamic result = _self.SubCast(left.Get(), right.Get());
+            WelviraException.CheckError(result.GetLastError(), result.GetErrorMessage());
+            return result;
         }
         internal static MLinExpr SubCast(MLinExpr left, MVar right)
         {
-            dynamic lMVarErrMsg = _self.SubCast(left.Get(), right.Get());
-            WelviraException.CheckError(lMVarErrMsg.GetLastError(), lMVarErrMsg.GetErrorMessage());
-            return lMVarErrMsg;
+            dynamic result = _self.SubCast(left.Get(), right.Get());
+            WelviraException.CheckError(result.GetLastError(), result.GetErrorMessage());
+            return result;
         }
         internal static MPsdExpr SubCast(MPsdExpr left, MVar right)
         {
-            dynamic lMVarErrMsg = _self.SubCast(left.Get(), right.Get());
-            WelviraException.CheckError(lMVarErrMsg.GetLastError(), lMVarErrMsg.GetErrorMessage());
-            return lMVarErrMsg;
+            dynamic result = _self.SubCast(left.Get(), right.Get());
+            WelviraException.CheckError(result.GetLastError(), result.GetErrorMessage());
+            return result;
         }
         internal static MQuadExpr SubCast(MQuadExpr left, MVar right)
         {
-            dynamic lMVarErrMsg = _self.SubCast(left.Get(), right.Get());
-            WelviraException.CheckError(lMVarErrMsg.GetLastError(), lMVarErrMsg.GetErrorMessage());
-            return lMVarErrMsg;
+            dynamic result = _self.SubCast(left.Get(), right.Get());
+            WelviraException.CheckError(result.GetLastError(), result.GetErrorMessage());
+            return result;
         }
     }
 }

@@ -14,7 +14,7 @@ namespace Welvira
         {
             dynamic objA = A1;
             dynamic objB = A2;
-            int ndA, ndB, maxndA;
+            int ndA, ndB, maxNd;
             dynamic result;
             // With a negative axis, a one-dimensional operand is first expanded at axis 1.
             if (axis < 0 && A1.GetND() == 1)
@@ -27,16 +27,16 @@ namespace Welvira
             }
             ndA = objA.GetND();
             ndB = objB.GetND();
-            maxndA = ndA > ndB ? ndA : ndB;
+            maxNd = ndA > ndB ? ndA : ndB;
             // Only a rank difference of at most one can be bridged by expanding the lower-rank
             // operand once.
-            if (maxndA > ndA + 1 || maxndA > ndB + 1)
+            if (maxNd > ndA + 1 || maxNd > ndB + 1)
             {
                 WelviraException.CheckError(3, "Cannot stack two objects with NDim difference > 1");
             }
-            if (axis > maxndA)
+            if (axis > maxNd)
             {
-                WelviraException.CheckError(3, "Axis " + axis.ToString() + " is out of bound for dimensions = " + maxndA.ToString());
+                WelviraException.CheckError(3, "Axis " + axis.ToString() + " is out of bound for dimensions = " + maxNd.ToString());
             }
             // The lower-rank operand is expanded at axis so both ranks match before stacking.
             if (ndA < ndB)
@@ -53,7 +53,7 @@ namespace Welvira
             if (result.GetND() == 2 && result.GetDim(1) == 1)
             {
                 SwigManager.SetOwnership(result, true);
-                return _self.Squeeze(result, axis = 1);
+                return _self.Squeeze(result, 1);
             }
             return result;
         }

@@ -145,26 +145,26 @@ namespace Welvira {
 
   public MLinExpr Repeat(Int64 repeats, int axis = 0) {
    // The repeat count is passed to the native layer as a 32-bit unsigned value.
-   dynamic res_0 = _self.Repeat((UInt32)repeats, axis);
+   dynamic result = _self.Repeat((UInt32)repeats, axis);
    // The error state is carried by the result object and must be checked before it is converted to
    // MLinExpr.
-   WelviraException.CheckError(WelviraException.GetLastError(res_0), WelviraException.GetErrorMessage(res_0));
-   return res_0;
+   WelviraException.CheckError(WelviraException.GetLastError(result), WelviraException.GetErrorMessage(result));
+   return result;
   }
 
   private MLinExpr RepeatBlock(Int64 repeats, int axis = 0) {
    // Same as Repeat, except whole blocks are repeated; this is kept private.
-   dynamic res_1 = _self.RepeatBlock((UInt32)repeats, axis);
-   WelviraException.CheckError(WelviraException.GetLastError(res_1), WelviraException.GetErrorMessage(res_1));
-   return res_1;
+   dynamic result = _self.RepeatBlock((UInt32)repeats, axis);
+   WelviraException.CheckError(WelviraException.GetLastError(result), WelviraException.GetErrorMessage(result));
+   return result;
   }
 
   public MLinExpr Reshape(Shape shp) {
    // The new shape must hold the same number of elements, and a mismatch surfaces through the
    // error check below.
-   dynamic res_2 = _self.Reshape(shp.Get());
-   WelviraException.CheckError(WelviraException.GetLastError(res_2), WelviraException.GetErrorMessage(res_2));
-   return res_2;
+   dynamic result = _self.Reshape(shp.Get());
+   WelviraException.CheckError(WelviraException.GetLastError(result), WelviraException.GetErrorMessage(result));
+   return result;
   }
 
   public MLinExpr Squeeze(int axis = 0) {
@@ -236,9 +236,9 @@ namespace Welvira {
   }
 
   public MLinExpr GetItem(View view) {
-   dynamic res_8 = _self.Item(view.Get());
-   WelviraException.CheckError(WelviraException.GetLastError(res_8), WelviraException.GetErrorMessage(res_8));
-   return res_8;
+   dynamic result = _self.Item(view.Get());
+   WelviraException.CheckError(WelviraException.GetLastError(result), WelviraException.GetErrorMessage(result));
+   return result;
   }
 
   public MLinExpr Pick(NdArray<int> indexes) {
@@ -255,12 +255,11 @@ namespace Welvira {
     // Selects index idx along the first axis and then squeezes axis 0, so the result has one
     // dimension fewer. For example, indexing a (4,3) array with 1 gives shape (3).
     View view = Mat.MakeView[idx];
-    dynamic res_11 = _self.Item(view.Get());
+    dynamic item = _self.Item(view.Get());
     // Errors from the native call are reported on the returned object, so they are read from
-    // res_11 rather than _self.
-    WelviraException.CheckError(WelviraException.GetLastError(res_11), WelviraException.GetErrorMessage(res_11));
-    dynamic res_12 = MHelper.Squeeze(res_11, 0);
-    return res_12;
+    // item rather than _self.
+    WelviraException.CheckError(WelviraException.GetLastError(item), WelviraException.GetErrorMessage(item));
+    return MHelper.Squeeze(item, 0);
    }
   }
 
@@ -279,11 +278,11 @@ namespace Welvira {
   }
 
   public NdArray<double> Evaluate() {
-   dynamic res_16 = _self.Evaluate();
+   dynamic values = _self.Evaluate();
    // Evaluate returns one value for each expression, and the error state is read from _self after
    // the call.
    WelviraException.CheckError(WelviraException.GetLastError(_self), WelviraException.GetErrorMessage(_self));
-   return new NdArray<double>(res_16);
+   return new NdArray<double>(values);
   }
 
   public string Represent(int maxlen = 512) {

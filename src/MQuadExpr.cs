@@ -31,8 +31,8 @@ public class MQuadExpr : IDisposable {
   /// overwritten in order, so exprs[i] ends up at index i. An empty array gives shape (0).
   /// </summary>
   public MQuadExpr(QuadExpr[] exprs) {
-    Shape _keep =new Shape(exprs.Length);
-    _self=MFactory.CreateMQuadExpr(_keep.Get(), 0.0);
+    Shape shp =new Shape(exprs.Length);
+    _self=MFactory.CreateMQuadExpr(shp.Get(), 0.0);
     for(int i=0;i<exprs.Length; i++) {
       // Each QuadExpr is converted to MQExpression first because SetItem only accepts that type.
       SetItem(i,(MQExpression)exprs[i]);
@@ -47,8 +47,8 @@ public class MQuadExpr : IDisposable {
   /// Same layout as the QuadExpr[] overload: a 1-D result where index i holds exprs[i].
   /// </summary>
   public MQuadExpr(MQExpression[] exprs) {
-    Shape _keep =new Shape(exprs.Length);
-    _self=MFactory.CreateMQuadExpr(_keep.Get(), 0.0);
+    Shape shp =new Shape(exprs.Length);
+    _self=MFactory.CreateMQuadExpr(shp.Get(), 0.0);
     for(int i=0;i<exprs.Length; i++) {
       SetItem(i,exprs[i]);
     }
@@ -304,8 +304,8 @@ public class MQuadExpr : IDisposable {
   /// </summary>
   public MQuadExpr this[long idx] {
     get {
-      View _keep =Mat.MakeView[idx];
-      dynamic ret = _self.Item(_keep.Get());
+      View view =Mat.MakeView[idx];
+      dynamic ret = _self.Item(view.Get());
       WelviraException.CheckError(ret.GetLastError(),ret.GetErrorMessage());
       return MHelper.Squeeze(ret, 0);
     }
@@ -597,21 +597,21 @@ public class MQuadExpr : IDisposable {
   /// (&lt;=), 'G' (&gt;=) and 'E' (==).
   /// </summary>
   public static MQConstrBuilder operator <= (MQuadExpr left, double rhs) {
-    MQConstrBuilder _keep =new MQConstrBuilder(left.GetShape());
-    _keep.Set(left,'L',rhs);
-    return _keep;
+    MQConstrBuilder builder =new MQConstrBuilder(left.GetShape());
+    builder.Set(left,'L',rhs);
+    return builder;
   }
 
   public static MQConstrBuilder operator >= (MQuadExpr left, double rhs) {
-    MQConstrBuilder _keep =new MQConstrBuilder(left.GetShape());
-    _keep.Set(left,'G',rhs);
-    return _keep;
+    MQConstrBuilder builder =new MQConstrBuilder(left.GetShape());
+    builder.Set(left,'G',rhs);
+    return builder;
   }
 
   public static MQConstrBuilder operator == (MQuadExpr left, double rhs) {
-    MQConstrBuilder _keep =new MQConstrBuilder(left.GetShape());
-    _keep.Set(left,'E',rhs);
-    return _keep;
+    MQConstrBuilder builder =new MQConstrBuilder(left.GetShape());
+    builder.Set(left,'E',rhs);
+    return builder;
   }
 
   /// <summary>
@@ -627,21 +627,21 @@ public class MQuadExpr : IDisposable {
   /// &lt;= 0, so the right-hand side is 0.0.
   /// </summary>
   public static MQConstrBuilder operator <= (MQuadExpr left, MExpression expr) {
-    MQConstrBuilder _keep =new MQConstrBuilder(left.GetShape());
-    _keep.Set(left-expr,'L',0.0);
-    return _keep;
+    MQConstrBuilder builder =new MQConstrBuilder(left.GetShape());
+    builder.Set(left-expr,'L',0.0);
+    return builder;
   }
 
   public static MQConstrBuilder operator >= (MQuadExpr left, MExpression expr) {
-    MQConstrBuilder _keep =new MQConstrBuilder(left.GetShape());
-    _keep.Set(left-expr,'G',0.0);
-    return _keep;
+    MQConstrBuilder builder =new MQConstrBuilder(left.GetShape());
+    builder.Set(left-expr,'G',0.0);
+    return builder;
   }
 
   public static MQConstrBuilder operator == (MQuadExpr left, MExpression expr) {
-    MQConstrBuilder _keep =new MQConstrBuilder(left.GetShape());
-    _keep.Set(left-expr,'E',0.0);
-    return _keep;
+    MQConstrBuilder builder =new MQConstrBuilder(left.GetShape());
+    builder.Set(left-expr,'E',0.0);
+    return builder;
   }
 
   public static MQConstrBuilder operator != (MQuadExpr left, MExpression expr) {
@@ -652,21 +652,21 @@ public class MQuadExpr : IDisposable {
   /// Same move as the MExpression case: the element is subtracted and compared with 0.
   /// </summary>
   public static MQConstrBuilder operator <= (MQuadExpr left, MQExpression expr) {
-    MQConstrBuilder _keep =new MQConstrBuilder(left.GetShape());
-    _keep.Set(left-expr,'L',0.0);
-    return _keep;
+    MQConstrBuilder builder =new MQConstrBuilder(left.GetShape());
+    builder.Set(left-expr,'L',0.0);
+    return builder;
   }
 
   public static MQConstrBuilder operator >= (MQuadExpr left, MQExpression expr) {
-    MQConstrBuilder _keep =new MQConstrBuilder(left.GetShape());
-    _keep.Set(left-expr,'G',0.0);
-    return _keep;
+    MQConstrBuilder builder =new MQConstrBuilder(left.GetShape());
+    builder.Set(left-expr,'G',0.0);
+    return builder;
   }
 
   public static MQConstrBuilder operator == (MQuadExpr left, MQExpression expr) {
-    MQConstrBuilder _keep =new MQConstrBuilder(left.GetShape());
-    _keep.Set(left-expr,'E',0.0);
-    return _keep;
+    MQConstrBuilder builder =new MQConstrBuilder(left.GetShape());
+    builder.Set(left-expr,'E',0.0);
+    return builder;
   }
 
   public static MQConstrBuilder operator != (MQuadExpr left, MQExpression expr) {
@@ -677,21 +677,21 @@ public class MQuadExpr : IDisposable {
   /// Multi-dimensional right-hand sides are passed unchanged; the builder receives both sides.
   /// </summary>
   public static MQConstrBuilder operator <= (MQuadExpr left, MVar right) {
-    MQConstrBuilder _keep =new MQConstrBuilder(left.GetShape());
-    _keep.Set(left,'L',right);
-    return _keep;
+    MQConstrBuilder builder =new MQConstrBuilder(left.GetShape());
+    builder.Set(left,'L',right);
+    return builder;
   }
 
   public static MQConstrBuilder operator >= (MQuadExpr left, MVar right) {
-    MQConstrBuilder _keep =new MQConstrBuilder(left.GetShape());
-    _keep.Set(left,'G',right);
-    return _keep;
+    MQConstrBuilder builder =new MQConstrBuilder(left.GetShape());
+    builder.Set(left,'G',right);
+    return builder;
   }
 
   public static MQConstrBuilder operator == (MQuadExpr left, MVar right) {
-    MQConstrBuilder _keep =new MQConstrBuilder(left.GetShape());
-    _keep.Set(left,'E',right);
-    return _keep;
+    MQConstrBuilder builder =new MQConstrBuilder(left.GetShape());
+    builder.Set(left,'E',right);
+    return builder;
   }
 
   public static MQConstrBuilder operator != (MQuadExpr left, MVar right) {
@@ -699,21 +699,21 @@ public class MQuadExpr : IDisposable {
   }
 
   public static MQConstrBuilder operator <= (MQuadExpr left, MLinExpr right) {
-    MQConstrBuilder _keep =new MQConstrBuilder(left.GetShape());
-    _keep.Set(left,'L',right);
-    return _keep;
+    MQConstrBuilder builder =new MQConstrBuilder(left.GetShape());
+    builder.Set(left,'L',right);
+    return builder;
   }
 
   public static MQConstrBuilder operator >= (MQuadExpr left, MLinExpr right) {
-    MQConstrBuilder _keep =new MQConstrBuilder(left.GetShape());
-    _keep.Set(left,'G',right);
-    return _keep;
+    MQConstrBuilder builder =new MQConstrBuilder(left.GetShape());
+    builder.Set(left,'G',right);
+    return builder;
   }
 
   public static MQConstrBuilder operator == (MQuadExpr left, MLinExpr right) {
-    MQConstrBuilder _keep =new MQConstrBuilder(left.GetShape());
-    _keep.Set(left,'E',right);
-    return _keep;
+    MQConstrBuilder builder =new MQConstrBuilder(left.GetShape());
+    builder.Set(left,'E',right);
+    return builder;
   }
 
   public static MQConstrBuilder operator != (MQuadExpr left, MLinExpr right) {
@@ -721,21 +721,21 @@ public class MQuadExpr : IDisposable {
   }
 
   public static MQConstrBuilder operator <= (MQuadExpr left, MQuadExpr right) {
-    MQConstrBuilder _keep =new MQConstrBuilder(left.GetShape());
-    _keep.Set(left,'L',right);
-    return _keep;
+    MQConstrBuilder builder =new MQConstrBuilder(left.GetShape());
+    builder.Set(left,'L',right);
+    return builder;
   }
 
   public static MQConstrBuilder operator >= (MQuadExpr left, MQuadExpr right) {
-    MQConstrBuilder _keep =new MQConstrBuilder(left.GetShape());
-    _keep.Set(left,'G',right);
-    return _keep;
+    MQConstrBuilder builder =new MQConstrBuilder(left.GetShape());
+    builder.Set(left,'G',right);
+    return builder;
   }
 
   public static MQConstrBuilder operator == (MQuadExpr left, MQuadExpr right) {
-    MQConstrBuilder _keep =new MQConstrBuilder(left.GetShape());
-    _keep.Set(left,'E',right);
-    return _keep;
+    MQConstrBuilder builder =new MQConstrBuilder(left.GetShape());
+    builder.Set(left,'E',right);
+    return builder;
   }
 
   public static MQConstrBuilder operator != (MQuadExpr left, MQuadExpr right) {
@@ -743,21 +743,21 @@ public class MQuadExpr : IDisposable {
   }
 
   public static MQConstrBuilder operator <= (MQuadExpr left, NdArray<double> right) {
-    MQConstrBuilder _keep =new MQConstrBuilder(left.GetShape());
-    _keep.Set(left,'L',right);
-    return _keep;
+    MQConstrBuilder builder =new MQConstrBuilder(left.GetShape());
+    builder.Set(left,'L',right);
+    return builder;
   }
 
   public static MQConstrBuilder operator >= (MQuadExpr left, NdArray<double> right) {
-    MQConstrBuilder _keep =new MQConstrBuilder(left.GetShape());
-    _keep.Set(left,'G',right);
-    return _keep;
+    MQConstrBuilder builder =new MQConstrBuilder(left.GetShape());
+    builder.Set(left,'G',right);
+    return builder;
   }
 
   public static MQConstrBuilder operator == (MQuadExpr left, NdArray<double> right) {
-    MQConstrBuilder _keep =new MQConstrBuilder(left.GetShape());
-    _keep.Set(left,'E',right);
-    return _keep;
+    MQConstrBuilder builder =new MQConstrBuilder(left.GetShape());
+    builder.Set(left,'E',right);
+    return builder;
   }
 
   public static MQConstrBuilder operator != (MQuadExpr left, NdArray<double> right) {
@@ -765,21 +765,21 @@ public class MQuadExpr : IDisposable {
   }
 
   public static MQConstrBuilder operator <= (MQuadExpr left, NdArray<long> right) {
-    MQConstrBuilder _keep =new MQConstrBuilder(left.GetShape());
-    _keep.Set(left,'L',right);
-    return _keep;
+    MQConstrBuilder builder =new MQConstrBuilder(left.GetShape());
+    builder.Set(left,'L',right);
+    return builder;
   }
 
   public static MQConstrBuilder operator >= (MQuadExpr left, NdArray<long> right) {
-    MQConstrBuilder _keep =new MQConstrBuilder(left.GetShape());
-    _keep.Set(left,'G',right);
-    return _keep;
+    MQConstrBuilder builder =new MQConstrBuilder(left.GetShape());
+    builder.Set(left,'G',right);
+    return builder;
   }
 
   public static MQConstrBuilder operator == (MQuadExpr left, NdArray<long> right) {
-    MQConstrBuilder _keep =new MQConstrBuilder(left.GetShape());
-    _keep.Set(left,'E',right);
-    return _keep;
+    MQConstrBuilder builder =new MQConstrBuilder(left.GetShape());
+    builder.Set(left,'E',right);
+    return builder;
   }
 
   public static MQConstrBuilder operator != (MQuadExpr left, NdArray<long> right) {
@@ -787,21 +787,21 @@ public class MQuadExpr : IDisposable {
   }
 
   public static MQConstrBuilder operator <= (MQuadExpr left, NdArray<int> right) {
-    MQConstrBuilder _keep =new MQConstrBuilder(left.GetShape());
-    _keep.Set(left,'L',right);
-    return _keep;
+    MQConstrBuilder builder =new MQConstrBuilder(left.GetShape());
+    builder.Set(left,'L',right);
+    return builder;
   }
 
   public static MQConstrBuilder operator >= (MQuadExpr left, NdArray<int> right) {
-    MQConstrBuilder _keep =new MQConstrBuilder(left.GetShape());
-    _keep.Set(left,'G',right);
-    return _keep;
+    MQConstrBuilder builder =new MQConstrBuilder(left.GetShape());
+    builder.Set(left,'G',right);
+    return builder;
   }
 
   public static MQConstrBuilder operator == (MQuadExpr left, NdArray<int> right) {
-    MQConstrBuilder _keep =new MQConstrBuilder(left.GetShape());
-    _keep.Set(left,'E',right);
-    return _keep;
+    MQConstrBuilder builder =new MQConstrBuilder(left.GetShape());
+    builder.Set(left,'E',right);
+    return builder;
   }
 
   public static MQConstrBuilder operator != (MQuadExpr left, NdArray<int> right) {
@@ -813,27 +813,27 @@ public class MQuadExpr : IDisposable {
   /// becomes right &gt;= left, and the sense code changes to 'G'.
   /// </summary>
   public static MQConstrBuilder operator <= (NdArray<double> left, MQuadExpr right) {
-    MQConstrBuilder _keep =new MQConstrBuilder(right.GetShape());
-    _keep.Set(right,'G',left);
-    return _keep;
+    MQConstrBuilder builder =new MQConstrBuilder(right.GetShape());
+    builder.Set(right,'G',left);
+    return builder;
   }
 
   /// <summary>
   /// Mirrored as well: left &gt;= right becomes right &lt;= left, which uses 'L'.
   /// </summary>
   public static MQConstrBuilder operator >= (NdArray<double> left, MQuadExpr right) {
-    MQConstrBuilder _keep =new MQConstrBuilder(right.GetShape());
-    _keep.Set(right,'L',left);
-    return _keep;
+    MQConstrBuilder builder =new MQConstrBuilder(right.GetShape());
+    builder.Set(right,'L',left);
+    return builder;
   }
 
   /// <summary>
   /// Equality is symmetric, so only the operands swap and 'E' stays.
   /// </summary>
   public static MQConstrBuilder operator == (NdArray<double> left, MQuadExpr right) {
-    MQConstrBuilder _keep =new MQConstrBuilder(right.GetShape());
-    _keep.Set(right,'E',left);
-    return _keep;
+    MQConstrBuilder builder =new MQConstrBuilder(right.GetShape());
+    builder.Set(right,'E',left);
+    return builder;
   }
 
   public static MQConstrBuilder operator != (NdArray<double> left, MQuadExpr right) {
@@ -841,21 +841,21 @@ public class MQuadExpr : IDisposable {
   }
 
   public static MQConstrBuilder operator <= (NdArray<long> left, MQuadExpr right) {
-    MQConstrBuilder _keep =new MQConstrBuilder(right.GetShape());
-    _keep.Set(right,'G',left);
-    return _keep;
+    MQConstrBuilder builder =new MQConstrBuilder(right.GetShape());
+    builder.Set(right,'G',left);
+    return builder;
   }
 
   public static MQConstrBuilder operator >= (NdArray<long> left, MQuadExpr right) {
-    MQConstrBuilder _keep =new MQConstrBuilder(right.GetShape());
-    _keep.Set(right,'L',left);
-    return _keep;
+    MQConstrBuilder builder =new MQConstrBuilder(right.GetShape());
+    builder.Set(right,'L',left);
+    return builder;
   }
 
   public static MQConstrBuilder operator == (NdArray<long> left, MQuadExpr right) {
-    MQConstrBuilder _keep =new MQConstrBuilder(right.GetShape());
-    _keep.Set(right,'E',left);
-    return _keep;
+    MQConstrBuilder builder =new MQConstrBuilder(right.GetShape());
+    builder.Set(right,'E',left);
+    return builder;
   }
 
   public static MQConstrBuilder operator != (NdArray<long> left, MQuadExpr right) {
@@ -863,21 +863,21 @@ public class MQuadExpr : IDisposable {
   }
 
   public static MQConstrBuilder operator <= (NdArray<int> left, MQuadExpr right) {
-    MQConstrBuilder _keep =new MQConstrBuilder(right.GetShape());
-    _keep.Set(right,'G',left);
-    return _keep;
+    MQConstrBuilder builder =new MQConstrBuilder(right.GetShape());
+    builder.Set(right,'G',left);
+    return builder;
   }
 
   public static MQConstrBuilder operator >= (NdArray<int> left, MQuadExpr right) {
-    MQConstrBuilder _keep =new MQConstrBuilder(right.GetShape());
-    _keep.Set(right,'L',left);
-    return _keep;
+    MQConstrBuilder builder =new MQConstrBuilder(right.GetShape());
+    builder.Set(right,'L',left);
+    return builder;
   }
 
   public static MQConstrBuilder operator == (NdArray<int> left, MQuadExpr right) {
-    MQConstrBuilder _keep =new MQConstrBuilder(right.GetShape());
-    _keep.Set(right,'E',left);
-    return _keep;
+    MQConstrBuilder builder =new MQConstrBuilder(right.GetShape());
+    builder.Set(right,'E',left);
+    return builder;
   }
 
   public static MQConstrBuilder operator != (NdArray<int> left, MQuadExpr right) {
@@ -889,21 +889,21 @@ public class MQuadExpr : IDisposable {
   /// x*x &gt;= 5.
   /// </summary>
   public static MQConstrBuilder operator <= (double a, MQuadExpr right) {
-    MQConstrBuilder _keep =new MQConstrBuilder(right.GetShape());
-    _keep.Set(right,'G',a);
-    return _keep;
+    MQConstrBuilder builder =new MQConstrBuilder(right.GetShape());
+    builder.Set(right,'G',a);
+    return builder;
   }
 
   public static MQConstrBuilder operator >= (double a, MQuadExpr right) {
-    MQConstrBuilder _keep =new MQConstrBuilder(right.GetShape());
-    _keep.Set(right,'L',a);
-    return _keep;
+    MQConstrBuilder builder =new MQConstrBuilder(right.GetShape());
+    builder.Set(right,'L',a);
+    return builder;
   }
 
   public static MQConstrBuilder operator == (double a, MQuadExpr right) {
-    MQConstrBuilder _keep =new MQConstrBuilder(right.GetShape());
-    _keep.Set(right,'E',a);
-    return _keep;
+    MQConstrBuilder builder =new MQConstrBuilder(right.GetShape());
+    builder.Set(right,'E',a);
+    return builder;
   }
 
   public static MQConstrBuilder operator != (double a, MQuadExpr right) {
@@ -915,24 +915,24 @@ public class MQuadExpr : IDisposable {
   /// x*x becomes x*x - 2y &gt;= 0.
   /// </summary>
   public static MQConstrBuilder operator <= (MExpression expr, MQuadExpr right) {
-    MQConstrBuilder _keep =new MQConstrBuilder(right.GetShape());
-    _keep.Set(right-expr,'G',0.0);
-    return _keep;
+    MQConstrBuilder builder =new MQConstrBuilder(right.GetShape());
+    builder.Set(right-expr,'G',0.0);
+    return builder;
   }
 
   /// <summary>
   /// expr &gt;= right becomes (right - expr) &lt;= 0, so the sense code is 'L'.
   /// </summary>
   public static MQConstrBuilder operator >= (MExpression expr, MQuadExpr right) {
-    MQConstrBuilder _keep =new MQConstrBuilder(right.GetShape());
-    _keep.Set(right-expr,'L',0.0);
-    return _keep;
+    MQConstrBuilder builder =new MQConstrBuilder(right.GetShape());
+    builder.Set(right-expr,'L',0.0);
+    return builder;
   }
 
   public static MQConstrBuilder operator == (MExpression expr, MQuadExpr right) {
-    MQConstrBuilder _keep =new MQConstrBuilder(right.GetShape());
-    _keep.Set(right-expr,'E',0.0);
-    return _keep;
+    MQConstrBuilder builder =new MQConstrBuilder(right.GetShape());
+    builder.Set(right-expr,'E',0.0);
+    return builder;
   }
 
   public static MQConstrBuilder operator != (MExpression expr, MQuadExpr right) {
@@ -944,21 +944,21 @@ public class MQuadExpr : IDisposable {
   /// sense is mirrored, and the right-hand side is 0.
   /// </summary>
   public static MQConstrBuilder operator <= (MQExpression expr, MQuadExpr right) {
-    MQConstrBuilder _keep =new MQConstrBuilder(right.GetShape());
-    _keep.Set(right-expr,'G',0.0);
-    return _keep;
+    MQConstrBuilder builder =new MQConstrBuilder(right.GetShape());
+    builder.Set(right-expr,'G',0.0);
+    return builder;
   }
 
   public static MQConstrBuilder operator >= (MQExpression expr, MQuadExpr right) {
-    MQConstrBuilder _keep =new MQConstrBuilder(right.GetShape());
-    _keep.Set(right-expr,'L',0.0);
-    return _keep;
+    MQConstrBuilder builder =new MQConstrBuilder(right.GetShape());
+    builder.Set(right-expr,'L',0.0);
+    return builder;
   }
 
   public static MQConstrBuilder operator == (MQExpression expr, MQuadExpr right) {
-    MQConstrBuilder _keep =new MQConstrBuilder(right.GetShape());
-    _keep.Set(right-expr,'E',0.0);
-    return _keep;
+    MQConstrBuilder builder =new MQConstrBuilder(right.GetShape());
+    builder.Set(right-expr,'E',0.0);
+    return builder;
   }
 
   public static MQConstrBuilder operator != (MQExpression expr, MQuadExpr right) {
@@ -970,21 +970,21 @@ public class MQuadExpr : IDisposable {
   /// array on the left gives sense 'G'.
   /// </summary>
   public static MQConstrBuilder operator <= (MVar left, MQuadExpr right) {
-    MQConstrBuilder _keep =new MQConstrBuilder(right.GetShape());
-    _keep.Set(right,'G',left);
-    return _keep;
+    MQConstrBuilder builder =new MQConstrBuilder(right.GetShape());
+    builder.Set(right,'G',left);
+    return builder;
   }
 
   public static MQConstrBuilder operator >= (MVar left, MQuadExpr right) {
-    MQConstrBuilder _keep =new MQConstrBuilder(right.GetShape());
-    _keep.Set(right,'L',left);
-    return _keep;
+    MQConstrBuilder builder =new MQConstrBuilder(right.GetShape());
+    builder.Set(right,'L',left);
+    return builder;
   }
 
   public static MQConstrBuilder operator == (MVar left, MQuadExpr right) {
-    MQConstrBuilder _keep =new MQConstrBuilder(right.GetShape());
-    _keep.Set(right,'E',left);
-    return _keep;
+    MQConstrBuilder builder =new MQConstrBuilder(right.GetShape());
+    builder.Set(right,'E',left);
+    return builder;
   }
 
   public static MQConstrBuilder operator != (MVar left, MQuadExpr right) {
@@ -995,21 +995,21 @@ public class MQuadExpr : IDisposable {
   /// A linear array on the left is mirrored the same way; the builder shape comes from right.
   /// </summary>
   public static MQConstrBuilder operator <= (MLinExpr left, MQuadExpr right) {
-    MQConstrBuilder _keep =new MQConstrBuilder(right.GetShape());
-    _keep.Set(right,'G',left);
-    return _keep;
+    MQConstrBuilder builder =new MQConstrBuilder(right.GetShape());
+    builder.Set(right,'G',left);
+    return builder;
   }
 
   public static MQConstrBuilder operator >= (MLinExpr left, MQuadExpr right) {
-    MQConstrBuilder _keep =new MQConstrBuilder(right.GetShape());
-    _keep.Set(right,'L',left);
-    return _keep;
+    MQConstrBuilder builder =new MQConstrBuilder(right.GetShape());
+    builder.Set(right,'L',left);
+    return builder;
   }
 
   public static MQConstrBuilder operator == (MLinExpr left, MQuadExpr right) {
-    MQConstrBuilder _keep =new MQConstrBuilder(right.GetShape());
-    _keep.Set(right,'E',left);
-    return _keep;
+    MQConstrBuilder builder =new MQConstrBuilder(right.GetShape());
+    builder.Set(right,'E',left);
+    return builder;
   }
 
   public static MQConstrBuilder operator != (MLinExpr left, MQuadExpr right) {

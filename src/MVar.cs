@@ -195,63 +195,63 @@ namespace Welvira
         /// Each comparison is normalised to (left - rhs) sense 0. The builder takes the shape of
         /// the MVar operand, and the sense letters are L for &lt;=, G for &gt;= and E for ==.
         /// </summary>
-        public static MConstrBuilder operator <=(MVar left, double rhs) { var alpha = new MConstrBuilder(left.GetShape()); alpha.Set(left - rhs, 'L', 0d); return alpha; }
-        public static MConstrBuilder operator >=(MVar left, double rhs) { var alpha = new MConstrBuilder(left.GetShape()); alpha.Set(left - rhs, 'G', 0d); return alpha; }
-        public static MConstrBuilder operator ==(MVar left, double rhs) { var alpha = new MConstrBuilder(left.GetShape()); alpha.Set(left - rhs, 'E', 0d); return alpha; }
+        public static MConstrBuilder operator <=(MVar left, double rhs) { var builder = new MConstrBuilder(left.GetShape()); builder.Set(left - rhs, 'L', 0d); return builder; }
+        public static MConstrBuilder operator >=(MVar left, double rhs) { var builder = new MConstrBuilder(left.GetShape()); builder.Set(left - rhs, 'G', 0d); return builder; }
+        public static MConstrBuilder operator ==(MVar left, double rhs) { var builder = new MConstrBuilder(left.GetShape()); builder.Set(left - rhs, 'E', 0d); return builder; }
         public static MConstrBuilder operator !=(MVar left, double rhs) => new MConstrBuilder(new Shape());
-        public static MConstrBuilder operator <=(MVar left, MExpression expr) { var alpha = new MConstrBuilder(left.GetShape()); alpha.Set(left - expr, 'L', 0d); return alpha; }
-        public static MConstrBuilder operator >=(MVar left, MExpression expr) { var alpha = new MConstrBuilder(left.GetShape()); alpha.Set(left - expr, 'G', 0d); return alpha; }
-        public static MConstrBuilder operator ==(MVar left, MExpression expr) { var alpha = new MConstrBuilder(left.GetShape()); alpha.Set(left - expr, 'E', 0d); return alpha; }
+        public static MConstrBuilder operator <=(MVar left, MExpression expr) { var builder = new MConstrBuilder(left.GetShape()); builder.Set(left - expr, 'L', 0d); return builder; }
+        public static MConstrBuilder operator >=(MVar left, MExpression expr) { var builder = new MConstrBuilder(left.GetShape()); builder.Set(left - expr, 'G', 0d); return builder; }
+        public static MConstrBuilder operator ==(MVar left, MExpression expr) { var builder = new MConstrBuilder(left.GetShape()); builder.Set(left - expr, 'E', 0d); return builder; }
         public static MConstrBuilder operator !=(MVar left, MExpression expr) => new MConstrBuilder(new Shape());
-        public static MConstrBuilder operator <=(MVar left, MVar right) { var alpha = new MConstrBuilder(left.GetShape()); alpha.Set(left - right, 'L', 0d); return alpha; }
-        public static MConstrBuilder operator >=(MVar left, MVar right) { var alpha = new MConstrBuilder(left.GetShape()); alpha.Set(left - right, 'G', 0d); return alpha; }
-        public static MConstrBuilder operator ==(MVar left, MVar right) { var alpha = new MConstrBuilder(left.GetShape()); alpha.Set(left - right, 'E', 0d); return alpha; }
+        public static MConstrBuilder operator <=(MVar left, MVar right) { var builder = new MConstrBuilder(left.GetShape()); builder.Set(left - right, 'L', 0d); return builder; }
+        public static MConstrBuilder operator >=(MVar left, MVar right) { var builder = new MConstrBuilder(left.GetShape()); builder.Set(left - right, 'G', 0d); return builder; }
+        public static MConstrBuilder operator ==(MVar left, MVar right) { var builder = new MConstrBuilder(left.GetShape()); builder.Set(left - right, 'E', 0d); return builder; }
         public static MConstrBuilder operator !=(MVar left, MVar right) => new MConstrBuilder(new Shape());
-        public static MConstrBuilder operator <=(MVar left, NdArray<double> right) { var alpha = new MConstrBuilder(left.GetShape()); alpha.Set(left - right, 'L', 0d); return alpha; }
-        public static MConstrBuilder operator >=(MVar left, NdArray<double> right) { var alpha = new MConstrBuilder(left.GetShape()); alpha.Set(left - right, 'G', 0d); return alpha; }
-        public static MConstrBuilder operator ==(MVar left, NdArray<double> right) { var alpha = new MConstrBuilder(left.GetShape()); alpha.Set(left - right, 'E', 0d); return alpha; }
+        public static MConstrBuilder operator <=(MVar left, NdArray<double> right) { var builder = new MConstrBuilder(left.GetShape()); builder.Set(left - right, 'L', 0d); return builder; }
+        public static MConstrBuilder operator >=(MVar left, NdArray<double> right) { var builder = new MConstrBuilder(left.GetShape()); builder.Set(left - right, 'G', 0d); return builder; }
+        public static MConstrBuilder operator ==(MVar left, NdArray<double> right) { var builder = new MConstrBuilder(left.GetShape()); builder.Set(left - right, 'E', 0d); return builder; }
         public static MConstrBuilder operator !=(MVar left, NdArray<double> right) => new MConstrBuilder(new Shape());
-        public static MConstrBuilder operator <=(MVar left, NdArray<long> right) { var alpha = new MConstrBuilder(left.GetShape()); alpha.Set(left - right, 'L', 0d); return alpha; }
-        public static MConstrBuilder operator >=(MVar left, NdArray<long> right) { var alpha = new MConstrBuilder(left.GetShape()); alpha.Set(left - right, 'G', 0d); return alpha; }
-        public static MConstrBuilder operator ==(MVar left, NdArray<long> right) { var alpha = new MConstrBuilder(left.GetShape()); alpha.Set(left - right, 'E', 0d); return alpha; }
+        public static MConstrBuilder operator <=(MVar left, NdArray<long> right) { var builder = new MConstrBuilder(left.GetShape()); builder.Set(left - right, 'L', 0d); return builder; }
+        public static MConstrBuilder operator >=(MVar left, NdArray<long> right) { var builder = new MConstrBuilder(left.GetShape()); builder.Set(left - right, 'G', 0d); return builder; }
+        public static MConstrBuilder operator ==(MVar left, NdArray<long> right) { var builder = new MConstrBuilder(left.GetShape()); builder.Set(left - right, 'E', 0d); return builder; }
         public static MConstrBuilder operator !=(MVar left, NdArray<long> right) => new MConstrBuilder(new Shape());
-        public static MConstrBuilder operator <=(MVar left, NdArray<int> right) { var alpha = new MConstrBuilder(left.GetShape()); alpha.Set(left - right, 'L', 0d); return alpha; }
-        public static MConstrBuilder operator >=(MVar left, NdArray<int> right) { var alpha = new MConstrBuilder(left.GetShape()); alpha.Set(left - right, 'G', 0d); return alpha; }
-        public static MConstrBuilder operator ==(MVar left, NdArray<int> right) { var alpha = new MConstrBuilder(left.GetShape()); alpha.Set(left - right, 'E', 0d); return alpha; }
+        public static MConstrBuilder operator <=(MVar left, NdArray<int> right) { var builder = new MConstrBuilder(left.GetShape()); builder.Set(left - right, 'L', 0d); return builder; }
+        public static MConstrBuilder operator >=(MVar left, NdArray<int> right) { var builder = new MConstrBuilder(left.GetShape()); builder.Set(left - right, 'G', 0d); return builder; }
+        public static MConstrBuilder operator ==(MVar left, NdArray<int> right) { var builder = new MConstrBuilder(left.GetShape()); builder.Set(left - right, 'E', 0d); return builder; }
         public static MConstrBuilder operator !=(MVar left, NdArray<int> right) => new MConstrBuilder(new Shape());
         /// <summary>
         /// With the constant on the left, the relation is rewritten on right - left and the sense
         /// is flipped. a &lt;= x becomes x - a G 0.
         /// </summary>
-        public static MConstrBuilder operator <=(NdArray<double> left, MVar right) { var alpha = new MConstrBuilder(right.GetShape()); alpha.Set(right - left, 'G', 0d); return alpha; }
+        public static MConstrBuilder operator <=(NdArray<double> left, MVar right) { var builder = new MConstrBuilder(right.GetShape()); builder.Set(right - left, 'G', 0d); return builder; }
         /// <summary>
         /// a &gt;= x becomes x - a L 0.
         /// </summary>
-        public static MConstrBuilder operator >=(NdArray<double> left, MVar right) { var alpha = new MConstrBuilder(right.GetShape()); alpha.Set(right - left, 'L', 0d); return alpha; }
-        public static MConstrBuilder operator ==(NdArray<double> left, MVar right) { var alpha = new MConstrBuilder(right.GetShape()); alpha.Set(right - left, 'E', 0d); return alpha; }
+        public static MConstrBuilder operator >=(NdArray<double> left, MVar right) { var builder = new MConstrBuilder(right.GetShape()); builder.Set(right - left, 'L', 0d); return builder; }
+        public static MConstrBuilder operator ==(NdArray<double> left, MVar right) { var builder = new MConstrBuilder(right.GetShape()); builder.Set(right - left, 'E', 0d); return builder; }
         public static MConstrBuilder operator !=(NdArray<double> left, MVar right) => new MConstrBuilder(new Shape());
-        public static MConstrBuilder operator <=(NdArray<long> left, MVar right) { var alpha = new MConstrBuilder(right.GetShape()); alpha.Set(right - left, 'G', 0d); return alpha; }
-        public static MConstrBuilder operator >=(NdArray<long> left, MVar right) { var alpha = new MConstrBuilder(right.GetShape()); alpha.Set(right - left, 'L', 0d); return alpha; }
-        public static MConstrBuilder operator ==(NdArray<long> left, MVar right) { var alpha = new MConstrBuilder(right.GetShape()); alpha.Set(right - left, 'E', 0d); return alpha; }
+        public static MConstrBuilder operator <=(NdArray<long> left, MVar right) { var builder = new MConstrBuilder(right.GetShape()); builder.Set(right - left, 'G', 0d); return builder; }
+        public static MConstrBuilder operator >=(NdArray<long> left, MVar right) { var builder = new MConstrBuilder(right.GetShape()); builder.Set(right - left, 'L', 0d); return builder; }
+        public static MConstrBuilder operator ==(NdArray<long> left, MVar right) { var builder = new MConstrBuilder(right.GetShape()); builder.Set(right - left, 'E', 0d); return builder; }
         public static MConstrBuilder operator !=(NdArray<long> left, MVar right) => new MConstrBuilder(new Shape());
-        public static MConstrBuilder operator <=(NdArray<int> left, MVar right) { var alpha = new MConstrBuilder(right.GetShape()); alpha.Set(right - left, 'G', 0d); return alpha; }
-        public static MConstrBuilder operator >=(NdArray<int> left, MVar right) { var alpha = new MConstrBuilder(right.GetShape()); alpha.Set(right - left, 'L', 0d); return alpha; }
-        public static MConstrBuilder operator ==(NdArray<int> left, MVar right) { var alpha = new MConstrBuilder(right.GetShape()); alpha.Set(right - left, 'E', 0d); return alpha; }
+        public static MConstrBuilder operator <=(NdArray<int> left, MVar right) { var builder = new MConstrBuilder(right.GetShape()); builder.Set(right - left, 'G', 0d); return builder; }
+        public static MConstrBuilder operator >=(NdArray<int> left, MVar right) { var builder = new MConstrBuilder(right.GetShape()); builder.Set(right - left, 'L', 0d); return builder; }
+        public static MConstrBuilder operator ==(NdArray<int> left, MVar right) { var builder = new MConstrBuilder(right.GetShape()); builder.Set(right - left, 'E', 0d); return builder; }
         public static MConstrBuilder operator !=(NdArray<int> left, MVar right) => new MConstrBuilder(new Shape());
         /// <summary>
         /// c &lt;= x becomes x - c &gt;= 0. For c = 2, x &gt;= 2 is built from the array x - 2.
         /// </summary>
-        public static MConstrBuilder operator <=(double a, MVar right) { var alpha = new MConstrBuilder(right.GetShape()); alpha.Set(right - a, 'G', 0d); return alpha; }
-        public static MConstrBuilder operator >=(double a, MVar right) { var alpha = new MConstrBuilder(right.GetShape()); alpha.Set(right - a, 'L', 0d); return alpha; }
-        public static MConstrBuilder operator ==(double a, MVar right) { var alpha = new MConstrBuilder(right.GetShape()); alpha.Set(right - a, 'E', 0d); return alpha; }
+        public static MConstrBuilder operator <=(double a, MVar right) { var builder = new MConstrBuilder(right.GetShape()); builder.Set(right - a, 'G', 0d); return builder; }
+        public static MConstrBuilder operator >=(double a, MVar right) { var builder = new MConstrBuilder(right.GetShape()); builder.Set(right - a, 'L', 0d); return builder; }
+        public static MConstrBuilder operator ==(double a, MVar right) { var builder = new MConstrBuilder(right.GetShape()); builder.Set(right - a, 'E', 0d); return builder; }
         public static MConstrBuilder operator !=(double a, MVar right) => new MConstrBuilder(new Shape());
         /// <summary>
         /// An expression on the left is handled the same way: e &lt;= x becomes x - e G 0, with e
         /// broadcast to the shape of x.
         /// </summary>
-        public static MConstrBuilder operator <=(MExpression expr, MVar right) { var alpha = new MConstrBuilder(right.GetShape()); alpha.Set(right - expr, 'G', 0d); return alpha; }
-        public static MConstrBuilder operator >=(MExpression expr, MVar right) { var alpha = new MConstrBuilder(right.GetShape()); alpha.Set(right - expr, 'L', 0d); return alpha; }
-        public static MConstrBuilder operator ==(MExpression expr, MVar right) { var alpha = new MConstrBuilder(right.GetShape()); alpha.Set(right - expr, 'E', 0d); return alpha; }
+        public static MConstrBuilder operator <=(MExpression expr, MVar right) { var builder = new MConstrBuilder(right.GetShape()); builder.Set(right - expr, 'G', 0d); return builder; }
+        public static MConstrBuilder operator >=(MExpression expr, MVar right) { var builder = new MConstrBuilder(right.GetShape()); builder.Set(right - expr, 'L', 0d); return builder; }
+        public static MConstrBuilder operator ==(MExpression expr, MVar right) { var builder = new MConstrBuilder(right.GetShape()); builder.Set(right - expr, 'E', 0d); return builder; }
         public static MConstrBuilder operator !=(MExpression expr, MVar right) => new MConstrBuilder(new Shape());
     }
 }
