@@ -1,5 +1,3 @@
-using nint = System.Int32;
-using size_t = System.Int32;
 namespace Welvira
 {
     /// <summary>

@@ -192,26 +192,26 @@ namespace Welvira
     /// must point to at least shape.GetSize() doubles. For a 2 by 3 shape that is 6 values read
     /// from pData.
     /// </summary>
-    internal static INdArrayDbl0  CreateNdArray(INDim0 shape, SWIGTYPE_p_double pData) => _self.CreateNdArray(shape, pData, (uint)shape.GetSize());
-    internal static INdArrayDbl1  CreateNdArray(INDim1 shape, SWIGTYPE_p_double pData) => _self.CreateNdArray(shape, pData, (uint)shape.GetSize());
-    internal static INdArrayDbl2  CreateNdArray(INDim2 shape, SWIGTYPE_p_double pData) => _self.CreateNdArray(shape, pData, (uint)shape.GetSize());
-    internal static INdArrayDbl3  CreateNdArray(INDim3 shape, SWIGTYPE_p_double pData) => _self.CreateNdArray(shape, pData, (uint)shape.GetSize());
+    internal static INdArrayDbl0  CreateNdArray(INDim0 shape, SWIGTYPE_p_double pData) => _self.CreateNdArray(shape, pData, shape.GetSize());
+    internal static INdArrayDbl1  CreateNdArray(INDim1 shape, SWIGTYPE_p_double pData) => _self.CreateNdArray(shape, pData, shape.GetSize());
+    internal static INdArrayDbl2  CreateNdArray(INDim2 shape, SWIGTYPE_p_double pData) => _self.CreateNdArray(shape, pData, shape.GetSize());
+    internal static INdArrayDbl3  CreateNdArray(INDim3 shape, SWIGTYPE_p_double pData) => _self.CreateNdArray(shape, pData, shape.GetSize());
     /// <summary>
     /// Element count comes from shape.GetSize() as with the double overloads; pData must hold at
     /// least that many long long values.
     /// </summary>
-    internal static INdArrayInt64t0 CreateNdArray(INDim0 shape, SWIGTYPE_p_long_long pData) => _self.CreateNdArray(shape, pData, (uint)shape.GetSize());
-    internal static INdArrayInt64t1 CreateNdArray(INDim1 shape, SWIGTYPE_p_long_long pData) => _self.CreateNdArray(shape, pData, (uint)shape.GetSize());
-    internal static INdArrayInt64t2 CreateNdArray(INDim2 shape, SWIGTYPE_p_long_long pData) => _self.CreateNdArray(shape, pData, (uint)shape.GetSize());
-    internal static INdArrayInt64t3 CreateNdArray(INDim3 shape, SWIGTYPE_p_long_long pData) => _self.CreateNdArray(shape, pData, (uint)shape.GetSize());
+    internal static INdArrayInt64t0 CreateNdArray(INDim0 shape, SWIGTYPE_p_long_long pData) => _self.CreateNdArray(shape, pData, shape.GetSize());
+    internal static INdArrayInt64t1 CreateNdArray(INDim1 shape, SWIGTYPE_p_long_long pData) => _self.CreateNdArray(shape, pData, shape.GetSize());
+    internal static INdArrayInt64t2 CreateNdArray(INDim2 shape, SWIGTYPE_p_long_long pData) => _self.CreateNdArray(shape, pData, shape.GetSize());
+    internal static INdArrayInt64t3 CreateNdArray(INDim3 shape, SWIGTYPE_p_long_long pData) => _self.CreateNdArray(shape, pData, shape.GetSize());
     /// <summary>
     /// Element count again comes from shape.GetSize(); pData must hold at least that many int
     /// values.
     /// </summary>
-    internal static INdArrayInt0  CreateNdArray(INDim0 shape, SWIGTYPE_p_int pData) => _self.CreateNdArray(shape, pData, (uint)shape.GetSize());
-    internal static INdArrayInt1  CreateNdArray(INDim1 shape, SWIGTYPE_p_int pData) => _self.CreateNdArray(shape, pData, (uint)shape.GetSize());
-    internal static INdArrayInt2  CreateNdArray(INDim2 shape, SWIGTYPE_p_int pData) => _self.CreateNdArray(shape, pData, (uint)shape.GetSize());
-    internal static INdArrayInt3  CreateNdArray(INDim3 shape, SWIGTYPE_p_int pData) => _self.CreateNdArray(shape, pData, (uint)shape.GetSize());
+    internal static INdArrayInt0  CreateNdArray(INDim0 shape, SWIGTYPE_p_int pData) => _self.CreateNdArray(shape, pData, shape.GetSize());
+    internal static INdArrayInt1  CreateNdArray(INDim1 shape, SWIGTYPE_p_int pData) => _self.CreateNdArray(shape, pData, shape.GetSize());
+    internal static INdArrayInt2  CreateNdArray(INDim2 shape, SWIGTYPE_p_int pData) => _self.CreateNdArray(shape, pData, shape.GetSize());
+    internal static INdArrayInt3  CreateNdArray(INDim3 shape, SWIGTYPE_p_int pData) => _self.CreateNdArray(shape, pData, shape.GetSize());
     /// <summary>
     /// Creates an empty view with no shape argument.
     /// </summary>

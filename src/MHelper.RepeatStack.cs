@@ -43,8 +43,7 @@ namespace Welvira
 
             WelviraException.CheckError(mat.GetLastError(), mat.GetErrorMessage());
 
-            // The cast to object picks the constructor that takes a raw native handle.
-            return new NdArray<double>((object)mat);
+            return new NdArray<double>(mat);
         }
 
         internal static NdArray<long> Repeat(long a, long repeats)
@@ -53,7 +52,7 @@ namespace Welvira
 
             WelviraException.CheckError(mat.GetLastError(), mat.GetErrorMessage());
 
-            return new NdArray<long>((object)mat);
+            return new NdArray<long>(mat);
         }
 
         internal static NdArray<int> Repeat(int a, long repeats)
@@ -62,7 +61,7 @@ namespace Welvira
 
             WelviraException.CheckError(mat.GetLastError(), mat.GetErrorMessage());
 
-            return new NdArray<int>((object)mat);
+            return new NdArray<int>(mat);
         }
 
         internal static MVar Repeat(Var var, long repeats)

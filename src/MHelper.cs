@@ -14,10 +14,9 @@ internal static partial class MHelper {
 
     /* Matrix interface definition */
     internal static MLinExpr MatMultiply<T>(NdArray<T> A, VarArray vars) {
-        // Casting A.Get() to dynamic defers overload choice to runtime, so the native MatMultiply
-        // matching the element type T is picked; a type with no matching overload fails at
-        // runtime, not compile time.
-        dynamic m = _self.MatMultiply((dynamic)A.Get(), vars.Get());
+        // A.Get() is dynamic, so the native MatMultiply overload matching the element type T is
+        // picked at run time; a type with no matching overload fails then, not at compile time.
+        dynamic m = _self.MatMultiply(A.Get(), vars.Get());
         // Native errors are recorded on the result rather than thrown, so each call must check
         // them before returning.
         WelviraException.CheckError(m.GetLastError(), m.GetErrorMessage());
@@ -25,25 +24,25 @@ internal static partial class MHelper {
     }
 
     internal static MLinExpr MatMultiply<T>(NdArray<T> left, MVar vars) {
-        dynamic m = _self.MatMultiply((dynamic)left.Get(), (dynamic)vars.Get());
+        dynamic m = _self.MatMultiply(left.Get(), vars.Get());
         WelviraException.CheckError(m.GetLastError(), m.GetErrorMessage());
         return m;
     }
 
     internal static MLinExpr MatMultiply<T>(NdArray<T> left, MLinExpr exprs) {
-        dynamic m = _self.MatMultiply((dynamic)left.Get(), (dynamic)exprs.Get());
+        dynamic m = _self.MatMultiply(left.Get(), exprs.Get());
         WelviraException.CheckError(m.GetLastError(), m.GetErrorMessage());
         return m;
     }
 
     internal static MQuadExpr MatMultiply<T>(NdArray<T> left, MQuadExpr qexprs) {
-        dynamic m = _self.MatMultiply((dynamic)left.Get(), (dynamic)qexprs.Get());
+        dynamic m = _self.MatMultiply(left.Get(), qexprs.Get());
         WelviraException.CheckError(m.GetLastError(), m.GetErrorMessage());
         return m;
     }
 
     internal static MPsdExpr MatMultiply<T>(NdArray<T> left, MPsdExpr pexprs) {
-        dynamic m = _self.MatMultiply((dynamic)left.Get(), (dynamic)pexprs.Get());
+        dynamic m = _self.MatMultiply(left.Get(), pexprs.Get());
         WelviraException.CheckError(m.GetLastError(), m.GetErrorMessage());
         return m;
     }

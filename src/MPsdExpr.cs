@@ -793,8 +793,7 @@ public class MPsdExpr: IDisposable
 
     public static MPsdConstrBuilder operator != (MPsdExpr left, double rhs)
       {
-        var ret = new MPsdConstrBuilder(new Shape());
-        return ret;
+        return new MPsdConstrBuilder(new Shape());
       }
    /// <summary>
    /// A scalar variable is folded into the expression: "left &lt;= var" becomes left - var &lt;= 0.
@@ -823,8 +822,7 @@ public class MPsdExpr: IDisposable
 
     public static MPsdConstrBuilder operator != (MPsdExpr left, Var var )
       {
-        var ret = new MPsdConstrBuilder(new Shape());
-        return ret;
+        return new MPsdConstrBuilder(new Shape());
       }
     /// <summary>
     /// "left &lt;= expr" becomes left - expr &lt;= 0, keeping the shape of left.
@@ -852,8 +850,7 @@ public class MPsdExpr: IDisposable
 
     public static MPsdConstrBuilder operator != (MPsdExpr left, Expr  expr)
       {
-        var ret = new MPsdConstrBuilder(new Shape());
-        return ret;
+        return new MPsdConstrBuilder(new Shape());
       }
     /// <summary>
     /// "left &lt;= expr" becomes left - expr &lt;= 0, with expr broadcast to the shape of left.
@@ -880,8 +877,7 @@ public class MPsdExpr: IDisposable
 
         public static MPsdConstrBuilder operator != (MPsdExpr left, MExpression  expr)
           {
-            var ret = new MPsdConstrBuilder(new Shape());
-            return ret;
+            return new MPsdConstrBuilder(new Shape());
           }
         /// <summary>
         /// "left &lt;= expr" becomes left - expr &lt;= 0, with the single PSD expression broadcast
@@ -910,8 +906,7 @@ public class MPsdExpr: IDisposable
 
         public static MPsdConstrBuilder operator != (MPsdExpr left, PsdExpr  expr)
           {
-            var ret = new MPsdConstrBuilder(new Shape());
-            return ret;
+            return new MPsdConstrBuilder(new Shape());
           }
         /// <summary>
         /// Array operands are passed as the bound directly, without subtraction. The builder takes
@@ -940,8 +935,7 @@ public class MPsdExpr: IDisposable
 
     public static MPsdConstrBuilder operator != (MPsdExpr left, MVar right)
       {
-        var ret = new MPsdConstrBuilder(new Shape());
-        return ret;
+        return new MPsdConstrBuilder(new Shape());
       }
     public static MPsdConstrBuilder operator <= (MPsdExpr left, MLinExpr right)
     {
@@ -966,8 +960,7 @@ public class MPsdExpr: IDisposable
 
     public static MPsdConstrBuilder operator != (MPsdExpr left, MLinExpr right)
       {
-        var ret = new MPsdConstrBuilder(new Shape());
-        return ret;
+        return new MPsdConstrBuilder(new Shape());
       }
    public static MPsdConstrBuilder operator <= (MPsdExpr left, MPsdExpr right)
      {
@@ -992,8 +985,7 @@ public class MPsdExpr: IDisposable
 
     public static MPsdConstrBuilder operator != (MPsdExpr left, MPsdExpr right)
       {
-        var ret = new MPsdConstrBuilder(new Shape());
-        return ret;
+        return new MPsdConstrBuilder(new Shape());
       }
    public static MPsdConstrBuilder operator <= (MPsdExpr left, NdArray<double> right)
      {
@@ -1018,8 +1010,7 @@ public class MPsdExpr: IDisposable
 
     public static MPsdConstrBuilder operator != (MPsdExpr left, NdArray<double> right)
       {
-        var ret = new MPsdConstrBuilder(new Shape());
-        return ret;
+        return new MPsdConstrBuilder(new Shape());
       }
    public static MPsdConstrBuilder operator <= (MPsdExpr left, NdArray<long> right)
      {
@@ -1044,8 +1035,7 @@ public class MPsdExpr: IDisposable
 
     public static MPsdConstrBuilder operator != (MPsdExpr left, NdArray<long> right)
       {
-        var ret = new MPsdConstrBuilder(new Shape());
-        return ret;
+        return new MPsdConstrBuilder(new Shape());
       }
    public static MPsdConstrBuilder operator <= (MPsdExpr left, NdArray<int> right)
      {
@@ -1070,8 +1060,7 @@ public class MPsdExpr: IDisposable
 
     public static MPsdConstrBuilder operator != (MPsdExpr left, NdArray<int> right)
       {
-        var ret = new MPsdConstrBuilder(new Shape());
-        return ret;
+        return new MPsdConstrBuilder(new Shape());
       }
    /// <summary>
    /// For "left &lt;= right" with the array on the left, the constraint is stored with right as the
@@ -1103,8 +1092,7 @@ public class MPsdExpr: IDisposable
 
     public static MPsdConstrBuilder operator != (NdArray<double> left, MPsdExpr right)
     {
-    var ret = new MPsdConstrBuilder(new Shape());
-    return ret;
+    return new MPsdConstrBuilder(new Shape());
     }
    /// <summary>
    /// The sense flips to 'G' because right becomes the constrained expression and left becomes the
@@ -1136,8 +1124,7 @@ public class MPsdExpr: IDisposable
 
     public static MPsdConstrBuilder operator != (NdArray<long> left, MPsdExpr right)
       {
-        var ret = new MPsdConstrBuilder(new Shape());
-        return ret;
+        return new MPsdConstrBuilder(new Shape());
       }
    /// <summary>
    /// The sense flips to 'G' because right is the constrained expression.
@@ -1168,8 +1155,7 @@ public class MPsdExpr: IDisposable
 
     public static MPsdConstrBuilder operator != (NdArray<int> left, MPsdExpr right)
       {
-        var ret = new MPsdConstrBuilder(new Shape());
-        return ret;
+        return new MPsdConstrBuilder(new Shape());
       }
    /// <summary>
    /// "a &lt;= right" is stored as right &gt;= a, so the sense is 'G'. With a = 2, each element of
@@ -1201,8 +1187,7 @@ public class MPsdExpr: IDisposable
 
     public static MPsdConstrBuilder operator != (double a, MPsdExpr right)
       {
-        var ret = new MPsdConstrBuilder(new Shape());
-        return ret;
+        return new MPsdConstrBuilder(new Shape());
       }
 
     /// <summary>
@@ -1235,8 +1220,7 @@ public class MPsdExpr: IDisposable
 
     public static MPsdConstrBuilder operator != (Var var, MPsdExpr right)
       {
-        var ret = new MPsdConstrBuilder(new Shape());
-        return ret;
+        return new MPsdConstrBuilder(new Shape());
       }
 
     /// <summary>
@@ -1269,8 +1253,7 @@ public class MPsdExpr: IDisposable
 
     public static MPsdConstrBuilder operator != (Expr  expr,MPsdExpr  right)
       {
-        var ret = new MPsdConstrBuilder(new Shape());
-        return ret;
+        return new MPsdConstrBuilder(new Shape());
       }
     /// <summary>
     /// The single expression is subtracted from right, then broadcast over every element, and
@@ -1302,8 +1285,7 @@ public class MPsdExpr: IDisposable
 
     public static MPsdConstrBuilder operator != (MExpression  expr, MPsdExpr right)
       {
-        var ret = new MPsdConstrBuilder(new Shape());
-        return ret;
+        return new MPsdConstrBuilder(new Shape());
       }
     /// <summary>
     /// The single PSD expression is subtracted from every element of right, and the result is
@@ -1335,8 +1317,7 @@ public class MPsdExpr: IDisposable
 
         public static MPsdConstrBuilder operator != (PsdExpr  expr, MPsdExpr right)
           {
-            var ret = new MPsdConstrBuilder(new Shape());
-            return ret;
+            return new MPsdConstrBuilder(new Shape());
           }
    /// <summary>
    /// The variable array is the bound and right is the expression, so "&lt;=" is stored as 'G'.
@@ -1367,8 +1348,7 @@ public class MPsdExpr: IDisposable
 
     public static MPsdConstrBuilder operator != (MVar left, MPsdExpr right)
       {
-        var ret = new MPsdConstrBuilder(new Shape());
-        return ret;
+        return new MPsdConstrBuilder(new Shape());
       }
    /// <summary>
    /// The linear array is the bound and right is the expression, so "&lt;=" is stored as 'G'.
@@ -1399,8 +1379,7 @@ public class MPsdExpr: IDisposable
 
     public static MPsdConstrBuilder operator != (MLinExpr left, MPsdExpr right)
       {
-        var ret = new MPsdConstrBuilder(new Shape());
-        return ret;
+        return new MPsdConstrBuilder(new Shape());
       }
    #endregion
 
