@@ -204,8 +204,7 @@ public partial class IBroadCastHelper : IDisposable {
 
   /// <summary>
   /// Mixed expression-plus-variable overloads keep the expression on the left. Calling with the
-  /// variable first resolves to an overload from the variable-by-variable group or to no overload,
-  /// not to this one.
+  /// variable first resolves to the PlusCast(IMVarN, IMLinExprN) overloads, not to this one.
   /// </summary>
   public virtual IMLinExpr0 PlusCast(IMLinExpr0 left, IMVar0 right) { IntPtr cPtr = coptcswrapPINVOKE.IBroadCastHelper_PlusCast__SWIG_272(swigCPtr, IMLinExpr0.getCPtr(left), IMVar0.getCPtr(right)); return (cPtr == IntPtr.Zero) ? null : new IMLinExpr0(cPtr, false); }
 

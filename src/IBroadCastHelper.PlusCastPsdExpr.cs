@@ -348,8 +348,7 @@ public partial class IBroadCastHelper : global::System.IDisposable {
 
   /// <summary>
   /// Subtraction computes left minus right, so the semidefinite operand is negated in the result.
-  /// The numbering restarts at 80 because SubCast has its own overload sequence, separate from
-  /// PlusCast.
+  /// The suffix 80 is that of PlusCast(IMVar0, IMPsdExpr0).
   /// </summary>
   public virtual IMPsdExpr0 SubCast(IMVar0 left, IMPsdExpr0 right) {
     IntPtr cPtr = coptcswrapPINVOKE.IBroadCastHelper_SubCast__SWIG_80(swigCPtr, IMVar0.getCPtr(left), IMPsdExpr0.getCPtr(right));

@@ -3,8 +3,9 @@ public partial class IBroadCastHelper : global::System.IDisposable {
   /// <summary>
   /// Each PlusCast overload adds a variable array on the right to the left operand, and the native
   /// engine broadcasts the shapes. The result rank is the larger of the two operand ranks. The
-  /// result kind follows the left operand, so IMLinExpr1 plus IMVar3 gives IMLinExpr3. No shape
-  /// check happens here, so mismatched shapes are left to the native call.
+  /// result kind follows the expression operand, so IMLinExpr1 plus IMVar3 gives IMLinExpr3, and
+  /// an array on the left gives a linear expression. No shape check happens here, so mismatched
+  /// shapes are left to the native call.
   /// </summary>
   public virtual IMLinExpr3 PlusCast(IMLinExpr1 left, IMVar3 right) {
     // The numeric suffix binds this overload to exactly one native entry point. Only raw pointers
@@ -419,8 +420,8 @@ public partial class IBroadCastHelper : global::System.IDisposable {
 
   /// <summary>
   /// SubCast computes left minus right, so unlike addition the operand order matters. Its entry
-  /// points are numbered apart from PlusCast, so its suffixes do not line up with the PlusCast
-  /// overloads.
+  /// points are named apart from PlusCast, but each suffix is that of the PlusCast overload for
+  /// the same operand pair.
   /// </summary>
   public virtual IMLinExpr0 SubCast(IMVar0 left, IMVar0 right) {
     global::System.IntPtr cPtr = coptcswrapPINVOKE.IBroadCastHelper_SubCast__SWIG_256(swigCPtr, IMVar0.getCPtr(left), IMVar0.getCPtr(right));

@@ -22,7 +22,7 @@ namespace Welvira
             // rather than an exception. The false flag tells the SWIG wrapper that it does not own
             // the native object. Disposing the returned wrapper therefore does not free that
             // memory, and its lifetime stays with the native side.
-            return (cPtr != IntPtr.Zero) ? (IMQuadExpr1) new IMQuadExpr1(cPtr, false) : null;
+            return (cPtr != IntPtr.Zero) ? new IMQuadExpr1(cPtr, false) : null;
         }
 
 
@@ -36,7 +36,7 @@ namespace Welvira
                 IBroadCastHelper_DotCast__SWIG_309(swigCPtr, IMQuadExpr1.getCPtr(left), INdArrayInt1.getCPtr(right));
             // Callers must check for null before use. The native side may decline to return a
             // result, for example when the two shapes cannot be combined.
-            return (cPtr != IntPtr.Zero) ? (IMQuadExpr1) new IMQuadExpr1(cPtr, false) : null;
+            return (cPtr != IntPtr.Zero) ? new IMQuadExpr1(cPtr, false) : null;
         }
 
 
@@ -47,7 +47,7 @@ namespace Welvira
         public virtual IMQuadExpr2 DotCast(IMQuadExpr1 left, INdArrayInt2 right) {
             IntPtr cPtr = coptcswrapPINVOKE.
                 IBroadCastHelper_DotCast__SWIG_310(swigCPtr, IMQuadExpr1.getCPtr(left), INdArrayInt2.getCPtr(right));
-            return (cPtr != IntPtr.Zero) ? (IMQuadExpr2) new IMQuadExpr2(cPtr, false) : null;
+            return (cPtr != IntPtr.Zero) ? new IMQuadExpr2(cPtr, false) : null;
         }
 
 
@@ -58,7 +58,7 @@ namespace Welvira
         public virtual IMQuadExpr3 DotCast(IMQuadExpr1 left, INdArrayInt3 right) {
             IntPtr cPtr = coptcswrapPINVOKE.
                 IBroadCastHelper_DotCast__SWIG_311(swigCPtr, IMQuadExpr1.getCPtr(left), INdArrayInt3.getCPtr(right));
-            return (cPtr != IntPtr.Zero) ? (IMQuadExpr3) new IMQuadExpr3(cPtr, false) : null;
+            return (cPtr != IntPtr.Zero) ? new IMQuadExpr3(cPtr, false) : null;
         }
 
 
@@ -69,7 +69,7 @@ namespace Welvira
         public virtual IMQuadExpr2 DotCast(IMQuadExpr2 left, INdArrayInt0 right) {
             IntPtr cPtr = coptcswrapPINVOKE.
                 IBroadCastHelper_DotCast__SWIG_312(swigCPtr, IMQuadExpr2.getCPtr(left), INdArrayInt0.getCPtr(right));
-            return (cPtr != IntPtr.Zero) ? (IMQuadExpr2) new IMQuadExpr2(cPtr, false) : null;
+            return (cPtr != IntPtr.Zero) ? new IMQuadExpr2(cPtr, false) : null;
         }
 
 
@@ -80,14 +80,14 @@ namespace Welvira
         public virtual IMQuadExpr2 DotCast(IMQuadExpr2 left, INdArrayInt1 right) {
             IntPtr cPtr = coptcswrapPINVOKE.
                 IBroadCastHelper_DotCast__SWIG_313(swigCPtr, IMQuadExpr2.getCPtr(left), INdArrayInt1.getCPtr(right));
-            return (cPtr != IntPtr.Zero) ? (IMQuadExpr2) new IMQuadExpr2(cPtr, false) : null;
+            return (cPtr != IntPtr.Zero) ? new IMQuadExpr2(cPtr, false) : null;
         }
 
 
         public virtual IMQuadExpr2 DotCast(IMQuadExpr2 left, INdArrayInt2 right) {
             IntPtr cPtr = coptcswrapPINVOKE.
                 IBroadCastHelper_DotCast__SWIG_314(swigCPtr, IMQuadExpr2.getCPtr(left), INdArrayInt2.getCPtr(right));
-            return (cPtr != IntPtr.Zero) ? (IMQuadExpr2) new IMQuadExpr2(cPtr, false) : null;
+            return (cPtr != IntPtr.Zero) ? new IMQuadExpr2(cPtr, false) : null;
         }
 
 
@@ -98,7 +98,7 @@ namespace Welvira
         public virtual IMQuadExpr3 DotCast(IMQuadExpr2 left, INdArrayInt3 right) {
             IntPtr cPtr = coptcswrapPINVOKE.
                 IBroadCastHelper_DotCast__SWIG_315(swigCPtr, IMQuadExpr2.getCPtr(left), INdArrayInt3.getCPtr(right));
-            return (cPtr != IntPtr.Zero) ? (IMQuadExpr3) new IMQuadExpr3(cPtr, false) : null;
+            return (cPtr != IntPtr.Zero) ? new IMQuadExpr3(cPtr, false) : null;
         }
 
 
@@ -109,21 +109,21 @@ namespace Welvira
         public virtual IMQuadExpr3 DotCast(IMQuadExpr3 left, INdArrayInt0 right) {
             IntPtr cPtr = coptcswrapPINVOKE.
                 IBroadCastHelper_DotCast__SWIG_316(swigCPtr, IMQuadExpr3.getCPtr(left), INdArrayInt0.getCPtr(right));
-            return (cPtr != IntPtr.Zero) ? (IMQuadExpr3) new IMQuadExpr3(cPtr, false) : null;
+            return (cPtr != IntPtr.Zero) ? new IMQuadExpr3(cPtr, false) : null;
         }
 
 
         public virtual IMQuadExpr3 DotCast(IMQuadExpr3 left, INdArrayInt1 right) {
             IntPtr cPtr = coptcswrapPINVOKE.
                 IBroadCastHelper_DotCast__SWIG_317(swigCPtr, IMQuadExpr3.getCPtr(left), INdArrayInt1.getCPtr(right));
-            return (cPtr != IntPtr.Zero) ? (IMQuadExpr3) new IMQuadExpr3(cPtr, false) : null;
+            return (cPtr != IntPtr.Zero) ? new IMQuadExpr3(cPtr, false) : null;
         }
 
 
         public virtual IMQuadExpr3 DotCast(IMQuadExpr3 left, INdArrayInt2 right) {
             IntPtr cPtr = coptcswrapPINVOKE.
                 IBroadCastHelper_DotCast__SWIG_318(swigCPtr, IMQuadExpr3.getCPtr(left), INdArrayInt2.getCPtr(right));
-            return (cPtr != IntPtr.Zero) ? (IMQuadExpr3) new IMQuadExpr3(cPtr, false) : null;
+            return (cPtr != IntPtr.Zero) ? new IMQuadExpr3(cPtr, false) : null;
         }
 
 
@@ -134,7 +134,7 @@ namespace Welvira
         public virtual IMQuadExpr3 DotCast(IMQuadExpr3 left, INdArrayInt3 right) {
             IntPtr cPtr = coptcswrapPINVOKE.
                 IBroadCastHelper_DotCast__SWIG_319(swigCPtr, IMQuadExpr3.getCPtr(left), INdArrayInt3.getCPtr(right));
-            return (cPtr != IntPtr.Zero) ? (IMQuadExpr3) new IMQuadExpr3(cPtr, false) : null;
+            return (cPtr != IntPtr.Zero) ? new IMQuadExpr3(cPtr, false) : null;
         }
 
 
@@ -150,7 +150,7 @@ namespace Welvira
                 IBroadCastHelper_PlusCasting__SWIG_0(swigCPtr, INdArrayDbl0.getCPtr(left), INdArrayDbl0.getCPtr(right));
             // The returned wrapper does not own its native memory, so disposing it leaves the
             // native array alone. A zero pointer yields null.
-            return (cPtr != IntPtr.Zero) ? (INdArrayDbl0) new INdArrayDbl0(cPtr, false) : null;
+            return (cPtr != IntPtr.Zero) ? new INdArrayDbl0(cPtr, false) : null;
         }
 
 
@@ -161,21 +161,21 @@ namespace Welvira
         public virtual INdArrayDbl1 PlusCasting(INdArrayDbl0 left, INdArrayDbl1 right) {
             IntPtr cPtr = coptcswrapPINVOKE.
                 IBroadCastHelper_PlusCasting__SWIG_1(swigCPtr, INdArrayDbl0.getCPtr(left), INdArrayDbl1.getCPtr(right));
-            return (cPtr != IntPtr.Zero) ? (INdArrayDbl1) new INdArrayDbl1(cPtr, false) : null;
+            return (cPtr != IntPtr.Zero) ? new INdArrayDbl1(cPtr, false) : null;
         }
 
 
         public virtual INdArrayDbl2 PlusCasting(INdArrayDbl0 left, INdArrayDbl2 right) {
             IntPtr cPtr = coptcswrapPINVOKE.
                 IBroadCastHelper_PlusCasting__SWIG_2(swigCPtr, INdArrayDbl0.getCPtr(left), INdArrayDbl2.getCPtr(right));
-            return (cPtr != IntPtr.Zero) ? (INdArrayDbl2) new INdArrayDbl2(cPtr, false) : null;
+            return (cPtr != IntPtr.Zero) ? new INdArrayDbl2(cPtr, false) : null;
         }
 
 
         public virtual INdArrayDbl3 PlusCasting(INdArrayDbl0 left, INdArrayDbl3 right) {
             IntPtr cPtr = coptcswrapPINVOKE.
                 IBroadCastHelper_PlusCasting__SWIG_3(swigCPtr, INdArrayDbl0.getCPtr(left), INdArrayDbl3.getCPtr(right));
-            return (cPtr != IntPtr.Zero) ? (INdArrayDbl3) new INdArrayDbl3(cPtr, false) : null;
+            return (cPtr != IntPtr.Zero) ? new INdArrayDbl3(cPtr, false) : null;
         }
 
 
@@ -186,7 +186,7 @@ namespace Welvira
         public virtual INdArrayDbl1 PlusCasting(INdArrayDbl1 left, INdArrayDbl0 right) {
             IntPtr cPtr = coptcswrapPINVOKE.
                 IBroadCastHelper_PlusCasting__SWIG_4(swigCPtr, INdArrayDbl1.getCPtr(left), INdArrayDbl0.getCPtr(right));
-            return (cPtr != IntPtr.Zero) ? (INdArrayDbl1) new INdArrayDbl1(cPtr, false) : null;
+            return (cPtr != IntPtr.Zero) ? new INdArrayDbl1(cPtr, false) : null;
         }
 
 
@@ -198,77 +198,77 @@ namespace Welvira
         public virtual INdArrayDbl1 PlusCasting(INdArrayDbl1 left, INdArrayDbl1 right) {
             IntPtr cPtr = coptcswrapPINVOKE.
                 IBroadCastHelper_PlusCasting__SWIG_5(swigCPtr, INdArrayDbl1.getCPtr(left), INdArrayDbl1.getCPtr(right));
-            return (cPtr != IntPtr.Zero) ? (INdArrayDbl1) new INdArrayDbl1(cPtr, false) : null;
+            return (cPtr != IntPtr.Zero) ? new INdArrayDbl1(cPtr, false) : null;
         }
 
 
         public virtual INdArrayDbl2 PlusCasting(INdArrayDbl1 left, INdArrayDbl2 right) {
             IntPtr cPtr = coptcswrapPINVOKE.
                 IBroadCastHelper_PlusCasting__SWIG_6(swigCPtr, INdArrayDbl1.getCPtr(left), INdArrayDbl2.getCPtr(right));
-            return (cPtr != IntPtr.Zero) ? (INdArrayDbl2) new INdArrayDbl2(cPtr, false) : null;
+            return (cPtr != IntPtr.Zero) ? new INdArrayDbl2(cPtr, false) : null;
         }
 
 
         public virtual INdArrayDbl3 PlusCasting(INdArrayDbl1 left, INdArrayDbl3 right) {
             IntPtr cPtr = coptcswrapPINVOKE.
                 IBroadCastHelper_PlusCasting__SWIG_7(swigCPtr, INdArrayDbl1.getCPtr(left), INdArrayDbl3.getCPtr(right));
-            return (cPtr != IntPtr.Zero) ? (INdArrayDbl3) new INdArrayDbl3(cPtr, false) : null;
+            return (cPtr != IntPtr.Zero) ? new INdArrayDbl3(cPtr, false) : null;
         }
 
 
         public virtual INdArrayDbl2 PlusCasting(INdArrayDbl2 left, INdArrayDbl0 right) {
             IntPtr cPtr = coptcswrapPINVOKE.
                 IBroadCastHelper_PlusCasting__SWIG_8(swigCPtr, INdArrayDbl2.getCPtr(left), INdArrayDbl0.getCPtr(right));
-            return (cPtr != IntPtr.Zero) ? (INdArrayDbl2) new INdArrayDbl2(cPtr, false) : null;
+            return (cPtr != IntPtr.Zero) ? new INdArrayDbl2(cPtr, false) : null;
         }
 
 
         public virtual INdArrayDbl2 PlusCasting(INdArrayDbl2 left, INdArrayDbl1 right) {
             IntPtr cPtr = coptcswrapPINVOKE.
                 IBroadCastHelper_PlusCasting__SWIG_9(swigCPtr, INdArrayDbl2.getCPtr(left), INdArrayDbl1.getCPtr(right));
-            return (cPtr != IntPtr.Zero) ? (INdArrayDbl2) new INdArrayDbl2(cPtr, false) : null;
+            return (cPtr != IntPtr.Zero) ? new INdArrayDbl2(cPtr, false) : null;
         }
 
 
         public virtual INdArrayDbl2 PlusCasting(INdArrayDbl2 left, INdArrayDbl2 right) {
             IntPtr cPtr = coptcswrapPINVOKE.
                 IBroadCastHelper_PlusCasting__SWIG_10(swigCPtr, INdArrayDbl2.getCPtr(left), INdArrayDbl2.getCPtr(right));
-            return (cPtr != IntPtr.Zero) ? (INdArrayDbl2) new INdArrayDbl2(cPtr, false) : null;
+            return (cPtr != IntPtr.Zero) ? new INdArrayDbl2(cPtr, false) : null;
         }
 
 
         public virtual INdArrayDbl3 PlusCasting(INdArrayDbl2 left, INdArrayDbl3 right) {
             IntPtr cPtr = coptcswrapPINVOKE.
                 IBroadCastHelper_PlusCasting__SWIG_11(swigCPtr, INdArrayDbl2.getCPtr(left), INdArrayDbl3.getCPtr(right));
-            return (cPtr != IntPtr.Zero) ? (INdArrayDbl3) new INdArrayDbl3(cPtr, false) : null;
+            return (cPtr != IntPtr.Zero) ? new INdArrayDbl3(cPtr, false) : null;
         }
 
 
         public virtual INdArrayDbl3 PlusCasting(INdArrayDbl3 left, INdArrayDbl0 right) {
             IntPtr cPtr = coptcswrapPINVOKE.
                 IBroadCastHelper_PlusCasting__SWIG_12(swigCPtr, INdArrayDbl3.getCPtr(left), INdArrayDbl0.getCPtr(right));
-            return (cPtr != IntPtr.Zero) ? (INdArrayDbl3) new INdArrayDbl3(cPtr, false) : null;
+            return (cPtr != IntPtr.Zero) ? new INdArrayDbl3(cPtr, false) : null;
         }
 
 
         public virtual INdArrayDbl3 PlusCasting(INdArrayDbl3 left, INdArrayDbl1 right) {
             IntPtr cPtr = coptcswrapPINVOKE.
                 IBroadCastHelper_PlusCasting__SWIG_13(swigCPtr, INdArrayDbl3.getCPtr(left), INdArrayDbl1.getCPtr(right));
-            return (cPtr != IntPtr.Zero) ? (INdArrayDbl3) new INdArrayDbl3(cPtr, false) : null;
+            return (cPtr != IntPtr.Zero) ? new INdArrayDbl3(cPtr, false) : null;
         }
 
 
         public virtual INdArrayDbl3 PlusCasting(INdArrayDbl3 left, INdArrayDbl2 right) {
             IntPtr cPtr = coptcswrapPINVOKE.
                 IBroadCastHelper_PlusCasting__SWIG_14(swigCPtr, INdArrayDbl3.getCPtr(left), INdArrayDbl2.getCPtr(right));
-            return (cPtr != IntPtr.Zero) ? (INdArrayDbl3) new INdArrayDbl3(cPtr, false) : null;
+            return (cPtr != IntPtr.Zero) ? new INdArrayDbl3(cPtr, false) : null;
         }
 
 
         public virtual INdArrayDbl3 PlusCasting(INdArrayDbl3 left, INdArrayDbl3 right) {
             IntPtr cPtr = coptcswrapPINVOKE.
                 IBroadCastHelper_PlusCasting__SWIG_15(swigCPtr, INdArrayDbl3.getCPtr(left), INdArrayDbl3.getCPtr(right));
-            return (cPtr != IntPtr.Zero) ? (INdArrayDbl3) new INdArrayDbl3(cPtr, false) : null;
+            return (cPtr != IntPtr.Zero) ? new INdArrayDbl3(cPtr, false) : null;
         }
 
 
@@ -280,28 +280,28 @@ namespace Welvira
         public virtual INdArrayDbl0 PlusCasting(INdArrayInt64t0 left, INdArrayDbl0 right) {
             IntPtr cPtr = coptcswrapPINVOKE.
                 IBroadCastHelper_PlusCasting__SWIG_16(swigCPtr, INdArrayInt64t0.getCPtr(left), INdArrayDbl0.getCPtr(right));
-            return (cPtr != IntPtr.Zero) ? (INdArrayDbl0) new INdArrayDbl0(cPtr, false) : null;
+            return (cPtr != IntPtr.Zero) ? new INdArrayDbl0(cPtr, false) : null;
         }
 
 
         public virtual INdArrayDbl1 PlusCasting(INdArrayInt64t0 left, INdArrayDbl1 right) {
             IntPtr cPtr = coptcswrapPINVOKE.
                 IBroadCastHelper_PlusCasting__SWIG_17(swigCPtr, INdArrayInt64t0.getCPtr(left), INdArrayDbl1.getCPtr(right));
-            return (cPtr != IntPtr.Zero) ? (INdArrayDbl1) new INdArrayDbl1(cPtr, false) : null;
+            return (cPtr != IntPtr.Zero) ? new INdArrayDbl1(cPtr, false) : null;
         }
 
 
         public virtual INdArrayDbl2 PlusCasting(INdArrayInt64t0 left, INdArrayDbl2 right) {
             IntPtr cPtr = coptcswrapPINVOKE.
                 IBroadCastHelper_PlusCasting__SWIG_18(swigCPtr, INdArrayInt64t0.getCPtr(left), INdArrayDbl2.getCPtr(right));
-            return (cPtr != IntPtr.Zero) ? (INdArrayDbl2) new INdArrayDbl2(cPtr, false) : null;
+            return (cPtr != IntPtr.Zero) ? new INdArrayDbl2(cPtr, false) : null;
         }
 
 
         public virtual INdArrayDbl3 PlusCasting(INdArrayInt64t0 left, INdArrayDbl3 right) {
             IntPtr cPtr = coptcswrapPINVOKE.
                 IBroadCastHelper_PlusCasting__SWIG_19(swigCPtr, INdArrayInt64t0.getCPtr(left), INdArrayDbl3.getCPtr(right));
-            return (cPtr != IntPtr.Zero) ? (INdArrayDbl3) new INdArrayDbl3(cPtr, false) : null;
+            return (cPtr != IntPtr.Zero) ? new INdArrayDbl3(cPtr, false) : null;
         }
 
 
@@ -312,28 +312,28 @@ namespace Welvira
         public virtual INdArrayDbl1 PlusCasting(INdArrayInt64t1 left, INdArrayDbl0 right) {
             IntPtr cPtr = coptcswrapPINVOKE.
                 IBroadCastHelper_PlusCasting__SWIG_20(swigCPtr, INdArrayInt64t1.getCPtr(left), INdArrayDbl0.getCPtr(right));
-            return (cPtr != IntPtr.Zero) ? (INdArrayDbl1) new INdArrayDbl1(cPtr, false) : null;
+            return (cPtr != IntPtr.Zero) ? new INdArrayDbl1(cPtr, false) : null;
         }
 
 
         public virtual INdArrayDbl1 PlusCasting(INdArrayInt64t1 left, INdArrayDbl1 right) {
             IntPtr cPtr = coptcswrapPINVOKE.
                 IBroadCastHelper_PlusCasting__SWIG_21(swigCPtr, INdArrayInt64t1.getCPtr(left), INdArrayDbl1.getCPtr(right));
-            return (cPtr != IntPtr.Zero) ? (INdArrayDbl1) new INdArrayDbl1(cPtr, false) : null;
+            return (cPtr != IntPtr.Zero) ? new INdArrayDbl1(cPtr, false) : null;
         }
 
 
         public virtual INdArrayDbl2 PlusCasting(INdArrayInt64t1 left, INdArrayDbl2 right) {
             IntPtr cPtr = coptcswrapPINVOKE.
                 IBroadCastHelper_PlusCasting__SWIG_22(swigCPtr, INdArrayInt64t1.getCPtr(left), INdArrayDbl2.getCPtr(right));
-            return (cPtr != IntPtr.Zero) ? (INdArrayDbl2) new INdArrayDbl2(cPtr, false) : null;
+            return (cPtr != IntPtr.Zero) ? new INdArrayDbl2(cPtr, false) : null;
         }
 
 
         public virtual INdArrayDbl3 PlusCasting(INdArrayInt64t1 left, INdArrayDbl3 right) {
             IntPtr cPtr = coptcswrapPINVOKE.
                 IBroadCastHelper_PlusCasting__SWIG_23(swigCPtr, INdArrayInt64t1.getCPtr(left), INdArrayDbl3.getCPtr(right));
-            return (cPtr != IntPtr.Zero) ? (INdArrayDbl3) new INdArrayDbl3(cPtr, false) : null;
+            return (cPtr != IntPtr.Zero) ? new INdArrayDbl3(cPtr, false) : null;
         }
 
 
@@ -344,28 +344,28 @@ namespace Welvira
         public virtual INdArrayDbl2 PlusCasting(INdArrayInt64t2 left, INdArrayDbl0 right) {
             IntPtr cPtr = coptcswrapPINVOKE.
                 IBroadCastHelper_PlusCasting__SWIG_24(swigCPtr, INdArrayInt64t2.getCPtr(left), INdArrayDbl0.getCPtr(right));
-            return (cPtr != IntPtr.Zero) ? (INdArrayDbl2) new INdArrayDbl2(cPtr, false) : null;
+            return (cPtr != IntPtr.Zero) ? new INdArrayDbl2(cPtr, false) : null;
         }
 
 
         public virtual INdArrayDbl2 PlusCasting(INdArrayInt64t2 left, INdArrayDbl1 right) {
             IntPtr cPtr = coptcswrapPINVOKE.
                 IBroadCastHelper_PlusCasting__SWIG_25(swigCPtr, INdArrayInt64t2.getCPtr(left), INdArrayDbl1.getCPtr(right));
-            return (cPtr != IntPtr.Zero) ? (INdArrayDbl2) new INdArrayDbl2(cPtr, false) : null;
+            return (cPtr != IntPtr.Zero) ? new INdArrayDbl2(cPtr, false) : null;
         }
 
 
         public virtual INdArrayDbl2 PlusCasting(INdArrayInt64t2 left, INdArrayDbl2 right) {
             IntPtr cPtr = coptcswrapPINVOKE.
                 IBroadCastHelper_PlusCasting__SWIG_26(swigCPtr, INdArrayInt64t2.getCPtr(left), INdArrayDbl2.getCPtr(right));
-            return (cPtr != IntPtr.Zero) ? (INdArrayDbl2) new INdArrayDbl2(cPtr, false) : null;
+            return (cPtr != IntPtr.Zero) ? new INdArrayDbl2(cPtr, false) : null;
         }
 
 
         public virtual INdArrayDbl3 PlusCasting(INdArrayInt64t2 left, INdArrayDbl3 right) {
             IntPtr cPtr = coptcswrapPINVOKE.
                 IBroadCastHelper_PlusCasting__SWIG_27(swigCPtr, INdArrayInt64t2.getCPtr(left), INdArrayDbl3.getCPtr(right));
-            return (cPtr != IntPtr.Zero) ? (INdArrayDbl3) new INdArrayDbl3(cPtr, false) : null;
+            return (cPtr != IntPtr.Zero) ? new INdArrayDbl3(cPtr, false) : null;
         }
 
 
@@ -375,28 +375,28 @@ namespace Welvira
         public virtual INdArrayDbl3 PlusCasting(INdArrayInt64t3 left, INdArrayDbl0 right) {
             IntPtr cPtr = coptcswrapPINVOKE.
                 IBroadCastHelper_PlusCasting__SWIG_28(swigCPtr, INdArrayInt64t3.getCPtr(left), INdArrayDbl0.getCPtr(right));
-            return (cPtr != IntPtr.Zero) ? (INdArrayDbl3) new INdArrayDbl3(cPtr, false) : null;
+            return (cPtr != IntPtr.Zero) ? new INdArrayDbl3(cPtr, false) : null;
         }
 
 
         public virtual INdArrayDbl3 PlusCasting(INdArrayInt64t3 left, INdArrayDbl1 right) {
             IntPtr cPtr = coptcswrapPINVOKE.
                 IBroadCastHelper_PlusCasting__SWIG_29(swigCPtr, INdArrayInt64t3.getCPtr(left), INdArrayDbl1.getCPtr(right));
-            return (cPtr != IntPtr.Zero) ? (INdArrayDbl3) new INdArrayDbl3(cPtr, false) : null;
+            return (cPtr != IntPtr.Zero) ? new INdArrayDbl3(cPtr, false) : null;
         }
 
 
         public virtual INdArrayDbl3 PlusCasting(INdArrayInt64t3 left, INdArrayDbl2 right) {
             IntPtr cPtr = coptcswrapPINVOKE.
                 IBroadCastHelper_PlusCasting__SWIG_30(swigCPtr, INdArrayInt64t3.getCPtr(left), INdArrayDbl2.getCPtr(right));
-            return (cPtr != IntPtr.Zero) ? (INdArrayDbl3) new INdArrayDbl3(cPtr, false) : null;
+            return (cPtr != IntPtr.Zero) ? new INdArrayDbl3(cPtr, false) : null;
         }
 
 
         public virtual INdArrayDbl3 PlusCasting(INdArrayInt64t3 left, INdArrayDbl3 right) {
             IntPtr cPtr = coptcswrapPINVOKE.
                 IBroadCastHelper_PlusCasting__SWIG_31(swigCPtr, INdArrayInt64t3.getCPtr(left), INdArrayDbl3.getCPtr(right));
-            return (cPtr != IntPtr.Zero) ? (INdArrayDbl3) new INdArrayDbl3(cPtr, false) : null;
+            return (cPtr != IntPtr.Zero) ? new INdArrayDbl3(cPtr, false) : null;
         }
 
 
@@ -408,28 +408,28 @@ namespace Welvira
         public virtual INdArrayDbl0 PlusCasting(INdArrayInt0 left, INdArrayDbl0 right) {
             IntPtr cPtr = coptcswrapPINVOKE.
                 IBroadCastHelper_PlusCasting__SWIG_32(swigCPtr, INdArrayInt0.getCPtr(left), INdArrayDbl0.getCPtr(right));
-            return (cPtr != IntPtr.Zero) ? (INdArrayDbl0) new INdArrayDbl0(cPtr, false) : null;
+            return (cPtr != IntPtr.Zero) ? new INdArrayDbl0(cPtr, false) : null;
         }
 
 
         public virtual INdArrayDbl1 PlusCasting(INdArrayInt0 left, INdArrayDbl1 right) {
             IntPtr cPtr = coptcswrapPINVOKE.
                 IBroadCastHelper_PlusCasting__SWIG_33(swigCPtr, INdArrayInt0.getCPtr(left), INdArrayDbl1.getCPtr(right));
-            return (cPtr != IntPtr.Zero) ? (INdArrayDbl1) new INdArrayDbl1(cPtr, false) : null;
+            return (cPtr != IntPtr.Zero) ? new INdArrayDbl1(cPtr, false) : null;
         }
 
 
         public virtual INdArrayDbl2 PlusCasting(INdArrayInt0 left, INdArrayDbl2 right) {
             IntPtr cPtr = coptcswrapPINVOKE.
                 IBroadCastHelper_PlusCasting__SWIG_34(swigCPtr, INdArrayInt0.getCPtr(left), INdArrayDbl2.getCPtr(right));
-            return (cPtr != IntPtr.Zero) ? (INdArrayDbl2) new INdArrayDbl2(cPtr, false) : null;
+            return (cPtr != IntPtr.Zero) ? new INdArrayDbl2(cPtr, false) : null;
         }
 
 
         public virtual INdArrayDbl3 PlusCasting(INdArrayInt0 left, INdArrayDbl3 right) {
             IntPtr cPtr = coptcswrapPINVOKE.
                 IBroadCastHelper_PlusCasting__SWIG_35(swigCPtr, INdArrayInt0.getCPtr(left), INdArrayDbl3.getCPtr(right));
-            return (cPtr != IntPtr.Zero) ? (INdArrayDbl3) new INdArrayDbl3(cPtr, false) : null;
+            return (cPtr != IntPtr.Zero) ? new INdArrayDbl3(cPtr, false) : null;
         }
 
 
@@ -440,28 +440,28 @@ namespace Welvira
         public virtual INdArrayDbl1 PlusCasting(INdArrayInt1 left, INdArrayDbl0 right) {
             IntPtr cPtr = coptcswrapPINVOKE.
                 IBroadCastHelper_PlusCasting__SWIG_36(swigCPtr, INdArrayInt1.getCPtr(left), INdArrayDbl0.getCPtr(right));
-            return (cPtr != IntPtr.Zero) ? (INdArrayDbl1) new INdArrayDbl1(cPtr, false) : null;
+            return (cPtr != IntPtr.Zero) ? new INdArrayDbl1(cPtr, false) : null;
         }
 
 
         public virtual INdArrayDbl1 PlusCasting(INdArrayInt1 left, INdArrayDbl1 right) {
             IntPtr cPtr = coptcswrapPINVOKE.
                 IBroadCastHelper_PlusCasting__SWIG_37(swigCPtr, INdArrayInt1.getCPtr(left), INdArrayDbl1.getCPtr(right));
-            return (cPtr != IntPtr.Zero) ? (INdArrayDbl1) new INdArrayDbl1(cPtr, false) : null;
+            return (cPtr != IntPtr.Zero) ? new INdArrayDbl1(cPtr, false) : null;
         }
 
 
         public virtual INdArrayDbl2 PlusCasting(INdArrayInt1 left, INdArrayDbl2 right) {
             IntPtr cPtr = coptcswrapPINVOKE.
                 IBroadCastHelper_PlusCasting__SWIG_38(swigCPtr, INdArrayInt1.getCPtr(left), INdArrayDbl2.getCPtr(right));
-            return (cPtr != IntPtr.Zero) ? (INdArrayDbl2) new INdArrayDbl2(cPtr, false) : null;
+            return (cPtr != IntPtr.Zero) ? new INdArrayDbl2(cPtr, false) : null;
         }
 
 
         public virtual INdArrayDbl3 PlusCasting(INdArrayInt1 left, INdArrayDbl3 right) {
             IntPtr cPtr = coptcswrapPINVOKE.
                 IBroadCastHelper_PlusCasting__SWIG_39(swigCPtr, INdArrayInt1.getCPtr(left), INdArrayDbl3.getCPtr(right));
-            return (cPtr != IntPtr.Zero) ? (INdArrayDbl3) new INdArrayDbl3(cPtr, false) : null;
+            return (cPtr != IntPtr.Zero) ? new INdArrayDbl3(cPtr, false) : null;
         }
 
 
@@ -472,28 +472,28 @@ namespace Welvira
         public virtual INdArrayDbl2 PlusCasting(INdArrayInt2 left, INdArrayDbl0 right) {
             IntPtr cPtr = coptcswrapPINVOKE.
                 IBroadCastHelper_PlusCasting__SWIG_40(swigCPtr, INdArrayInt2.getCPtr(left), INdArrayDbl0.getCPtr(right));
-            return (cPtr != IntPtr.Zero) ? (INdArrayDbl2) new INdArrayDbl2(cPtr, false) : null;
+            return (cPtr != IntPtr.Zero) ? new INdArrayDbl2(cPtr, false) : null;
         }
 
 
         public virtual INdArrayDbl2 PlusCasting(INdArrayInt2 left, INdArrayDbl1 right) {
             IntPtr cPtr = coptcswrapPINVOKE.
                 IBroadCastHelper_PlusCasting__SWIG_41(swigCPtr, INdArrayInt2.getCPtr(left), INdArrayDbl1.getCPtr(right));
-            return (cPtr != IntPtr.Zero) ? (INdArrayDbl2) new INdArrayDbl2(cPtr, false) : null;
+            return (cPtr != IntPtr.Zero) ? new INdArrayDbl2(cPtr, false) : null;
         }
 
 
         public virtual INdArrayDbl2 PlusCasting(INdArrayInt2 left, INdArrayDbl2 right) {
             IntPtr cPtr = coptcswrapPINVOKE.
                 IBroadCastHelper_PlusCasting__SWIG_42(swigCPtr, INdArrayInt2.getCPtr(left), INdArrayDbl2.getCPtr(right));
-            return (cPtr != IntPtr.Zero) ? (INdArrayDbl2) new INdArrayDbl2(cPtr, false) : null;
+            return (cPtr != IntPtr.Zero) ? new INdArrayDbl2(cPtr, false) : null;
         }
 
 
         public virtual INdArrayDbl3 PlusCasting(INdArrayInt2 left, INdArrayDbl3 right) {
             IntPtr cPtr = coptcswrapPINVOKE.
                 IBroadCastHelper_PlusCasting__SWIG_43(swigCPtr, INdArrayInt2.getCPtr(left), INdArrayDbl3.getCPtr(right));
-            return (cPtr != IntPtr.Zero) ? (INdArrayDbl3) new INdArrayDbl3(cPtr, false) : null;
+            return (cPtr != IntPtr.Zero) ? new INdArrayDbl3(cPtr, false) : null;
         }
 
 
@@ -503,28 +503,28 @@ namespace Welvira
         public virtual INdArrayDbl3 PlusCasting(INdArrayInt3 left, INdArrayDbl0 right) {
             IntPtr cPtr = coptcswrapPINVOKE.
                 IBroadCastHelper_PlusCasting__SWIG_44(swigCPtr, INdArrayInt3.getCPtr(left), INdArrayDbl0.getCPtr(right));
-            return (cPtr != IntPtr.Zero) ? (INdArrayDbl3) new INdArrayDbl3(cPtr, false) : null;
+            return (cPtr != IntPtr.Zero) ? new INdArrayDbl3(cPtr, false) : null;
         }
 
 
         public virtual INdArrayDbl3 PlusCasting(INdArrayInt3 left, INdArrayDbl1 right) {
             IntPtr cPtr = coptcswrapPINVOKE.
                 IBroadCastHelper_PlusCasting__SWIG_45(swigCPtr, INdArrayInt3.getCPtr(left), INdArrayDbl1.getCPtr(right));
-            return (cPtr != IntPtr.Zero) ? (INdArrayDbl3) new INdArrayDbl3(cPtr, false) : null;
+            return (cPtr != IntPtr.Zero) ? new INdArrayDbl3(cPtr, false) : null;
         }
 
 
         public virtual INdArrayDbl3 PlusCasting(INdArrayInt3 left, INdArrayDbl2 right) {
             IntPtr cPtr = coptcswrapPINVOKE.
                 IBroadCastHelper_PlusCasting__SWIG_46(swigCPtr, INdArrayInt3.getCPtr(left), INdArrayDbl2.getCPtr(right));
-            return (cPtr != IntPtr.Zero) ? (INdArrayDbl3) new INdArrayDbl3(cPtr, false) : null;
+            return (cPtr != IntPtr.Zero) ? new INdArrayDbl3(cPtr, false) : null;
         }
 
 
         public virtual INdArrayDbl3 PlusCasting(INdArrayInt3 left, INdArrayDbl3 right) {
             IntPtr cPtr = coptcswrapPINVOKE.
                 IBroadCastHelper_PlusCasting__SWIG_47(swigCPtr, INdArrayInt3.getCPtr(left), INdArrayDbl3.getCPtr(right));
-            return (cPtr != IntPtr.Zero) ? (INdArrayDbl3) new INdArrayDbl3(cPtr, false) : null;
+            return (cPtr != IntPtr.Zero) ? new INdArrayDbl3(cPtr, false) : null;
         }
 
 
@@ -537,7 +537,7 @@ namespace Welvira
         public virtual INdArrayDbl0 SubCasting(INdArrayDbl0 left, INdArrayDbl0 right) {
             IntPtr cPtr = coptcswrapPINVOKE.
                 IBroadCastHelper_SubCasting__SWIG_0(swigCPtr, INdArrayDbl0.getCPtr(left), INdArrayDbl0.getCPtr(right));
-            return (cPtr != IntPtr.Zero) ? (INdArrayDbl0) new INdArrayDbl0(cPtr, false) : null;
+            return (cPtr != IntPtr.Zero) ? new INdArrayDbl0(cPtr, false) : null;
         }
 
 
@@ -548,21 +548,21 @@ namespace Welvira
         public virtual INdArrayDbl1 SubCasting(INdArrayDbl0 left, INdArrayDbl1 right) {
             IntPtr cPtr = coptcswrapPINVOKE.
                 IBroadCastHelper_SubCasting__SWIG_1(swigCPtr, INdArrayDbl0.getCPtr(left), INdArrayDbl1.getCPtr(right));
-            return (cPtr != IntPtr.Zero) ? (INdArrayDbl1) new INdArrayDbl1(cPtr, false) : null;
+            return (cPtr != IntPtr.Zero) ? new INdArrayDbl1(cPtr, false) : null;
         }
 
 
         public virtual INdArrayDbl2 SubCasting(INdArrayDbl0 left, INdArrayDbl2 right) {
             IntPtr cPtr = coptcswrapPINVOKE.
                 IBroadCastHelper_SubCasting__SWIG_2(swigCPtr, INdArrayDbl0.getCPtr(left), INdArrayDbl2.getCPtr(right));
-            return (cPtr != IntPtr.Zero) ? (INdArrayDbl2) new INdArrayDbl2(cPtr, false) : null;
+            return (cPtr != IntPtr.Zero) ? new INdArrayDbl2(cPtr, false) : null;
         }
 
 
         public virtual INdArrayDbl3 SubCasting(INdArrayDbl0 left, INdArrayDbl3 right) {
             IntPtr cPtr = coptcswrapPINVOKE.
                 IBroadCastHelper_SubCasting__SWIG_3(swigCPtr, INdArrayDbl0.getCPtr(left), INdArrayDbl3.getCPtr(right));
-            return (cPtr != IntPtr.Zero) ? (INdArrayDbl3) new INdArrayDbl3(cPtr, false) : null;
+            return (cPtr != IntPtr.Zero) ? new INdArrayDbl3(cPtr, false) : null;
         }
 
 
@@ -574,7 +574,7 @@ namespace Welvira
         public virtual INdArrayDbl1 SubCasting(INdArrayDbl1 left, INdArrayDbl0 right) {
             IntPtr cPtr = coptcswrapPINVOKE.
                 IBroadCastHelper_SubCasting__SWIG_4(swigCPtr, INdArrayDbl1.getCPtr(left), INdArrayDbl0.getCPtr(right));
-            return (cPtr != IntPtr.Zero) ? (INdArrayDbl1) new INdArrayDbl1(cPtr, false) : null;
+            return (cPtr != IntPtr.Zero) ? new INdArrayDbl1(cPtr, false) : null;
         }
 
 
@@ -585,21 +585,21 @@ namespace Welvira
         public virtual INdArrayDbl1 SubCasting(INdArrayDbl1 left, INdArrayDbl1 right) {
             IntPtr cPtr = coptcswrapPINVOKE.
                 IBroadCastHelper_SubCasting__SWIG_5(swigCPtr, INdArrayDbl1.getCPtr(left), INdArrayDbl1.getCPtr(right));
-            return (cPtr != IntPtr.Zero) ? (INdArrayDbl1) new INdArrayDbl1(cPtr, false) : null;
+            return (cPtr != IntPtr.Zero) ? new INdArrayDbl1(cPtr, false) : null;
         }
 
 
         public virtual INdArrayDbl2 SubCasting(INdArrayDbl1 left, INdArrayDbl2 right) {
             IntPtr cPtr = coptcswrapPINVOKE.
                 IBroadCastHelper_SubCasting__SWIG_6(swigCPtr, INdArrayDbl1.getCPtr(left), INdArrayDbl2.getCPtr(right));
-            return (cPtr != IntPtr.Zero) ? (INdArrayDbl2) new INdArrayDbl2(cPtr, false) : null;
+            return (cPtr != IntPtr.Zero) ? new INdArrayDbl2(cPtr, false) : null;
         }
 
 
         public virtual INdArrayDbl3 SubCasting(INdArrayDbl1 left, INdArrayDbl3 right) {
             IntPtr cPtr = coptcswrapPINVOKE.
                 IBroadCastHelper_SubCasting__SWIG_7(swigCPtr, INdArrayDbl1.getCPtr(left), INdArrayDbl3.getCPtr(right));
-            return (cPtr != IntPtr.Zero) ? (INdArrayDbl3) new INdArrayDbl3(cPtr, false) : null;
+            return (cPtr != IntPtr.Zero) ? new INdArrayDbl3(cPtr, false) : null;
         }
 
 
@@ -609,14 +609,14 @@ namespace Welvira
         public virtual INdArrayDbl2 SubCasting(INdArrayDbl2 left, INdArrayDbl0 right) {
             IntPtr cPtr = coptcswrapPINVOKE.
                 IBroadCastHelper_SubCasting__SWIG_8(swigCPtr, INdArrayDbl2.getCPtr(left), INdArrayDbl0.getCPtr(right));
-            return (cPtr != IntPtr.Zero) ? (INdArrayDbl2) new INdArrayDbl2(cPtr, false) : null;
+            return (cPtr != IntPtr.Zero) ? new INdArrayDbl2(cPtr, false) : null;
         }
 
 
         public virtual INdArrayDbl2 SubCasting(INdArrayDbl2 left, INdArrayDbl1 right) {
             IntPtr cPtr = coptcswrapPINVOKE.
                 IBroadCastHelper_SubCasting__SWIG_9(swigCPtr, INdArrayDbl2.getCPtr(left), INdArrayDbl1.getCPtr(right));
-            return (cPtr != IntPtr.Zero) ? (INdArrayDbl2) new INdArrayDbl2(cPtr, false) : null;
+            return (cPtr != IntPtr.Zero) ? new INdArrayDbl2(cPtr, false) : null;
         }
 
 
@@ -626,7 +626,7 @@ namespace Welvira
         public virtual INdArrayDbl2 SubCasting(INdArrayDbl2 left, INdArrayDbl2 right) {
             IntPtr cPtr = coptcswrapPINVOKE.
                 IBroadCastHelper_SubCasting__SWIG_10(swigCPtr, INdArrayDbl2.getCPtr(left), INdArrayDbl2.getCPtr(right));
-            return (cPtr != IntPtr.Zero) ? (INdArrayDbl2) new INdArrayDbl2(cPtr, false) : null;
+            return (cPtr != IntPtr.Zero) ? new INdArrayDbl2(cPtr, false) : null;
         }
 
 
@@ -637,7 +637,7 @@ namespace Welvira
         public virtual INdArrayDbl3 SubCasting(INdArrayDbl2 left, INdArrayDbl3 right) {
             IntPtr cPtr = coptcswrapPINVOKE.
                 IBroadCastHelper_SubCasting__SWIG_11(swigCPtr, INdArrayDbl2.getCPtr(left), INdArrayDbl3.getCPtr(right));
-            return (cPtr != IntPtr.Zero) ? (INdArrayDbl3) new INdArrayDbl3(cPtr, false) : null;
+            return (cPtr != IntPtr.Zero) ? new INdArrayDbl3(cPtr, false) : null;
         }
     }
 }

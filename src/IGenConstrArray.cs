@@ -72,7 +72,6 @@ public class IGenConstrArray : IDisposable {
   }
 
   public virtual SWIGTYPE_p_std__vectorT_Welvira__IGenConstr_p_t GetAll() {
-    // This wrapper is created as owner, so disposing it frees the native vector.
     SWIGTYPE_p_std__vectorT_Welvira__IGenConstr_p_t ret = new SWIGTYPE_p_std__vectorT_Welvira__IGenConstr_p_t(coptcswrapPINVOKE.IGenConstrArray_GetAll(swigCPtr), true);
     return ret;
   }

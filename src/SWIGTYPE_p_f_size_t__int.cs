@@ -4,7 +4,7 @@ using System;
 using System.Runtime.InteropServices;
 
 /// <summary>
-/// Opaque pointer to a native function from an index to an int. It owns nothing; whoever made the buffer frees it.
+/// Opaque pointer to a native function from an index to an int. It owns nothing.
 /// </summary>
 public class SWIGTYPE_p_f_size_t__int {
   private HandleRef swigCPtr;
